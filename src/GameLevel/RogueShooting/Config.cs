@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace GameLevel.RogueShooting
+{
+    public abstract class Config
+    {
+        /// <summary>
+        /// Static and never initialized here, so it stays null until assigned.
+        /// </summary>
+        public static Dictionary<PlantType, BaseConfig> configs;
+    }
+}

@@ -1,0 +1,33 @@
+namespace Il2Cpp;
+
+/// <summary>
+/// Twenty-five members, 0 to 24 without gaps; unset fields read Buff0.
+/// </summary>
+public enum FruitBuffType
+{
+	Buff0 = 0,
+	Buff1 = 1,
+	Buff2 = 2,
+	Buff3 = 3,
+	Buff4 = 4,
+	Buff5 = 5,
+	Buff6 = 6,
+	Buff7 = 7,
+	Buff8 = 8,
+	Buff9 = 9,
+	Buff10 = 10,
+	Buff11 = 11,
+	Buff12 = 12,
+	Buff13 = 13,
+	Buff14 = 14,
+	Buff15 = 15,
+	Buff16 = 16,
+	Buff17 = 17,
+	Buff18 = 18,
+	Buff19 = 19,
+	Buff20 = 20,
+	Buff21 = 21,
+	Buff22 = 22,
+	Buff23 = 23,
+	Buff24 = 24,
+}

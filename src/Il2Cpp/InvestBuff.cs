@@ -1,0 +1,51 @@
+namespace Il2Cpp;
+
+/// <summary>
+/// Three blocks of fourteen: 0–13, 1000–1013, 2000–2013; numbers between blocks are unnamed, so
+/// Enum.IsDefined(1014) is false.
+/// </summary>
+public enum InvestBuff
+{
+	Buff0 = 0,
+	Buff1 = 1,
+	Buff2 = 2,
+	Buff3 = 3,
+	Buff4 = 4,
+	Buff5 = 5,
+	Buff6 = 6,
+	Buff7 = 7,
+	Buff8 = 8,
+	Buff9 = 9,
+	Buff10 = 10,
+	Buff11 = 11,
+	Buff12 = 12,
+	Buff13 = 13,
+	Buff1000 = 1000,
+	Buff1001 = 1001,
+	Buff1002 = 1002,
+	Buff1003 = 1003,
+	Buff1004 = 1004,
+	Buff1005 = 1005,
+	Buff1006 = 1006,
+	Buff1007 = 1007,
+	Buff1008 = 1008,
+	Buff1009 = 1009,
+	Buff1010 = 1010,
+	Buff1011 = 1011,
+	Buff1012 = 1012,
+	Buff1013 = 1013,
+	Buff2000 = 2000,
+	Buff2001 = 2001,
+	Buff2002 = 2002,
+	Buff2003 = 2003,
+	Buff2004 = 2004,
+	Buff2005 = 2005,
+	Buff2006 = 2006,
+	Buff2007 = 2007,
+	Buff2008 = 2008,
+	Buff2009 = 2009,
+	Buff2010 = 2010,
+	Buff2011 = 2011,
+	Buff2012 = 2012,
+	Buff2013 = 2013,
+}

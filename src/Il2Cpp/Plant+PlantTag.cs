@@ -1,0 +1,58 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.Host;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2Cpp
+{
+    public partial class Plant : Entity
+    {
+        [Serializable]
+        [StructLayout(LayoutKind.Explicit)]
+        public partial struct PlantTag
+        {
+            /// <summary>
+            /// Runs once before first use and resolves the nested native class and every field
+            /// handle that members of this struct read from.
+            /// </summary>
+            static PlantTag()
+            {
+                // The lookup depends on the outer Plant class pointer, so Plant's native class
+                // must already be registered.
+                Il2CppClassPointerStore<PlantTag>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "PlantTag");
+                // Class initialisation runs before any field lookup, so the native static state
+                // exists when these handles are read.
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlantTag>.NativeClassPtr);
+                // Each lookup is by exact native field name; a renamed field yields an unusable
+                // handle, and nothing here checks for it.
+                NativeFieldInfoPtr_flyingPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "flyingPlant");
+                NativeFieldInfoPtr_hardLandPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "hardLandPlant");
+                NativeFieldInfoPtr_waterPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "waterPlant");
+                NativeFieldInfoPtr_snowPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "snowPlant");
+                NativeFieldInfoPtr_pumpkinPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "pumpkinPlant");
+                NativeFieldInfoPtr_lanternPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "lanternPlant");
+                NativeFieldInfoPtr_smallLanternPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "smallLanternPlant");
+                NativeFieldInfoPtr_puffPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "puffPlant");
+                NativeFieldInfoPtr_nutPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "nutPlant");
+                NativeFieldInfoPtr_tallNutPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "tallNutPlant");
+                NativeFieldInfoPtr_potatoPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "potatoPlant");
+                NativeFieldInfoPtr_caltropPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "caltropPlant");
+                NativeFieldInfoPtr_tanglekelpPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "tanglekelpPlant");
+                NativeFieldInfoPtr_magnetPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "magnetPlant");
+                NativeFieldInfoPtr_potPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "potPlant");
+                NativeFieldInfoPtr_doubleBoxPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "doubleBoxPlant");
+                NativeFieldInfoPtr_spickRockPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "spickRockPlant");
+                NativeFieldInfoPtr_icePlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "icePlant");
+                NativeFieldInfoPtr_firePlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantTag>.NativeClassPtr, "firePlant");
+            }
+        }
+    }
+}

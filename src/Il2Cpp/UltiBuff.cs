@@ -1,0 +1,67 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// No explicit values: ss is 0 and uz is 55. Inserting a member renumbers every member after it.
+/// </summary>
+[OriginalName("Assembly-CSharp.dll", "", "UltiBuff")]
+public enum UltiBuff
+{
+    ss,
+    st,
+    su,
+    sv,
+    sw,
+    sx,
+    sy,
+    sz,
+    ta,
+    tb,
+    tc,
+    td,
+    te,
+    tf,
+    tg,
+    th,
+    ti,
+    tj,
+    tk,
+    tl,
+    tm,
+    tn,
+    tp,
+    tq,
+    tr,
+    ts,
+    tt,
+    tu,
+    tv,
+    tw,
+    tx,
+    ty,
+    tz,
+    ua,
+    ub,
+    uc,
+    ud,
+    ue,
+    uf,
+    ug,
+    uh,
+    uj,
+    uk,
+    ul,
+    um,
+    un,
+    uo,
+    uq,
+    ur,
+    us,
+    ut,
+    uu,
+    uw,
+    ux,
+    uy,
+    uz
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2CppAdvBuffData
+{
+    [ObfuscatedName("AdvBuffData.Shooting_业火2")]
+    public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18 : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
+    {
+        static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18()
+        {
+            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_业火2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr, 100679489);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr, 100679490);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr, 100679491);
+        }
+        
+        public unsafe override Il2Cpp.AdvBuff BuffType
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* intPtr = stackalloc IntPtr[(int)1];
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr[0]);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr[0]);
+                return *(Il2Cpp.AdvBuff*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+        }
+        public unsafe override string Description
+        {
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234246, XrefRangeEnd = 234248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* intPtr = stackalloc IntPtr[(int)1];
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr[0]);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr[0]);
+                return IL2CPP.Il2CppStringToManaged(intPtr2);
+            }
+        }
+
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234248, XrefRangeEnd = 234251, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CallerCount(0)]
+        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr))
+        {
+            IntPtr* intPtr = stackalloc IntPtr[(int)1];
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr[0]);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr[0]);
+        }
+
+        public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

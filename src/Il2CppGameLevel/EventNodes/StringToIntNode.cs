@@ -1,0 +1,149 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem.Reflection;
+
+namespace Il2CppGameLevel.EventNodes
+{
+	[Serializable]
+	public partial class StringToIntNode : EventSuggestedNode
+	{
+		/// <summary>
+		/// Forwards to the native override through the object's own vtable, so a native subclass's
+		/// version runs rather than always this class's.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270399, XrefRangeEnd = 270403, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
+		{
+			// Throws a managed exception if this wrapper holds no native object, before any native
+			// call is made.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StringToIntNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			// A non-zero exception pointer means the native method threw; it is rethrown here as a
+			// managed exception.
+			bool flag = intPtr != IntPtr.Zero;
+			if (flag)
+			{
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+			IntPtr intPtr3 = intPtr2;
+			// A null native array comes back as null, not an empty array; callers must check
+			// before iterating.
+			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(intPtr3);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270403, XrefRangeEnd = 270407, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StringToIntNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			bool flag = intPtr != IntPtr.Zero;
+			if (flag)
+			{
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+			IntPtr intPtr3 = intPtr2;
+			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(intPtr3);
+		}
+
+		/// <summary>
+		/// Reads and writes the native static field directly, so the value is shared by every node
+		/// of this type on the native side.
+		/// </summary>
+		public unsafe static Il2CppReferenceArray<PortDefinition> inputs
+		{
+			get
+			{
+				IntPtr intPtr;
+				IL2CPP.il2cpp_field_static_get_value(StringToIntNode.NativeFieldInfoPtr_inputs, (void*)(&intPtr));
+				IntPtr intPtr2 = intPtr;
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(intPtr2);
+			}
+			set
+			{
+				// Assigning null stores a zero pointer, leaving the native field empty.
+				IL2CPP.il2cpp_field_static_set_value(StringToIntNode.NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe static Il2CppReferenceArray<PortDefinition> outputs
+		{
+			get
+			{
+				IntPtr intPtr;
+				IL2CPP.il2cpp_field_static_get_value(StringToIntNode.NativeFieldInfoPtr_outputs, (void*)(&intPtr));
+				IntPtr intPtr2 = intPtr;
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(intPtr2);
+			}
+			set
+			{
+				IL2CPP.il2cpp_field_static_set_value(StringToIntNode.NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		/// <summary>
+		/// Allocates the native object first, then runs its native constructor on it, so the
+		/// wrapper never points at an unconstructed instance.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe StringToIntNode() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr))
+		{
+			IntPtr intPtr;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(StringToIntNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			bool flag = intPtr != IntPtr.Zero;
+			if (flag)
+			{
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
+		/// <summary>
+		/// Wraps an existing native object; no native constructor is run.
+		/// </summary>
+		public StringToIntNode(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static StringToIntNode()
+		{
+			// Class lookup and field and method handles must be resolved here before any member
+			// above is used, since each one reads these handles.
+			Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "StringToIntNode");
+			// Runs the native static initializer so the static port fields are filled before the
+			// first read.
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr);
+			StringToIntNode.NativeFieldInfoPtr_inputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr, "inputs");
+			StringToIntNode.NativeFieldInfoPtr_outputs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr, "outputs");
+			StringToIntNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr, 100682168);
+			StringToIntNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr, 100682169);
+			// Only the open generic definition is stored here; a closed version per type argument
+			// is built on first use below.
+			StringToIntNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr, 100682170);
+			StringToIntNode.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr, 100682171);
+		}
+
+		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
+		{
+			/// <summary>
+			/// Runs once per type argument T, building the closed generic method for T and caching
+			/// its native pointer; T must have a registered native class.
+			/// </summary>
+			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
+			{
+				MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(StringToIntNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<StringToIntNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
+		}
+	}
+}
