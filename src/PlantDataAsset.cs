@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
-using PlaceRule;
+using Il2Cpp;
+using Il2CppPlaceRule;
 using UnityEngine;
 
 [CreateAssetMenu(menuName = "Plants VS Zombies/PlantDataAsset")]
@@ -43,9 +44,17 @@ public class PlantDataAsset: ScriptableObject
     
     public PlantDataManager.PlantData CreateRuntimeData()
     {
-        // Only the plant type reaches the runtime data; the stored stats are not passed to the
-        // builder.
-        var plantData = new PlantDataManager.PlantData.Builder { plantType = this.PlantType }.Build();
+        var builder = new PlantDataManager.PlantData.Builder { plantType = this.PlantType, layer = this.Layer };
+        if (hasStats)
+        {
+            builder.attackInterval = data.attackInterval;
+            builder.produceInterval = data.produceInterval;
+            builder.attackDamage = data.attackDamage;
+            builder.maxHealth = data.maxHealth;
+            builder.cd = data.cd;
+            builder.cost = data.cost;
+        }
+        var plantData = builder.Build();
         return plantData;
     }
 }

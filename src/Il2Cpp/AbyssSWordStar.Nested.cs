@@ -2,7 +2,6 @@ using System;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
@@ -214,6 +213,18 @@ public partial class AbyssSwordStar
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr_bullet;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__startPosition_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__angle_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__radius_5__4;
+		private static readonly IntPtr NativeFieldInfoPtr__radiusSpeed_5__5;
+		private static readonly IntPtr NativeFieldInfoPtr__rotateSpeed_5__6;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _BulletUpdate_d__12()
 		{
 			// The nested type is found through the outer class pointer, using its native name.

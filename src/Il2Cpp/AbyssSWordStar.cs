@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 namespace Il2Cpp;
@@ -212,6 +211,20 @@ public partial class AbyssSwordStar : SwordStarfruit
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_bigSwords;
+	private static readonly IntPtr NativeFieldInfoPtr_bigSwordPrefab;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetStatus_Public_Void_PlantStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetSwords_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckStatus_Public_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_Vector2_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static AbyssSwordStar()
 	{
 		// The class is looked up in Assembly-CSharp.dll in the empty namespace. Every other

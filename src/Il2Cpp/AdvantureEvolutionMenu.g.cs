@@ -2,6 +2,34 @@ namespace Il2Cpp;
 
 public unsafe partial class AdvantureEvolutionMenu : BaseMenu
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_customizedPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rolledCustomizedPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis;
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantName;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dataText;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantObject;
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis_new;
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis2_new;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantName_new;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dataText_new;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantObject_new;
+    private static readonly System.IntPtr NativeFieldInfoPtr_normalStarCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hardStarCount;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Save_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RollEvolution_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RollEvolutionGood_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateText_Private_Void_CustomizedPlant_TextMeshProUGUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDiffText_Private_String_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPercentDiffText_Private_String_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyFromDataOrigin_Private_Void_CustomizedPlant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UseRolledData_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetPlant_Private_Void_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetPlant2_Private_Void_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOriginalData_Private_CustomizedPlant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static AdvantureEvolutionMenu()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<AdvantureEvolutionMenu>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AdvantureEvolutionMenu");

@@ -18,6 +18,19 @@ public partial class AllPeater : Shooter
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeType_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootType3_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootType2_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootType1_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once before the type is first used, so every method pointer below is filled in before
     /// any proxy call can use it.

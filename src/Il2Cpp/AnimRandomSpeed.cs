@@ -13,6 +13,10 @@ namespace Il2Cpp;
 
 public partial class AnimRandomSpeed : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_animator;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static AnimRandomSpeed()
     {
         Il2CppClassPointerStore<AnimRandomSpeed>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnimRandomSpeed");

@@ -17,6 +17,9 @@ public partial class BambooSpruce : SpruceShooter
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CrashWithZombie_Public_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static BambooSpruce()
     {
         // Resolves the class pointer before the class is initialised and before the methods are

@@ -18,6 +18,8 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_SetShadowBelowBullet_Protected_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
         static BaseBulletMovement()
         {
             // Resolves and initialises the native class first, because both method handles below

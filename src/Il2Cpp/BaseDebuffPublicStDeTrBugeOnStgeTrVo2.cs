@@ -11,6 +11,11 @@ namespace Il2Cpp;
 [ObfuscatedName("Debuff_格挡反击")]
 public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static BaseDebuffPublicStDeTrBugeOnStgeTrVo2()
     {
         // The class pointer must be resolved and class-initialised before any method token lookup
@@ -51,6 +56,10 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
     [ObfuscatedName("Debuff_格挡反击+<>c__DisplayClass5_0")]
     public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_token;
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_Object_0;
         static __c__DisplayClass5_0()
         {
             // The nested closure type is found by its compiler-generated name under the outer
@@ -138,6 +147,14 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
         [ObfuscatedName("Debuff_格挡反击+<>c__DisplayClass5_0+<<OnBoardStart>b__0>d")]
         public sealed partial class __OnBoardStart_b__0_d : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_obj;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__damageInfo_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
             static __OnBoardStart_b__0_d()
             {
                 // This async state machine is nested under the closure class, so the closure's

@@ -8,6 +8,56 @@ namespace Il2Cpp;
 
 public partial class BejeweledManager : global::UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+    private static readonly IntPtr NativeFieldInfoPtr_plantSelected;
+    private static readonly IntPtr NativeFieldInfoPtr_firstPosition;
+    private static readonly IntPtr NativeFieldInfoPtr_tipTime;
+    private static readonly IntPtr NativeFieldInfoPtr_bejeweledTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_currentPlants;
+    private static readonly IntPtr NativeFieldInfoPtr_plantToFall;
+    private static readonly IntPtr NativeFieldInfoPtr_plantToMove;
+    private static readonly IntPtr NativeFieldInfoPtr_plantToMatch;
+    private static readonly IntPtr NativeFieldInfoPtr_plantToClear;
+    private static readonly IntPtr NativeFieldInfoPtr_combo;
+    private static readonly IntPtr NativeFieldInfoPtr_fakeMoving;
+    private static readonly IntPtr NativeFieldInfoPtr_moveSpeed;
+    private static readonly IntPtr NativeFieldInfoPtr_maxColumn;
+    private static readonly IntPtr NativeFieldInfoPtr_pitchDic;
+    private static readonly IntPtr NativeFieldInfoPtr_Upgrades;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FillBankOptimized_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveRestPlantsInBejaw_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SupplyPlantsInBejaw_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MatchPlantUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearPlant_Private_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPlantFall_Private_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FallingPlantUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MovePlantUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InputUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryExchangePlant_Private_Boolean_Plant_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FakeExchange_Private_IEnumerator_Plant_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckMatch_Private_Boolean_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckSwapMatch_Private_Boolean_Plant_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckPlantMatch_Private_Boolean_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BejeweledUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefrashBejeweldPlant_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetBejeweledPlant_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPlant_Private_Plant_Int32_Int32_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPlantWithoutMatches_Private_Plant_Int32_Int32_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HeighLightPlant_Private_Void_List_1_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ExchangePlant_Private_Void_Plant_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBejeweledPlant_Public_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetIndexFromUpgrades_Private_Int32_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitPlants_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_1_Private_Void_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_2_Private_Void_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_3_Private_Void_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_4_Private_Void_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_5_Private_Void_Plant_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static BejeweledManager()
     {
         // Every field and method lookup below uses this class pointer, so it must be resolved
@@ -594,6 +644,10 @@ public partial class BejeweledManager : global::UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("BejeweledManager+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__20_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SupplyPlantsInBejaw_b__20_0_Internal_Single_Plant_0;
 		static __c()
 		{
 			// The nested type is found through the outer class pointer, so BejeweledManager's
@@ -669,6 +723,21 @@ public partial class BejeweledManager : global::UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("BejeweledManager+<FakeExchange>d__29")]
 	public sealed partial class _FakeExchange_d__29 : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_plant1;
+		private static readonly IntPtr NativeFieldInfoPtr_plant2;
+		private static readonly IntPtr NativeFieldInfoPtr__position1_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__position2_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__speed_5__4;
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__5;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		static _FakeExchange_d__29()
 		{
 			// This lookup also resolves through the outer class pointer, so the two classes must

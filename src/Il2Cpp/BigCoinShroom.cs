@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public unsafe partial class BigCoinShroom : Producer
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0;
     /// <summary>
     /// Resolves the native class and each method handle by token once, before any member runs. The
     /// tokens must match the loaded game assembly, or every call below fails.

@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public unsafe partial class BigSunShroom : Producer
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Virtual_Final_New_Void_CoinSun_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SunAction_Private_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0;
     /// <summary>
     /// Resolves the class and method handles once per type. Each token must match the loaded
     /// assembly.

@@ -9,6 +9,26 @@ namespace Il2Cpp;
 
 public partial class Board : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_brainManager;
+	private static readonly System.IntPtr NativeFieldInfoPtr_damageReporter;
+	private static readonly System.IntPtr NativeFieldInfoPtr_boardTag;
+	private static readonly System.IntPtr NativeFieldInfoPtr_boardGame;
+	private static readonly System.IntPtr NativeFieldInfoPtr_sceneType;
+	private static readonly System.IntPtr NativeFieldInfoPtr_theFallingSunCountDown;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hugeWaveCountDown;
+	private static readonly System.IntPtr NativeFieldInfoPtr_isHugeWave;
+	private static readonly System.IntPtr NativeFieldInfoPtr_eveCountDown;
+	private static readonly System.IntPtr NativeFieldInfoPtr_eveCurrentTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_randomDataUpdateTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombieDefenseMultiplier;
+	private static readonly System.IntPtr NativeFieldInfoPtr_eveZombieBuffs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxMatchCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_matchCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_lockedDifficulty;
+	private static readonly System.IntPtr NativeFieldInfoPtr_UIParent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_insteadMachineNut;
+	private static readonly System.IntPtr NativeFieldInfoPtr_eventLastMapChangeTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr_DieEvent;
 	/// <summary>
 	/// Reference-typed members such as this one share the same read and write pattern. The getter
 	/// yields null when the native field is empty, and the setter goes through the write barrier.

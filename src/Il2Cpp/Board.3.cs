@@ -13,6 +13,295 @@ public partial class Board : MonoBehaviour
     [Serializable]
     public partial struct BoardTag
     {
+        private static readonly IntPtr NativeFieldInfoPtr_waveLeaders;
+        private static readonly IntPtr NativeFieldInfoPtr_evolutionWar;
+        private static readonly IntPtr NativeFieldInfoPtr_rhythmGame;
+        private static readonly IntPtr NativeFieldInfoPtr_imZombieBoss;
+        private static readonly IntPtr NativeFieldInfoPtr_allScaryPotShow;
+        private static readonly IntPtr NativeFieldInfoPtr_customEdit;
+        private static readonly IntPtr NativeFieldInfoPtr_allCards;
+        private static readonly IntPtr NativeFieldInfoPtr_isIZ;
+        private static readonly IntPtr NativeFieldInfoPtr_HorseBoss;
+        private static readonly IntPtr NativeFieldInfoPtr_Iz_ai;
+        private static readonly IntPtr NativeFieldInfoPtr_rShowHealth;
+        private static readonly IntPtr NativeFieldInfoPtr_lessSun;
+        private static readonly IntPtr NativeFieldInfoPtr_lessMoney;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieDropSun;
+        private static readonly IntPtr NativeFieldInfoPtr_disableNormalSun;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieRevive;
+        private static readonly IntPtr NativeFieldInfoPtr_isScaredyDream;
+        private static readonly IntPtr NativeFieldInfoPtr_isTowerDefence;
+        private static readonly IntPtr NativeFieldInfoPtr_isShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_rogueShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_newShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_isSeedRain;
+        private static readonly IntPtr NativeFieldInfoPtr_isIndestructible;
+        private static readonly IntPtr NativeFieldInfoPtr_isColumn;
+        private static readonly IntPtr NativeFieldInfoPtr_isSuperRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_isNormalRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_isElementRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_isDrawCards;
+        private static readonly IntPtr NativeFieldInfoPtr_isUltimateSuperRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_isNight;
+        private static readonly IntPtr NativeFieldInfoPtr_isBigMap;
+        private static readonly IntPtr NativeFieldInfoPtr_freeCamera;
+        private static readonly IntPtr NativeFieldInfoPtr_isEndless;
+        private static readonly IntPtr NativeFieldInfoPtr_isTravel;
+        private static readonly IntPtr NativeFieldInfoPtr_isEasyTravel;
+        private static readonly IntPtr NativeFieldInfoPtr_randomTravel;
+        private static readonly IntPtr NativeFieldInfoPtr_superCustomEditorMode;
+        private static readonly IntPtr NativeFieldInfoPtr_enableTravelPlant;
+        private static readonly IntPtr NativeFieldInfoPtr_enableAllTravelPlant;
+        private static readonly IntPtr NativeFieldInfoPtr_enableTravelBuff;
+        private static readonly IntPtr NativeFieldInfoPtr_isRoof;
+        private static readonly IntPtr NativeFieldInfoPtr_isGarden;
+        private static readonly IntPtr NativeFieldInfoPtr_isMirror;
+        private static readonly IntPtr NativeFieldInfoPtr_isConvey;
+        private static readonly IntPtr NativeFieldInfoPtr_isExchange;
+        private static readonly IntPtr NativeFieldInfoPtr_shooting_loon;
+        private static readonly IntPtr NativeFieldInfoPtr_isBoss;
+        private static readonly IntPtr NativeFieldInfoPtr_isBoss2;
+        private static readonly IntPtr NativeFieldInfoPtr_isFreeCardSelect;
+        private static readonly IntPtr NativeFieldInfoPtr_isTutor;
+        private static readonly IntPtr NativeFieldInfoPtr_isObsidianImp;
+        private static readonly IntPtr NativeFieldInfoPtr_isDixMix;
+        private static readonly IntPtr NativeFieldInfoPtr_isSingle;
+        private static readonly IntPtr NativeFieldInfoPtr_bungiBattle;
+        private static readonly IntPtr NativeFieldInfoPtr_isBejeweled;
+        private static readonly IntPtr NativeFieldInfoPtr_isBubbleGame;
+        private static readonly IntPtr NativeFieldInfoPtr_isScaryPot;
+        private static readonly IntPtr NativeFieldInfoPtr_isMidMap;
+        private static readonly IntPtr NativeFieldInfoPtr_isChess;
+        private static readonly IntPtr NativeFieldInfoPtr_isMidMap2;
+        private static readonly IntPtr NativeFieldInfoPtr_isLookStar;
+        private static readonly IntPtr NativeFieldInfoPtr_isGardenBattle;
+        private static readonly IntPtr NativeFieldInfoPtr_isRandomMix;
+        private static readonly IntPtr NativeFieldInfoPtr_isRandomMix2;
+        private static readonly IntPtr NativeFieldInfoPtr_freeGloveZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_disableMower;
+        private static readonly IntPtr NativeFieldInfoPtr_isHappyRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_oppsiteBuff;
+        private static readonly IntPtr NativeFieldInfoPtr_pvpScaryPot;
+        private static readonly IntPtr NativeFieldInfoPtr_pvpRandom;
+        private static readonly IntPtr NativeFieldInfoPtr_ultimateEndless;
+        private static readonly IntPtr NativeFieldInfoPtr_isHammerZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_fastZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_isHugeGravity;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieSplit;
+        private static readonly IntPtr NativeFieldInfoPtr_fullStrike;
+        private static readonly IntPtr NativeFieldInfoPtr_billiardBall;
+        private static readonly IntPtr NativeFieldInfoPtr_isSnake;
+        private static readonly IntPtr NativeFieldInfoPtr_isSquash;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieBattle;
+        private static readonly IntPtr NativeFieldInfoPtr_plantingZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_is2048;
+        private static readonly IntPtr NativeFieldInfoPtr_isRogue;
+        private static readonly IntPtr NativeFieldInfoPtr_isFruitNinjia;
+        private static readonly IntPtr NativeFieldInfoPtr_isFruitNinjia2;
+        private static readonly IntPtr NativeFieldInfoPtr_lightShadow;
+        private static readonly IntPtr NativeFieldInfoPtr_isLoonGame;
+        private static readonly IntPtr NativeFieldInfoPtr_snowBoss;
+        private static readonly IntPtr NativeFieldInfoPtr_playerShooting;
+        private static readonly IntPtr NativeFieldInfoPtr_smallZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_isFlagGame;
+        private static readonly IntPtr NativeFieldInfoPtr_isTreasure;
+        private static readonly IntPtr NativeFieldInfoPtr_isBrick;
+        private static readonly IntPtr NativeFieldInfoPtr_disableSummonZombie;
+        private static readonly IntPtr NativeFieldInfoPtr_disableSelectCard;
+        private static readonly IntPtr NativeFieldInfoPtr_disableInInterlude;
+
+        [FieldOffset(0)]
+        public bool waveLeaders;
+        [FieldOffset(1)]
+        public bool evolutionWar;
+        [FieldOffset(2)]
+        public bool rhythmGame;
+        [FieldOffset(3)]
+        public bool imZombieBoss;
+        [FieldOffset(4)]
+        public bool allScaryPotShow;
+        [FieldOffset(5)]
+        public bool customEdit;
+        [FieldOffset(6)]
+        public bool allCards;
+        [FieldOffset(7)]
+        public bool isIZ;
+        [FieldOffset(8)]
+        public bool HorseBoss;
+        [FieldOffset(9)]
+        public bool Iz_ai;
+        [FieldOffset(10)]
+        public bool rShowHealth;
+        [FieldOffset(11)]
+        public bool lessSun;
+        [FieldOffset(12)]
+        public bool lessMoney;
+        [FieldOffset(13)]
+        public bool zombieDropSun;
+        [FieldOffset(14)]
+        public bool disableNormalSun;
+        [FieldOffset(15)]
+        public bool zombieRevive;
+        [FieldOffset(16)]
+        public bool isScaredyDream;
+        [FieldOffset(17)]
+        public bool isTowerDefence;
+        [FieldOffset(18)]
+        public bool isShooting;
+        [FieldOffset(19)]
+        public bool rogueShooting;
+        [FieldOffset(20)]
+        public bool newShooting;
+        [FieldOffset(21)]
+        public bool isSeedRain;
+        [FieldOffset(22)]
+        public bool isIndestructible;
+        [FieldOffset(23)]
+        public bool isColumn;
+        [FieldOffset(24)]
+        public bool isSuperRandom;
+        [FieldOffset(25)]
+        public bool isNormalRandom;
+        [FieldOffset(26)]
+        public bool isElementRandom;
+        [FieldOffset(27)]
+        public bool isDrawCards;
+        [FieldOffset(28)]
+        public bool isUltimateSuperRandom;
+        [FieldOffset(29)]
+        public bool isNight;
+        [FieldOffset(30)]
+        public bool isBigMap;
+        [FieldOffset(31)]
+        public bool freeCamera;
+        [FieldOffset(32)]
+        public bool isEndless;
+        [FieldOffset(33)]
+        public bool isTravel;
+        [FieldOffset(34)]
+        public bool isEasyTravel;
+        [FieldOffset(35)]
+        public bool randomTravel;
+        [FieldOffset(36)]
+        public bool superCustomEditorMode;
+        [FieldOffset(37)]
+        public bool enableTravelPlant;
+        [FieldOffset(38)]
+        public bool enableAllTravelPlant;
+        [FieldOffset(39)]
+        public bool enableTravelBuff;
+        [FieldOffset(40)]
+        public bool isRoof;
+        [FieldOffset(41)]
+        public bool isGarden;
+        [FieldOffset(42)]
+        public bool isMirror;
+        [FieldOffset(43)]
+        public bool isConvey;
+        [FieldOffset(44)]
+        public bool isExchange;
+        [FieldOffset(45)]
+        public bool shooting_loon;
+        [FieldOffset(46)]
+        public bool isBoss;
+        [FieldOffset(47)]
+        public bool isBoss2;
+        [FieldOffset(48)]
+        public bool isFreeCardSelect;
+        [FieldOffset(49)]
+        public bool isTutor;
+        [FieldOffset(50)]
+        public bool isObsidianImp;
+        [FieldOffset(51)]
+        public bool isDixMix;
+        [FieldOffset(52)]
+        public bool isSingle;
+        [FieldOffset(53)]
+        public bool bungiBattle;
+        [FieldOffset(54)]
+        public bool isBejeweled;
+        [FieldOffset(55)]
+        public bool isBubbleGame;
+        [FieldOffset(56)]
+        public bool isScaryPot;
+        [FieldOffset(57)]
+        public bool isMidMap;
+        [FieldOffset(58)]
+        public bool isChess;
+        [FieldOffset(59)]
+        public bool isMidMap2;
+        [FieldOffset(60)]
+        public bool isLookStar;
+        [FieldOffset(61)]
+        public bool isGardenBattle;
+        [FieldOffset(62)]
+        public bool isRandomMix;
+        [FieldOffset(63)]
+        public bool isRandomMix2;
+        [FieldOffset(64)]
+        public bool freeGloveZombie;
+        [FieldOffset(65)]
+        public bool disableMower;
+        [FieldOffset(66)]
+        public bool isHappyRandom;
+        [FieldOffset(67)]
+        public bool oppsiteBuff;
+        [FieldOffset(68)]
+        public bool pvpScaryPot;
+        [FieldOffset(69)]
+        public bool pvpRandom;
+        [FieldOffset(70)]
+        public bool ultimateEndless;
+        [FieldOffset(71)]
+        public bool isHammerZombie;
+        [FieldOffset(72)]
+        public bool fastZombie;
+        [FieldOffset(73)]
+        public bool isHugeGravity;
+        [FieldOffset(74)]
+        public bool zombieSplit;
+        [FieldOffset(75)]
+        public bool fullStrike;
+        [FieldOffset(76)]
+        public bool billiardBall;
+        [FieldOffset(77)]
+        public bool isSnake;
+        [FieldOffset(78)]
+        public bool isSquash;
+        [FieldOffset(79)]
+        public bool zombieBattle;
+        [FieldOffset(80)]
+        public bool plantingZombie;
+        [FieldOffset(81)]
+        public bool is2048;
+        [FieldOffset(82)]
+        public bool isRogue;
+        [FieldOffset(83)]
+        public bool isFruitNinjia;
+        [FieldOffset(84)]
+        public bool isFruitNinjia2;
+        [FieldOffset(85)]
+        public bool lightShadow;
+        [FieldOffset(86)]
+        public bool isLoonGame;
+        [FieldOffset(87)]
+        public bool snowBoss;
+        [FieldOffset(88)]
+        public bool playerShooting;
+        [FieldOffset(89)]
+        public bool smallZombie;
+        [FieldOffset(90)]
+        public bool isFlagGame;
+        [FieldOffset(91)]
+        public bool isTreasure;
+        [FieldOffset(92)]
+        public bool isBrick;
+        [FieldOffset(93)]
+        public bool disableSummonZombie;
+        [FieldOffset(94)]
+        public bool disableSelectCard;
+        [FieldOffset(95)]
+        public bool disableInInterlude;
         /// <summary>
         /// Runs once, before the first use of BoardTag's statics from managed code; every
         /// NativeFieldInfoPtr_ field stays zero until this finishes, so no static may be read

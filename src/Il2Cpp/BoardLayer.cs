@@ -23,7 +23,7 @@ namespace Il2Cpp
             IntPtr exception = IntPtr.Zero;
             // The native constructor takes no arguments, so a null argument array is passed; the
             // returned value is unused because a constructor yields nothing.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoardLayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoardLayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Turns any exception raised inside the native constructor into a managed exception,
             // so a failed construction never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,12 +1,8 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using UnityEngine;
 
@@ -14,6 +10,9 @@ namespace Il2Cpp;
 
 public partial class BucketDoom : DoomShroom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExplodeAction_Private_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BucketDoom()
 	{
 		// Class init must run before the method tokens below are resolved on this class.

@@ -65,6 +65,9 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_bullet;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BulletHelper()
         {
             // Class lookup and runtime init must come before any field or method handle is

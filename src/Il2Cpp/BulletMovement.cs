@@ -117,6 +117,15 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_bullet;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CanHit_Public_Boolean_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CanSearch_Public_Boolean_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMovement_Public_Static_BulletMovement_BulletMoveWay_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BulletMovement()
         {
             // The class must be resolved and initialised before the field and method handles below

@@ -71,6 +71,10 @@ public partial class Bullet_shulkLeaf_water : global::Il2Cpp.Bullet_shulkLeaf
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_KeepHiting_Public_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_shulkLeaf_water()
 	{
 		// The class must be resolved and initialised before the method lookups below, since each

@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_starFume : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_New_Void_Single_BulletMoveWay_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The static constructor must resolve the native class before any method pointer, because
 	/// every token lookup below is made against that class pointer; running class init first makes

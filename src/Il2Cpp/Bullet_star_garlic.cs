@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_star_garlic : Bullet_star
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Class init and method lookups must finish here before any instance method runs, since each
 	/// call depends on the pointers stored by this constructor.

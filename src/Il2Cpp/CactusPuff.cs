@@ -1,4 +1,3 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -70,6 +69,9 @@ public partial class CactusPuff : Shooter
     /// </summary>
     public CactusPuff(IntPtr pointer) : base(pointer) { }
 
+    private static readonly IntPtr NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static CactusPuff()
     {
         Il2CppClassPointerStore<CactusPuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CactusPuff");

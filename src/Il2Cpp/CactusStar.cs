@@ -1,4 +1,3 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -54,6 +53,9 @@ public partial class CactusStar : StarFruit
     /// </summary>
     public CactusStar(IntPtr pointer) : base(pointer) { }
 
+    private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static CactusStar()
     {
         Il2CppClassPointerStore<CactusStar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CactusStar");

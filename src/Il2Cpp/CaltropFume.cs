@@ -2,6 +2,12 @@ namespace Il2Cpp;
 
 public partial class CaltropFume : Caltrop
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Cols_Protected_Virtual_get_Il2CppReferenceArray_1_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartShoot_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once before first use. The class pointer must be resolved and initialised before any
     /// method lookup, because every lookup below is made against it.

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -46,6 +45,8 @@ public partial class CherrySuperGatling : SuperGatling
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Class lookup and initialization must come before the token lookups below.
 	/// </summary>

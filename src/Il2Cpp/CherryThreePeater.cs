@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -47,6 +46,8 @@ public partial class CherryThreePeater : ThreePeater
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The class handle has to be set and initialized before the method tokens can be resolved
 	/// against it.

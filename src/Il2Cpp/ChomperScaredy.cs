@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -115,6 +114,11 @@ public partial class ChomperScaredy : ScaredyShroom
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_stomach;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimScared_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ChomperScaredy()
 	{
 		Il2CppClassPointerStore<ChomperScaredy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChomperScaredy");

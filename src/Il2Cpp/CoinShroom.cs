@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public unsafe partial class CoinShroom : SunShroom
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the class and method handles once. Each token must match the loaded assembly.
     /// </summary>

@@ -3,6 +3,14 @@ namespace Il2Cpp;
 [global::System.Serializable]
 public partial class ColdEffect : global::Il2Cpp.ZombieEffect
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+    private static readonly System.IntPtr NativeFieldInfoPtr_coldSpeed;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
     /// <summary>
     /// Runs once per process, the first time this type is used. Every native pointer the members
     /// below rely on is filled in here, so no member works before it finishes.

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp
@@ -62,6 +61,9 @@ namespace Il2Cpp
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static CornBlover()
         {
             // The class must be found and initialized before its methods can be resolved by

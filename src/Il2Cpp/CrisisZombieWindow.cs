@@ -5,6 +5,11 @@ namespace Il2Cpp;
 
 public partial class CrisisZombieWindow : BaseWindow
 {
+    private static readonly IntPtr NativeFieldInfoPtr_zombieType;
+    private static readonly IntPtr NativeFieldInfoPtr_ZombieDescriptions;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetZombieType_Public_Void_ZombieType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static CrisisZombieWindow() {
         // The class pointer must be resolved and initialized first, because every field and method
         // lookup below is made against it.

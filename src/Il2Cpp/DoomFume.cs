@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -75,6 +74,11 @@ public partial class DoomFume : global::Il2Cpp.Plant
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static DoomFume()
 	{
 		// The class pointer must be stored first, because class_init and every token lookup below

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -40,6 +39,8 @@ public partial class DoomPeashooter : global::Il2Cpp.PeaShooter
 	{
 	}
 
+	private new static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private new static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static DoomPeashooter()
 	{
 		// The class pointer is set first, then the class is initialized, then the token lookups

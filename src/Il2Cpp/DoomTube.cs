@@ -5,6 +5,13 @@ namespace Il2Cpp
 {
     public partial class DoomSniper : global::Il2Cpp.Shooter
     {
+        private static readonly IntPtr NativeFieldInfoPtr_craze;
+        private static readonly IntPtr NativeFieldInfoPtr_crazeTimer;
+        private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static DoomSniper()
         {
             // The class pointer is stored first because every field and method lookup below takes
@@ -171,6 +178,10 @@ namespace Il2Cpp
     /// </summary>
     public partial class DoomStar : global::Il2Cpp.Plant
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static DoomStar()
         {
             // Same order as above: store the class pointer, then initialize it, then resolve
@@ -249,6 +260,12 @@ namespace Il2Cpp
     /// </summary>
     public partial class DoomThreePeater : global::Il2Cpp.ThreePeater
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static DoomThreePeater()
         {
             // Same order as above: the class pointer is stored before initialization and before

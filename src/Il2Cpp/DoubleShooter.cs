@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -11,6 +10,9 @@ namespace Il2Cpp
 {
     public partial class DoubleShooter : Il2Cpp.Shooter
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_BulletMoveWay_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs once per process. It finds the native class, initialises it, and then caches the
         /// three method handles used below.

@@ -1,13 +1,13 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 public static partial class EffectManager {
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0;
 	/// <summary>
 	/// Calls the native static method with no instance pointer. A null plant or effect passes as a
 	/// zero pointer; any native exception is rethrown as a managed one before the result is read.

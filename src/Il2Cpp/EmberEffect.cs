@@ -3,6 +3,10 @@ namespace Il2Cpp;
 [global::System.Serializable]
 public partial class EmberEffect : global::Il2Cpp.ZombieEffect
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
     /// <summary>
     /// Fills in the native class and method pointers once. No constructor or member can run before
     /// this finishes.

@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cpp;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 
 namespace Il2Cpp;
 
@@ -96,6 +91,11 @@ public abstract partial class EventManager : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_listener;
+		private static readonly IntPtr NativeFieldInfoPtr_eventName;
+		private static readonly IntPtr NativeFieldInfoPtr_wrapper;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AddListenerOnce_b__0_Internal_Void_0;
 		static __c__DisplayClass13_0()
 		{
 			// The nested class is resolved through the outer class pointer, so EventManager's
@@ -297,6 +297,28 @@ public abstract partial class EventManager : Il2CppSystem.Object
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_enableLog;
+	private static readonly IntPtr NativeFieldInfoPtr_enumEventDictionary;
+	private static readonly IntPtr NativeFieldInfoPtr_enumEventWithDataDictionary;
+	private static readonly IntPtr NativeFieldInfoPtr_onZombieTakeDamage;
+	private static readonly IntPtr NativeFieldInfoPtr_dontDestroyListeners;
+	private static readonly IntPtr NativeFieldInfoPtr_dontDestroyListenersWithData;
+	private static readonly IntPtr NativeMethodInfoPtr_TriggerEventOnZombieTakeDamage_Public_Static_Void_DamageInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddListenerOnZombieTakeDamage_Public_Static_Void_Action_1_DamageInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveListenerOnZombieTakeDamage_Public_Static_Void_Action_1_DamageInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddListener_Public_Static_Void_GameEvent_Action_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddListener_obj_Public_Static_Void_GameEvent_Action_1_Object_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveListener_Public_Static_Void_GameEvent_Action_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveListener_Public_Static_Void_GameEvent_Action_1_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddListenerOnce_Public_Static_Void_GameEvent_Action_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Log_Private_Static_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClearAllEvents_Public_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetListenerCount_Public_Static_Int32_GameEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasListener_Public_Static_Boolean_GameEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ForceClearAllEvents_Public_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDontDestroyListenerCount_Public_Static_Int32_0;
 	static EventManager()
 	{
 		// Looked up by assembly file name, an empty namespace and the class name; if this lookup

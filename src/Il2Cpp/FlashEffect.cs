@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -9,6 +8,13 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 public partial class FlashEffect : global::Il2CppSystem.Object {
+	private static readonly IntPtr NativeFieldInfoPtr_flashTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteRenderers;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_SpriteRenderer_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Main_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetBrightness_Private_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_0;
 	/// <summary>
 	/// Resolves the native class and its member handles once, before any member is used; methods
 	/// are found by metadata token, so these numbers must match the loaded game assembly.

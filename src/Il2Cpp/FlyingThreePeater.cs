@@ -8,6 +8,14 @@ namespace Il2Cpp;
 
 public partial class FlyingThreePeater : Il2Cpp.ThreePeater
 {
+private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+private static readonly IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 static FlyingThreePeater()
 {
 	// The class pointer must be stored before the method lookups below, because each lookup

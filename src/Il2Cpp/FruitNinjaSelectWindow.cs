@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -36,6 +35,11 @@ namespace Il2Cpp
             }
         }
         
+        private static readonly IntPtr NativeFieldInfoPtr_buffType;
+        private static readonly IntPtr NativeFieldInfoPtr_set;
+        private static readonly IntPtr NativeMethodInfoPtr_SetType_Public_Void_FruitBuffType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static FruitNinjaSelectWindow()
         {
             Il2CppClassPointerStore<FruitNinjaSelectWindow>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FruitNinjaSelectWindow");

@@ -49,7 +49,7 @@ public partial class GatlingDoomScaredy : global::Il2Cpp.ScaredyDoom
 		IntPtr exc = default(IntPtr);
 		// The call dispatches virtually, so a subclass's firing logic runs instead of this class's
 		// own.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.GatlingDoomScaredy.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.GatlingDoomScaredy.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means no bullet and maps to null. Otherwise the pool supplies the managed
 		// wrapper for that pointer.
@@ -62,10 +62,14 @@ public partial class GatlingDoomScaredy : global::Il2Cpp.ScaredyDoom
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2Cpp.GatlingDoomScaredy>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.GatlingDoomScaredy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.GatlingDoomScaredy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_doomTimes;
+	private static readonly IntPtr NativeFieldInfoPtr_timer;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static GatlingDoomScaredy()
 	{
 		Il2CppClassPointerStore<global::Il2Cpp.GatlingDoomScaredy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GatlingDoomScaredy");

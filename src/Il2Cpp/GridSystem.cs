@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -12,6 +11,42 @@ namespace Il2Cpp;
 [Serializable]
 public partial class GridSystem : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_viewable;
+	private static readonly IntPtr NativeFieldInfoPtr_grids;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ColumnCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RowCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ColumnWidth_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_GridMinX_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_GridMaxX_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_GridMinY_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_GridMaxY_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateGrid_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitBoxInfo_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasPit_Public_Boolean_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasGrave_Public_Boolean_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasPot_Public_Boolean_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasLily_Public_Boolean_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasPlant_Public_Boolean_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddPit_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemovePit_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddGrave_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveGrave_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddPot_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemovePot_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddLily_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveLily_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetGrid_Public_BoardGrid_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBoxType_Public_BoxType_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPitNum_Public_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetGraveNum_Public_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPotNum_Public_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetLilyNum_Public_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WaterYUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_BoardGrid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 	static GridSystem()
 	{
 		// Every lookup below takes this class pointer, so it must be resolved first. If the name
@@ -321,6 +356,17 @@ public partial class GridSystem : Il2CppSystem.Object
 	[ObfuscatedName("GridSystem+<GetEnumerator>d__41")]
 	public sealed partial class _GetEnumerator_d__41 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__j_5__3;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_BoardGrid__get_Current_Private_Virtual_Final_New_get_BoardGrid_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		static _GetEnumerator_d__41()
 		{
 			// The nested type is found under GridSystem's class pointer, so that pointer must

@@ -1,13 +1,15 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 public partial class IEffect : Il2CppObjectBase {
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Main_Public_Abstract_Virtual_New_Void_0;
 	/// <summary>
 	/// The class pointer is only looked up here, without a class-init call; the three method
 	/// handles come from fixed metadata tokens.

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2Cpp;
 
@@ -45,6 +44,11 @@ public partial class IRedSignal : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_time;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Abstract_Virtual_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsBroken_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BreakDown_Public_Virtual_New_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBreakDown_Public_Abstract_Virtual_New_Void_0;
 	/// <summary>
 	/// Resolves the native class and every method by metadata token once per type load; the tokens
 	/// must match the loaded Assembly-CSharp, or the lookups bind to the wrong methods.
@@ -80,6 +84,12 @@ public partial class IRedSignal : Il2CppObjectBase
 	[ObfuscatedName("IRedSignal+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__BreakDown_b__3_0_Internal_Boolean_CardUI_0;
+		private static readonly IntPtr NativeMethodInfoPtr__BreakDown_b__3_1_Internal_Boolean_Plant_0;
 		/// <summary>
 		/// The nested &lt;&gt;c type is found under IRedSignal's class pointer, so IRedSignal's
 		/// static constructor must resolve that pointer first.

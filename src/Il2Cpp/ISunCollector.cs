@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 
 namespace Il2Cpp;
 
@@ -27,6 +26,7 @@ public partial class ISunCollector : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Abstract_Virtual_New_Void_CoinSun_0;
 	static ISunCollector()
 	{
 		// Binds by a fixed metadata token, which must match the loaded game assembly.

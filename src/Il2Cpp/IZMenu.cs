@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
@@ -14,6 +12,12 @@ namespace Il2Cpp;
 
 public partial class IZMenu : BaseMenu
 {
+	private static readonly IntPtr NativeFieldInfoPtr_firstWindow;
+	private static readonly IntPtr NativeFieldInfoPtr_gridLayout;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitWindows_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static IZMenu()
 	{
 		Il2CppClassPointerStore<IZMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IZMenu");
@@ -165,6 +169,10 @@ public partial class IZMenu : BaseMenu
 	[ObfuscatedName("IZMenu+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__InitWindows_b__4_0_Internal_Void_0;
 		static __c()
 		{
 			// Nested types are resolved from the outer class pointer, so IZMenu's static
@@ -260,6 +268,9 @@ public partial class IZMenu : BaseMenu
 	[ObfuscatedName("IZMenu+<>c__DisplayClass4_0")]
 	public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_levelNumber;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__InitWindows_b__1_Internal_Void_0;
 		static __c__DisplayClass4_0()
 		{
 			Il2CppClassPointerStore<IZMenu.__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<IZMenu>.NativeClassPtr, "<>c__DisplayClass4_0");
@@ -315,6 +326,15 @@ public partial class IZMenu : BaseMenu
 	[ObfuscatedName("IZMenu+<Start>d__3")]
 	public sealed partial class _Start_d__3 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		static _Start_d__3()
 		{
 			Il2CppClassPointerStore<IZMenu._Start_d__3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<IZMenu>.NativeClassPtr, "<Start>d__3");

@@ -2,20 +2,23 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 
 namespace Il2Cpp;
 
 [Serializable]
 public partial class IceDoomFreezeEffect : ZombieEffect
 {
+    private static readonly IntPtr NativeFieldInfoPtr_duration;
+    private static readonly IntPtr NativeMethodInfoPtr_get_HardControl_Public_Virtual_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
     static IceDoomFreezeEffect()
     {
         // The class is looked up by name in the empty namespace; if it is missing, the lookups

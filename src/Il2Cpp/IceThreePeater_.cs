@@ -1,13 +1,11 @@
 using System;
 using System.Buffers.Binary;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
 
 namespace Il2Cpp;
@@ -80,6 +78,14 @@ public unsafe partial class IceThreePeater
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetBulletType_b__0_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__1_0_Internal_Single_KeyValuePair_2_Int32_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Shoot1_b__1_1_Internal_Int32_KeyValuePair_2_Int32_Single_0;
 		static __c()
 		{
 			// The nested type is found through the outer class, so IceThreePeater's class pointer

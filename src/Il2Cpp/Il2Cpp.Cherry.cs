@@ -11,6 +11,8 @@ namespace Il2Cpp
 {
 	public partial class SpreadFume: Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Runs once before SpreadFume is first used. The class pointer is stored first because the
 		/// init call and both method lookups read it.

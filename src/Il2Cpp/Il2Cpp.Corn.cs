@@ -11,6 +11,8 @@ namespace Il2Cpp
 {
 	public partial class SpreadScaredyShroom: Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Type setup for SpreadScaredyShroom. The class pointer must be stored before class init
 		/// and the method lookups, which all depend on it.

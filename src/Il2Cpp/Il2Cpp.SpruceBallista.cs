@@ -11,6 +11,9 @@ namespace Il2Cpp
 {
 	public partial class SpruceBallista: Shooter
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Setup order matters. Every lookup below reads the class pointer, so it is stored and
 		/// initialised first.

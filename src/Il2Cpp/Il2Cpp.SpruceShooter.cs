@@ -11,6 +11,9 @@ namespace Il2Cpp
 {
 	public partial class SpruceShooter: Shooter
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Stores the class pointer before class init and before the Start, Shoot1 and constructor
 		/// lookups, which all read it.

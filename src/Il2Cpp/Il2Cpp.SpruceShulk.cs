@@ -11,6 +11,8 @@ namespace Il2Cpp
 {
 	public partial class SpruceShulk: Shooter
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// The class pointer is set first because init and the two method lookups below read it.
 		/// </summary>

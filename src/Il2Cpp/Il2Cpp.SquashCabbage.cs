@@ -11,6 +11,8 @@ namespace Il2Cpp
 {
 	public partial class SquashCabbage: Cabbage
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Sets up SquashCabbage's native class. The pointer is stored before init and before the
 		/// two lookups that read it.

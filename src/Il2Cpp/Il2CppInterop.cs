@@ -67,6 +67,10 @@ public unsafe partial class FireFume : FumeShroom
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static FireFume()
     {
         // The class pointer must be resolved and initialized first, because every method lookup
@@ -120,6 +124,9 @@ public unsafe partial class FireGloom : GloomShroom
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// This runs once, before the first use of FireGloom, and fills the static method pointers used
     /// above.
@@ -165,6 +172,8 @@ public unsafe partial class FireMelon : Melonpult
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static FireMelon()
     {
         Il2CppClassPointerStore<FireMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FireMelon");
@@ -308,6 +317,16 @@ public unsafe partial class FireSniper : SniperPea
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_pointPrefab;
+    private static readonly IntPtr NativeFieldInfoPtr_restPointCount;
+    private static readonly IntPtr NativeFieldInfoPtr_usedCount;
+    private static readonly IntPtr NativeFieldInfoPtr_main;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_Int32_DamageType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddWallCount_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_Void_Mouse_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static FireSniper()
     {
         Il2CppClassPointerStore<FireSniper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FireSniper");

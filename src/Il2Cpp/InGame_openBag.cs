@@ -105,6 +105,13 @@ public partial class InGame_openBag : UIButton
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_col;
+	private static readonly IntPtr NativeFieldInfoPtr_busy;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowCards_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static InGame_openBag()
 	{
 		// Binds this wrapper to the native class by assembly, empty namespace and name; every
@@ -227,6 +234,13 @@ public partial class InGame_openBag : UIButton
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__buttom_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _ShowCards_d__5()
 		{
 			// Looked up as a nested type of the button's class by its runtime name, so the button

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
@@ -13,6 +12,11 @@ namespace Il2Cpp
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_打通上下游")]
     public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo18 : Il2Cpp.InvestBuffData
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class and its method handles once, before any member of this wrapper
         /// can run.

@@ -3,6 +3,11 @@ namespace Il2Cpp;
 [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_固定理财")]
 public unsafe partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo20()
     {
         // The class pointer must be stored first, because the init call and every method lookup

@@ -7,6 +7,10 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : global::Il2Cpp
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_星辉模仿卡+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_Plant_0;
 		/// <summary>
 		/// Resolves the nested "&lt;&gt;c" type through the outer class pointer, so the outer
 		/// static constructor must have run first; the field and method lookups below all depend on
@@ -124,6 +128,11 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : global::Il2Cpp
 		}
 	}
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds this wrapper to the native class by assembly, empty namespace and exact class name,
 	/// then initialises the class before any method pointer is resolved from it.

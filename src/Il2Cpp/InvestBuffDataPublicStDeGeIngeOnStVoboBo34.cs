@@ -11,6 +11,10 @@ namespace Il2Cpp
     [ObfuscatedName("Invest_养精蓄锐")]
     public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo34 : InvestBuffData
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static InvestBuffDataPublicStDeGeIngeOnStVoboBo34()
         {
             // The class is looked up by its runtime name in Assembly-CSharp.dll. Its pointer must

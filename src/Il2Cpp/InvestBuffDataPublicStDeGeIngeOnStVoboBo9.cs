@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -64,6 +63,10 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo9 : InvestBuffData
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds this wrapper to the native class by name and initializes it before any method token
     /// lookup, since lookups on an uninitialized class can fail.

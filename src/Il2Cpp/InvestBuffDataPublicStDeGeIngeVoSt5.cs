@@ -3,6 +3,9 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_淘宝积分")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt5 : global::Il2Cpp.InvestBuffData
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds to the native class by its exact name in the game assembly with an empty namespace; if
 	/// the name does not match, every method pointer below is resolved against an invalid class.

@@ -11,6 +11,9 @@ namespace Il2Cpp
     [ObfuscatedName("Invest_藏一手")]
     public partial class InvestBuffDataPublicStDeGeIngeVoSt6 : InvestBuffData
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static InvestBuffDataPublicStDeGeIngeVoSt6()
         {
             // The class is resolved by its runtime name. It must be stored before the token

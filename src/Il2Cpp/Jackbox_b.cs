@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -156,6 +155,16 @@ namespace Il2Cpp
         public Jackbox_b(System.IntPtr pointer) : base(pointer)
         {
         }
+        private static readonly IntPtr NativeFieldInfoPtr_waitTime;
+        private static readonly IntPtr NativeFieldInfoPtr_jumped;
+        private static readonly IntPtr NativeFieldInfoPtr_loseJumper;
+        private static readonly IntPtr NativeFieldInfoPtr_jumpX;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BigJump_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static Jackbox_b()
         {
             // The class is found by assembly file, empty namespace and name. Every lookup below

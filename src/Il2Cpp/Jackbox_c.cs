@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -56,6 +55,9 @@ namespace Il2Cpp
         public Jackbox_c(System.IntPtr pointer) : base(pointer)
         {
         }
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static Jackbox_c()
         {
             // A separate class pointer makes the parameterless constructor allocate a Jackbox_c

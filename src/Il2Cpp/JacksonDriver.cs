@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -74,6 +73,12 @@ namespace Il2Cpp
         public JacksonDriver(System.IntPtr pointer) : base(pointer)
         {
         }
+        private static readonly IntPtr NativeFieldInfoPtr_setDancer;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static JacksonDriver()
         {
             // The class must resolve before any field or method lookup below.

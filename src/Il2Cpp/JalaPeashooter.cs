@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class JalaPeashooter : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class and its methods by metadata token once per type; each token has to
     /// match the game's compiled assembly.

@@ -39,6 +39,13 @@ public partial class JalaPot : CherryPot
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_addTypes;
+	private static readonly IntPtr NativeFieldInfoPtr_jalaCD;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddSpeed_Private_Void_Plant_Single_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static JalaPot()
 	{
 		// Class and member pointers are resolved once per type load; every wrapper member depends
@@ -162,6 +169,14 @@ public partial class JalaPot : CherryPot
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+		private static readonly IntPtr NativeFieldInfoPtr_value;
+		private static readonly IntPtr NativeFieldInfoPtr_during;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _AddSpeed_d__5()
 		{
 			// The nested state machine type is found through the outer class pointer, so JalaPot's

@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public partial class JalaSplit : SplitPea
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static JalaSplit()
     {
         // The class is looked up by assembly and name with an empty namespace; every method handle

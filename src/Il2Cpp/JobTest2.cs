@@ -12,6 +12,11 @@ namespace Il2Cpp;
 
 public partial class JobTest2 : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_objects;
+    private static readonly IntPtr NativeFieldInfoPtr_prefab;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static JobTest2()
     {
         // The class pointer must be set and the class initialised before the field and method
@@ -34,7 +39,7 @@ public partial class JobTest2 : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         // The native exception pointer starts at zero and is filled only if Start throws; the next
         // line turns it into a managed exception.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -44,7 +49,7 @@ public partial class JobTest2 : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -53,7 +58,7 @@ public partial class JobTest2 : MonoBehaviour
     public unsafe JobTest2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JobTest2>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -120,6 +120,14 @@ public partial class KelpEffect : ZombieEffect
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_duration;
+	private static readonly IntPtr NativeFieldInfoPtr_kelp;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
 	static KelpEffect()
 	{
 		Il2CppClassPointerStore<KelpEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KelpEffect");

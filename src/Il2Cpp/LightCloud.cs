@@ -8,6 +8,18 @@ namespace Il2Cpp;
 
 public partial class LightCloud : global::UnityEngine.MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_lightPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_particle;
+	private static readonly IntPtr NativeFieldInfoPtr_main;
+	private static readonly IntPtr NativeFieldInfoPtr_during;
+	private static readonly IntPtr NativeFieldInfoPtr_lifeTime;
+	private static readonly IntPtr NativeFieldInfoPtr_zombieLayer;
+	private static readonly IntPtr NativeFieldInfoPtr_threads;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Public_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetCloud_Public_Static_LightCloud_Board_Int32_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static LightCloud()
 	{
 		// The class pointer has to be resolved first, because every field and method lookup below
@@ -235,6 +247,10 @@ public partial class LightCloud : global::UnityEngine.MonoBehaviour
 
 	public partial class Thread : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_interval;
+		private static readonly IntPtr NativeFieldInfoPtr_timer;
+		private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_LightCloud_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Thread()
 		{
 			// The nested type is found through the outer class pointer. That means LightCloud's
@@ -317,6 +333,16 @@ public partial class LightCloud : global::UnityEngine.MonoBehaviour
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("LightCloud+Thread+<>c")]
 		public sealed partial class __c : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+			private static readonly IntPtr NativeFieldInfoPtr___9__2_3;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_0_Internal_Boolean_Zombie_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_1_Internal_Single_Zombie_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_2_Internal___f__AnonymousType0_2_Zombie_Int32_Zombie_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__2_3_Internal_Zombie___f__AnonymousType0_2_Zombie_Int32_0;
 			static __c()
 			{
 				// The nested type name must match the native one exactly, including the angle
@@ -540,6 +566,9 @@ public partial class LightCloud : global::UnityEngine.MonoBehaviour
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("LightCloud+Thread+<>c__DisplayClass2_0")]
 		public sealed partial class __c__DisplayClass2_0 : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_sortedZombies;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__4_Internal_Int32___f__AnonymousType0_2_Zombie_Int32_0;
 			static __c__DisplayClass2_0()
 			{
 				// The name must match the native nested class exactly. It is resolved under

@@ -63,6 +63,20 @@ public partial class LittleCabbageSquash : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_row;
+	private static readonly IntPtr NativeFieldInfoPtr_attackDamage;
+	private static readonly IntPtr NativeFieldInfoPtr_fromType;
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_shoot;
+	private static readonly IntPtr NativeFieldInfoPtr_center;
+	private static readonly IntPtr NativeFieldInfoPtr_small;
+	private static readonly IntPtr NativeFieldInfoPtr_x;
+	private static readonly IntPtr NativeFieldInfoPtr_y;
+	private static readonly IntPtr NativeFieldInfoPtr_dy;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static LittleCabbageSquash()
 	{
 		// The class pointer must be resolved and the class initialized before any field or method

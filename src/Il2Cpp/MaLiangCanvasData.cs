@@ -121,7 +121,7 @@ public unsafe partial class MaLiangCanvasData
             var ret = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_get_Texture_Public_get_Texture2D_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-            (void**)null, ref exc);
+            (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native texture maps to a managed null rather than to a wrapper around a zero
             // pointer.
@@ -140,7 +140,7 @@ public unsafe partial class MaLiangCanvasData
             IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_set_Texture_Private_set_Void_Texture2D_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-            (void**)args, ref exc);
+            (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -153,7 +153,7 @@ public unsafe partial class MaLiangCanvasData
             var ret = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_get_Revision_Public_get_Int32_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-            (void**)null, ref exc);
+            (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A value-type return comes back boxed, so it is unboxed and dereferenced. An
             // exception must already have been raised above, or ret could be zero.
@@ -169,7 +169,7 @@ public unsafe partial class MaLiangCanvasData
             var ret = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_get_CanUndo_Public_get_Boolean_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-            (void**)null, ref exc);
+            (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -183,7 +183,7 @@ public unsafe partial class MaLiangCanvasData
             var ret = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_get_CanRedo_Public_get_Boolean_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-            (void**)null, ref exc);
+            (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -199,7 +199,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr__ctor_Public_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -209,7 +209,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_End_Public_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -219,7 +219,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_BeginShape_Public_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -233,7 +233,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_Remember_Private_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -243,7 +243,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_Clear_Public_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -253,7 +253,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_Undo_Public_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -263,7 +263,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_Redo_Public_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -277,7 +277,7 @@ public unsafe partial class MaLiangCanvasData
             var ret = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_EncodePNG_Public_Il2CppStructArray_1_Byte_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-            (void**)null, ref exc);
+            (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             if(ret == IntPtr.Zero) return null;
             return Il2CppObjectPool.Get<Il2CppStructArray<System.Byte>>(ret);
@@ -289,7 +289,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_Upload_Private_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -303,7 +303,7 @@ public unsafe partial class MaLiangCanvasData
         IL2CPP.il2cpp_runtime_invoke(
         NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
-        (void**)null, ref exc);
+        (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

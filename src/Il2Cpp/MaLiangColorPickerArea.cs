@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -12,6 +11,17 @@ namespace Il2Cpp
 {
 	public partial class MaLiangColorPickerArea : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_picker;
+		private static readonly IntPtr NativeFieldInfoPtr_hue;
+		private static readonly IntPtr NativeFieldInfoPtr_rect;
+		private static readonly IntPtr NativeFieldInfoPtr_pointer;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Apply_Private_Void_PointerEventData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static MaLiangColorPickerArea()
 		{
 			// Resolves the native class by assembly, an empty namespace and the class name; every

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -13,6 +12,34 @@ namespace Il2Cpp
 {
 public partial class MaLiangColorPicker : MonoBehaviour
 {
+private static readonly IntPtr NativeFieldInfoPtr_menu;
+private static readonly IntPtr NativeFieldInfoPtr_saturationValue;
+private static readonly IntPtr NativeFieldInfoPtr_hueStrip;
+private static readonly IntPtr NativeFieldInfoPtr_colorMarker;
+private static readonly IntPtr NativeFieldInfoPtr_hueMarker;
+private static readonly IntPtr NativeFieldInfoPtr_hexLabel;
+private static readonly IntPtr NativeFieldInfoPtr_currentColor;
+private static readonly IntPtr NativeFieldInfoPtr_OnChanged;
+private static readonly IntPtr NativeFieldInfoPtr__SelectedColor_k__BackingField;
+private static readonly IntPtr NativeFieldInfoPtr_colorTexture;
+private static readonly IntPtr NativeFieldInfoPtr_hueTexture;
+private static readonly IntPtr NativeFieldInfoPtr_h;
+private static readonly IntPtr NativeFieldInfoPtr_s;
+private static readonly IntPtr NativeFieldInfoPtr_v;
+private static readonly IntPtr NativeFieldInfoPtr_renderedHue;
+private static readonly IntPtr NativeFieldInfoPtr_colorPixels;
+private static readonly IntPtr NativeMethodInfoPtr_add_OnChanged_Public_add_Void_Action_1_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_remove_OnChanged_Public_rem_Void_Action_1_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_get_Interactable_Public_get_Boolean_0;
+private static readonly IntPtr NativeMethodInfoPtr_get_SelectedColor_Public_get_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_set_SelectedColor_Private_set_Void_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+private static readonly IntPtr NativeMethodInfoPtr_MakeTexture_Private_Texture2D_Int32_Int32_0;
+private static readonly IntPtr NativeMethodInfoPtr_SetColor_Public_Void_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_Pick_Public_Void_Vector2_Boolean_0;
+private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 static MaLiangColorPicker()
 {
 	// The class handle must be resolved and its static constructor run before any field or method

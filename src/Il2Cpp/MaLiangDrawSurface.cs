@@ -248,6 +248,36 @@ public partial class MaLiangDrawSurface : MonoBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr__Drawing_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_pencil;
+	private static readonly IntPtr NativeFieldInfoPtr_eraser;
+	private static readonly IntPtr NativeFieldInfoPtr_line;
+	private static readonly IntPtr NativeFieldInfoPtr_rectangle;
+	private static readonly IntPtr NativeFieldInfoPtr_fill;
+	private static readonly IntPtr NativeFieldInfoPtr_eyedropper;
+	private static readonly IntPtr NativeFieldInfoPtr_ellipse;
+	private static readonly IntPtr NativeFieldInfoPtr__Tool_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_OnColorPicked;
+	private static readonly IntPtr NativeFieldInfoPtr_rect;
+	private static readonly IntPtr NativeFieldInfoPtr_pointer;
+	private static readonly IntPtr NativeFieldInfoPtr_shapeStart;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Drawing_Public_get_MaLiangCanvasData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Drawing_Private_set_Void_MaLiangCanvasData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Tool_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Tool_Private_set_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsShape_Private_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_add_OnColorPicked_Public_add_Void_Action_1_Color_0;
+	private static readonly IntPtr NativeMethodInfoPtr_remove_OnColorPicked_Public_rem_Void_Action_1_Color_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Point_Private_Vector2_PointerEventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetTool_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndStroke_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs once before any member is used; all field and method handles below depend on the class
 	/// pointer found here.

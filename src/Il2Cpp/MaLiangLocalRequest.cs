@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -144,6 +143,15 @@ namespace Il2Cpp
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_endpoint;
+		private static readonly IntPtr NativeFieldInfoPtr_request;
+		private static readonly IntPtr NativeFieldInfoPtr_operation;
+		private static readonly IntPtr NativeFieldInfoPtr_targetPlantType;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Begin_Public_Void_Il2CppStructArray_1_Byte_Nullable_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Read_Public_MaLiangRecognitionResult_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static MaLiangLocalRequest()
 		{
 			Il2CppClassPointerStore<MaLiangLocalRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MaLiangLocalRequest");

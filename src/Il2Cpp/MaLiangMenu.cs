@@ -12,6 +12,60 @@ namespace Il2Cpp;
 
 public partial class MaLiangMenu : BaseMenu
 {
+    private static readonly IntPtr NativeFieldInfoPtr_sheet;
+    private static readonly IntPtr NativeFieldInfoPtr_drawingSurface;
+    private static readonly IntPtr NativeFieldInfoPtr_brushLabel;
+    private static readonly IntPtr NativeFieldInfoPtr_colorButtons;
+    private static readonly IntPtr NativeFieldInfoPtr_parseButton;
+    private static readonly IntPtr NativeFieldInfoPtr_colorPicker;
+    private static readonly IntPtr NativeFieldInfoPtr_grid;
+    private static readonly IntPtr NativeFieldInfoPtr_gridLabel;
+    private static readonly IntPtr NativeFieldInfoPtr_toolButtons;
+    private static readonly IntPtr NativeFieldInfoPtr_brushButtons;
+    private static readonly IntPtr NativeFieldInfoPtr_undoButton;
+    private static readonly IntPtr NativeFieldInfoPtr_redoButton;
+    private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_OnParsed;
+    private static readonly IntPtr NativeFieldInfoPtr__TargetPlantType_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_parsedResult;
+    private static readonly IntPtr NativeFieldInfoPtr_pending;
+    private static readonly IntPtr NativeFieldInfoPtr_requestRevision;
+    private static readonly IntPtr NativeFieldInfoPtr_resultRevision;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_MaLiangMenu_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_MaLiangMenu_0;
+    private static readonly IntPtr NativeMethodInfoPtr_add_OnParsed_Public_add_Void_Action_1_MaLiangRecognitionResult_0;
+    private static readonly IntPtr NativeMethodInfoPtr_remove_OnParsed_Public_rem_Void_Action_1_MaLiangRecognitionResult_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_TargetPlantType_Public_get_Nullable_1_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_TargetPlantType_Public_set_Void_Nullable_1_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Surface_Public_get_MaLiangDrawSurface_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Result_Public_get_MaLiangRecognitionResult_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_CanUse_Private_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Interactable_Public_Virtual_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Interactable_Public_Virtual_set_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnHide_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PopMenu_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnRectTransformDimensionsChange_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FitSheet_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SelectColor_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PickColor_Private_Void_Color_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyColor_Private_Void_Color_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SelectTool_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ToggleGrid_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetBrush_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Undo_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Redo_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearDrawing_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Parse_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopRequest_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowCandidates_Private_Void_MaLiangRecognitionResult_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateSprite_Public_Sprite_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MaLiangMenu()
     {
         // The class pointer must be resolved and the class initialised before any field or method
@@ -603,6 +657,12 @@ public partial class MaLiangMenu : BaseMenu
     [ObfuscatedName("MaLiangMenu+<>c__DisplayClass57_0")]
     public sealed partial class __c__DisplayClass57_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_selected;
+        private static readonly IntPtr NativeFieldInfoPtr_result;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_revision;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ShowCandidates_b__0_Internal_Void_0;
         static __c__DisplayClass57_0()
         {
             // Nested types are resolved through the outer class pointer, so MaLiangMenu's class
@@ -673,6 +733,10 @@ public partial class MaLiangMenu : BaseMenu
     [ObfuscatedName("MaLiangMenu+<>c__DisplayClass57_1")]
     public sealed partial class __c__DisplayClass57_1 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_candidate;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass57_0_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ShowCandidates_b__1_Internal_Void_0;
         static __c__DisplayClass57_1()
         {
             Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MaLiangMenu>.NativeClassPtr, "<>c__DisplayClass57_1");

@@ -1,7 +1,5 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -92,6 +90,9 @@ public partial class MagnetCactus : Cactus
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MagnetCactus()
     {
         // Must come first, because class init and every method lookup below read this class

@@ -30,6 +30,17 @@ public abstract partial class MapData_cs : Il2CppSystem.Object
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_SnowMaps;
+	private static readonly IntPtr NativeFieldInfoPtr_SceneName;
+	private static readonly IntPtr NativeFieldInfoPtr_OldToNewMap;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_Static_GameObject_SceneType_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetTravelSceneType_Public_Static_SceneType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRogueSceneType_Public_Static_SceneType_CampType_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SceneSettings_Public_Static_Void_Board_SceneType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSceneName_Public_Static_String_SceneType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetNewSceneTypeFromOld_Public_Static_SceneType_SceneType_0;
 	/// <summary>
 	/// Resolves the native class, fields and methods once, before any member above can use them; a
 	/// method token that fails to resolve leaves its pointer unusable.

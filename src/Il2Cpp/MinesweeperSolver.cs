@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
-using UnityEngine.Tilemaps;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.Collections.Concurrent;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2Cpp;
 
@@ -15,6 +12,18 @@ namespace Il2Cpp
 {
     public abstract partial class MinesweeperSolver : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_IsSolvable_Public_Static_Boolean_Il2CppObjectBase_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OpenCell_Private_Static_Boolean_Int32_Int32_GameState_Il2CppObjectBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CascadeOpenZeroCells_Private_Static_Void_Int32_Int32_GameState_Il2CppObjectBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BuildConstraintsFromRevealed_Private_Static_List_1_Constraint_GameState_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyConstraintPropagation_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyAdvancedInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyOverlapInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyTrueProbabilityInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CountSurroundingMines_Private_Static_Int32_Il2CppObjectBase_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsSubset_Private_Static_Boolean_List_1_Vector2Int_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Difference_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Intersection_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0;
         /// <summary>
         /// Resolves the native class first, because every method lookup below is made against this
         /// class pointer; running class init then makes sure the native static state exists before
@@ -185,6 +194,9 @@ namespace Il2Cpp
 
         public partial class Constraint : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_variables;
+            private static readonly IntPtr NativeFieldInfoPtr_sum;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_Vector2Int_Int32_0;
             static Constraint()
             {
                 // The nested type is found through the outer class pointer, so the outer class
@@ -243,6 +255,15 @@ namespace Il2Cpp
 
         public partial class GameState : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_revealed;
+            private static readonly IntPtr NativeFieldInfoPtr_flagged;
+            private static readonly IntPtr NativeFieldInfoPtr_revealedNumbers;
+            private static readonly IntPtr NativeFieldInfoPtr_rows;
+            private static readonly IntPtr NativeFieldInfoPtr_cols;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameState_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IsAllSafeCellsRevealed_Public_Boolean_Il2CppObjectBase_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetUnrevealedSafeCount_Public_Int32_Il2CppObjectBase_0;
             static GameState()
             {
                 // Same order rule as Constraint: this lookup needs the outer class pointer to be

@@ -64,6 +64,10 @@ public unsafe partial class MissionData : Il2CppSystem.Object
         }
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_level;
+    private static readonly System.IntPtr NativeFieldInfoPtr_result;
+    private static readonly System.IntPtr NativeFieldInfoPtr_unlockedResult;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MissionData()
     {
         Il2CppClassPointerStore<MissionData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MissionData");

@@ -68,6 +68,12 @@ public partial class ModularizationUI : MonoBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_Path;
+	private static readonly IntPtr NativeFieldInfoPtr_buildingMenu;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateUI_Public_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateButton_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateEnter_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ModularizationUI()
 	{
 		Il2CppClassPointerStore<ModularizationUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", string.Empty, "ModularizationUI");

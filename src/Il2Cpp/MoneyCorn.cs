@@ -7,6 +7,12 @@ namespace Il2Cpp
 {
     public partial class MoneyCorn : Cornpult
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShootZombie_Protected_Virtual_Bullet_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Private_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static MoneyCorn()
         {
             // The native class is initialised and its pointer stored before the token lookups,

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 
 namespace Il2Cpp;
@@ -34,6 +33,8 @@ public partial class MoveWay_left : BulletMovement
     {
     }
     
+    private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MoveWay_left()
     {
         // Must run before the token lookups, which need the resolved and initialized class.

@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
 	public partial class NewYearSnowZombie : global::Il2Cpp.ConeZombie
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// The class pointer must be stored before the three method lookups, which resolve their
 		/// tokens against it.

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -44,6 +43,11 @@ public partial class NightSnowAdvantureMenu : BaseMenu
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)0, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+    private static readonly IntPtr NativeFieldInfoPtr_levels;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitLevels_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EnterLevel_Private_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static NightSnowAdvantureMenu()
     {
         // The static constructor must run before any member uses the cached pointers; every native
@@ -108,6 +112,10 @@ public partial class NightSnowAdvantureMenu : BaseMenu
             // return here would fault.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__InitLevels_b__2_0_Internal_Boolean_TheButton_0;
         static __c()
         {
             // Nested types are found by their native name under the outer class, so the outer
@@ -177,6 +185,10 @@ public partial class NightSnowAdvantureMenu : BaseMenu
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitLevels_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+        private static readonly IntPtr NativeFieldInfoPtr_levelID;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__InitLevels_b__1_Internal_Void_0;
         static __c__DisplayClass2_0()
         {
             Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NightSnowAdvantureMenu>.NativeClassPtr, "<>c__DisplayClass2_0");

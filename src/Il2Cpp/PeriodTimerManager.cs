@@ -52,6 +52,9 @@ public partial class PeriodTimerManager : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_timers;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static PeriodTimerManager()
 	{
 		// Class, field and method handles must be resolved before any member uses them; every

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using IL2CPP = Il2CppInterop.Runtime.Il2CppException;
 namespace Il2Cpp;
 /// <summary>
 /// A single member means any other integer cast to PetBuff has no named meaning here.

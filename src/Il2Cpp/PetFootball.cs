@@ -88,6 +88,10 @@ public partial class PetFootball : MiniPet
         {
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__SetTarget_b__2_0_Internal_Single_Plant_0;
         static __c()
         {
             // The nested class has to be resolved through the outer class pointer, so the static
@@ -145,6 +149,10 @@ public partial class PetFootball : MiniPet
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PetFootball()
     {
         // Looked up in the global namespace of Assembly-CSharp.dll; every other static below

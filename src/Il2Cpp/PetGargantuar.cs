@@ -103,6 +103,14 @@ public partial class PetGargantuar : MiniPet
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_emptyCount;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimSuper_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PetGargantuar()
     {
         Il2CppClassPointerStore<PetGargantuar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PetGargantuar");

@@ -5,6 +5,15 @@ namespace Il2Cpp;
 
 public partial class PetHorse : MiniPet
 {
+    private static readonly IntPtr NativeFieldInfoPtr_horsePrefab;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetHorse_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HorseUpdate_Private_Void_GameObject_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PetHorse()
     {
         // The class pointer must be resolved first, because every field and method lookup below is
@@ -131,6 +140,15 @@ public partial class PetHorse : MiniPet
     [Il2CppInterop.Common.Attributes.ObfuscatedName("PetHorse+<HorseUpdate>d__4")]
     public sealed partial class _HorseUpdate_d__4 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr_horse;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_row;
+        private static readonly IntPtr NativeFieldInfoPtr__targetZombies_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         /// <summary>
         /// The state machine of the async HorseUpdate(GameObject, int) method is a nested value
         /// type. Its handles are resolved against the PetHorse class pointer, so the outer static

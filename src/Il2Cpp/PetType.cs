@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using IL2CPP = Il2CppInterop.Runtime.Il2CppException;
 namespace Il2Cpp;
 /// <summary>
 /// Values run 0 to 7 without gaps; an added pet must take a number the game assembly also defines.

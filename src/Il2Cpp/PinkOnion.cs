@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -12,6 +11,16 @@ namespace Il2Cpp;
 
 public partial class PinkOnion : Prismflower
 {
+	private static readonly IntPtr NativeFieldInfoPtr_electric;
+	private static readonly IntPtr NativeFieldInfoPtr_main;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetMain_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombieUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackOtherZombie_Protected_Virtual_Void_Zombie_Vector2_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Attacking_Private_IEnumerator_Zombie_Vector2_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyDamage_Private_Void_Zombie_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs once before first use: resolves the native class, makes sure its static initializer has
 	/// run, then caches field and method handles. Every accessor and call below depends on these
@@ -138,6 +147,25 @@ public partial class PinkOnion : Prismflower
 	[ObfuscatedName("PinkOnion+<Attacking>d__7")]
 	public sealed partial class _Attacking_d__7 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_targetZombie;
+		private static readonly IntPtr NativeFieldInfoPtr_center;
+		private static readonly IntPtr NativeFieldInfoPtr_damage;
+		private static readonly IntPtr NativeFieldInfoPtr__holdTimer_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__count_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__attackCounts_5__4;
+		private static readonly IntPtr NativeFieldInfoPtr__find_5__5;
+		private static readonly IntPtr NativeFieldInfoPtr__zombies_5__6;
+		private static readonly IntPtr NativeFieldInfoPtr__unAttackedZombies_5__7;
+		private static readonly IntPtr NativeFieldInfoPtr__leastAttackedZombies_5__8;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		/// <summary>
 		/// The nested class is found through the parent's class pointer, so PinkOnion's static
 		/// constructor must have run first; referencing the parent here ensures it.

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Host;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -19,6 +16,44 @@ namespace Il2Cpp
         [StructLayout(LayoutKind.Explicit)]
         public partial struct PlantTag
         {
+            private static readonly IntPtr NativeFieldInfoPtr_flyingPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_hardLandPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_waterPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_snowPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_pumpkinPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_lanternPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_smallLanternPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_puffPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_nutPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_tallNutPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_potatoPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_caltropPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_tanglekelpPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_magnetPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_potPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_doubleBoxPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_spickRockPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_icePlant;
+            private static readonly IntPtr NativeFieldInfoPtr_firePlant;
+            [FieldOffset(0)] public bool flyingPlant;
+            [FieldOffset(1)] public bool hardLandPlant;
+            [FieldOffset(2)] public bool waterPlant;
+            [FieldOffset(3)] public bool snowPlant;
+            [FieldOffset(4)] public bool pumpkinPlant;
+            [FieldOffset(5)] public bool lanternPlant;
+            [FieldOffset(6)] public bool smallLanternPlant;
+            [FieldOffset(7)] public bool puffPlant;
+            [FieldOffset(8)] public bool nutPlant;
+            [FieldOffset(9)] public bool tallNutPlant;
+            [FieldOffset(10)] public bool potatoPlant;
+            [FieldOffset(11)] public bool caltropPlant;
+            [FieldOffset(12)] public bool tanglekelpPlant;
+            [FieldOffset(13)] public bool magnetPlant;
+            [FieldOffset(14)] public bool potPlant;
+            [FieldOffset(15)] public bool doubleBoxPlant;
+            [FieldOffset(16)] public bool spickRockPlant;
+            [FieldOffset(17)] public bool icePlant;
+            [FieldOffset(18)] public bool firePlant;
             /// <summary>
             /// Runs once before first use and resolves the nested native class and every field
             /// handle that members of this struct read from.

@@ -426,6 +426,9 @@ public partial class Plant : Entity
 
     public sealed partial class PlantHealthChangeData : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_plant;
+        private static readonly System.IntPtr NativeFieldInfoPtr_value;
+        private static readonly System.IntPtr NativeFieldInfoPtr_real;
         /// <summary>
         /// Runs once, before any member of this nested type is used. It resolves the native class
         /// through its enclosing Plant class, so Plant's class pointer must be set by the time this

@@ -4,6 +4,223 @@ namespace Il2Cpp
 {
 public partial class Plant : Entity
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_jigsawType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombieList;
+    private static readonly System.IntPtr NativeFieldInfoPtr_sortingGroup;
+    private static readonly System.IntPtr NativeFieldInfoPtr_healthSlider;
+    private static readonly System.IntPtr NativeFieldInfoPtr_levelIcon;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cheatIcon;
+    private static readonly System.IntPtr NativeFieldInfoPtr_targetPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_targetZombie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shoot;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shoot2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_next;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pre;
+    private static readonly System.IntPtr NativeFieldInfoPtr_snakeNext;
+    private static readonly System.IntPtr NativeFieldInfoPtr_snakePre;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rb;
+    private static readonly System.IntPtr NativeFieldInfoPtr_connectPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_jalapuff;
+    private static readonly System.IntPtr NativeFieldInfoPtr_skinType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantMaxHealth;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantHealth;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theShieldHealth;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attackDamage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantColumn;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantRow;
+    private static readonly System.IntPtr NativeFieldInfoPtr_magnetCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theLevel;
+    private static readonly System.IntPtr NativeFieldInfoPtr_wheatType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_disableCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attributeCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shootingLevel;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shootingCurse;
+    private static readonly System.IntPtr NativeFieldInfoPtr_killCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_puffPlace;
+    private static readonly System.IntPtr NativeFieldInfoPtr_baseLayer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_currentLightLevel;
+    private static readonly System.IntPtr NativeFieldInfoPtr_butterP;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantStage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_freezeLevel;
+    private static readonly System.IntPtr NativeFieldInfoPtr_defence;
+    private static readonly System.IntPtr NativeFieldInfoPtr_moveSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantAttackInterval;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantProduceInterval;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_brightness;
+    private static readonly System.IntPtr NativeFieldInfoPtr_moveTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attackSpeedAdder;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attributeSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attributeFloat;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theOriginSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_vision;
+    private static readonly System.IntPtr NativeFieldInfoPtr_startPos;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cannonTarget;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantTag;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theStatus;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theLilyType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_firstParent;
+    private static readonly System.IntPtr NativeFieldInfoPtr_secondParent;
+    private static readonly System.IntPtr NativeFieldInfoPtr_eveBuffs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_defaultAction;
+    private static readonly System.IntPtr NativeFieldInfoPtr_size;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dieReason;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bulletLayer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_potLayer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_airLayer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantAttackCountDown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantProduceCountDown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attributeCountdown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_eventAttributeCountdownMaximum;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lastEventAttributeCountdown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attributeCountdownCompletionPending;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attributeCountdownRevision;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lightCountDown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_flashCountDown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_wheatTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lastTakeDamgeTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isLily;
+    private static readonly System.IntPtr NativeFieldInfoPtr_imitatless;
+    private static readonly System.IntPtr NativeFieldInfoPtr_invincible;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isShort;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dying;
+    private static readonly System.IntPtr NativeFieldInfoPtr_alwaysLightUp;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isCrashed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_melonSputter;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dieMeansLose;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isConnected;
+    private static readonly System.IntPtr NativeFieldInfoPtr_keepShooting;
+    private static readonly System.IntPtr NativeFieldInfoPtr_waitingDestory;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hid;
+    private static readonly System.IntPtr NativeFieldInfoPtr_uncrashable;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isFlashing;
+    private static readonly System.IntPtr NativeFieldInfoPtr_undead;
+    private static readonly System.IntPtr NativeFieldInfoPtr_garlic;
+    private static readonly System.IntPtr NativeFieldInfoPtr_freeMoving;
+    private static readonly System.IntPtr NativeFieldInfoPtr_starUp;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damageAdder;
+    private static readonly System.IntPtr NativeFieldInfoPtr_healthAdder;
+    private static readonly System.IntPtr NativeFieldInfoPtr_speedAdder;
+    private static readonly System.IntPtr NativeFieldInfoPtr_maliangRenderer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cols;
+    private static readonly System.IntPtr NativeFieldInfoPtr_onDestroy;
+    private static readonly System.IntPtr NativeFieldInfoPtr__timers;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Hid_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetColor_Public_Virtual_New_Void_Color_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KillZombie_Public_Virtual_New_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryBeDisable_Public_Virtual_New_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindPineFunrce_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryBeActive_Public_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckOrActive_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InitText_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Recover_Public_Virtual_New_Void_Single_DamageType_Boolean_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetShield_Public_Virtual_New_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InsteadRecover_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LimHealth_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Broken_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckJackbox_Protected_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RealTakeDamage_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DecreateShield_Protected_Virtual_New_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DecreaseHealth_Protected_Virtual_New_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_New_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_New_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FlashOnce_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_New_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_New_Void_Int32_Int32_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCrash_Protected_Virtual_New_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustPosition_Public_Void_Vector3_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ModifyScaleAsync_Public_UniTask_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustPositionY_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustY_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBrightness_Public_Virtual_New_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FlashUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PositionUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MovePosition_Private_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Near_Private_Boolean_Vector2_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MoveBox_Public_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_WheatUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetWheat_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchBoss_Protected_Virtual_New_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_New_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchGoldMagnet_Protected_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_New_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackLandZombie_Protected_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Connected_Public_Virtual_New_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DisConnected_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMagnetCount_Public_Virtual_New_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveFromList_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_New_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_New_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GiveSunInIZ_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_New_Void_Int32_Int32_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_New_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ModifyTempDamage_Public_Void_PlantDamageAdder_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ModifyDamage_Public_Void_PlantDamageAdder_Single_Boolean_Nullable_1_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddSpeed_Public_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ModifySpeed_Public_Void_PlantSpeedAdder_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddSpeed_Public_Void_PlantSpeedAdder_Single_Nullable_1_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ModifyHealth_Public_Virtual_New_Void_PlantHealthAdder_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustDamage_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateStarIcon_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Upgrade_Public_Boolean_Int32_Boolean_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StarUp_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_New_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpgradeEvent_Protected_Virtual_New_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryUseCard_Public_Virtual_New_Boolean_PlantType_byref_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_New_Boolean_BucketType_Bucket_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMix_Public_Virtual_New_Void_Plant_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateCannonTarget_Protected_Void_Mouse_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AttributeCountdownMaximum_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAttributeCountdown_Protected_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAttributeCountdown_Public_Void_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AttributeCountdown_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AttributeCountdown_Public_set_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAttributeCountdownValue_Private_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Active_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BoxType_Public_get_BoxType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Timers_Public_get_Il2CppStructArray_1_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SameUpper_Public_get_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_WithGoldPot_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PotType_Public_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Pumpkin_Public_get_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BlockedByPumpkin_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PumpkinType_Public_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Ladder_Public_get_GridItem_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeforeSerialized_Public_Virtual_New_Void_SavePlantData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AfterDeserialized_Public_Virtual_New_Void_SavePlantData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// This static constructor runs once, before the first use of any static member of Plant. Every
     /// native pointer the wrapper uses is therefore in place before any property or method body can
@@ -303,6 +520,166 @@ public partial class Plant : Entity
         // The constructor comes last in this token run. Its token is resolved like any other
         // method, so managed code creating a Plant depends on this pointer being set.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Plant>.NativeClassPtr, 100667156);
+    }
+
+    public Plant(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public override unsafe void Awake()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void Start()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void Update()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void FixedUpdate()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void OnFixedUpdate()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void OnUpdate()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void AttributeEvent()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void OnAfterInitText()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void PlantShootUpdate()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe UnityEngine.GameObject SearchZombie()
+    {
+        System.IntPtr exc;
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ret == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(ret);
+    }
+
+    public virtual unsafe bool SuperSkill()
+    {
+        System.IntPtr exc;
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual unsafe bool Shootable()
+    {
+        System.IntPtr exc;
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Shootable_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual unsafe void UpdateAttackCountDown()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe bool OnCrash()
+    {
+        System.IntPtr exc;
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnCrash_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual unsafe void KillZombie(Zombie zombie)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_KillZombie_Public_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void Charge()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void AnimSuperShoot()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe bool SearchUniqueZombie(Zombie zombie)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        System.IntPtr exc;
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual unsafe void UpdateText()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_UpdateText_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void ReplaceSprite()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void ProducerUpdate()
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
 }

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using IL2CPP = Il2CppInterop.Runtime.Il2CppException;
 namespace Il2Cpp;
 /// <summary>
 /// Numbers 0 to 31 are contiguous, so this fits a 32-bit mask if the game uses one, but that is not

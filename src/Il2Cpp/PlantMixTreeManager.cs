@@ -206,6 +206,10 @@ public unsafe partial class PlantMixTreeManager : Il2CppSystem.Object
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
     public partial struct MixParentInfo
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_ParentA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ParentB;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Result;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_PlantType_PlantType_0;
         /// <summary>
         /// Resolves the nested native struct through the outer class pointer, so the outer class
         /// must already be resolved.
@@ -312,6 +316,14 @@ public unsafe partial class PlantMixTreeManager : Il2CppSystem.Object
             }
         }
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_TotalPlantTypes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TotalMixRecipes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MaxTreeDepth;
+        private static readonly System.IntPtr NativeFieldInfoPtr_PlantWithMostChildren;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MaxChildrenCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_BasicPlantCount;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Field pointers are looked up by their native names; a renamed field leaves a zero
         /// pointer and breaks every accessor that uses it.

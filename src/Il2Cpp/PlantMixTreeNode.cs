@@ -295,6 +295,30 @@ public partial class PlantMixTreeNode : Il2CppSystem.Object
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr__PlantType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__DirectChildren_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__AllDescendants_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Recipes_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Depth_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__IsBasicPlant_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_get_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_PlantType_Public_set_Void_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_DirectChildren_Public_get_List_1_PlantMixTreeNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_DirectChildren_Public_set_Void_List_1_PlantMixTreeNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_AllDescendants_Public_get_List_1_PlantMixTreeNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_AllDescendants_Public_set_Void_List_1_PlantMixTreeNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Recipes_Public_get_Dictionary_2_PlantType_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Recipes_Public_set_Void_Dictionary_2_PlantType_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Depth_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Depth_Public_set_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsBasicPlant_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_IsBasicPlant_Public_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDirectChildrenCount_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAllDescendantsCount_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CanMixInto_Public_Boolean_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryMixWith_Public_Boolean_PlantType_byref_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PrintTree_Public_Void_0;
 	static PlantMixTreeNode()
 	{
 		// The native class must be resolved and initialized before any field or method lookup

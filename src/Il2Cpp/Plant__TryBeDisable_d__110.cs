@@ -1,12 +1,8 @@
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Runtime.CompilerServices;
 using System;
 using UnityEngine;
@@ -18,6 +14,13 @@ public partial class Plant : Entity
 	[ObfuscatedName("Plant+<TryBeDisable>d__110")]
 	public sealed partial class _TryBeDisable_d__110 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_timer;
+		private static readonly IntPtr NativeFieldInfoPtr_force;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)

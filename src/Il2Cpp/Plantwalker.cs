@@ -1,7 +1,6 @@
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Exceptions;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -186,6 +185,27 @@ public partial class Plantwalker : Plant
 	{
 	}
 
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombies;
+	private static readonly System.IntPtr NativeFieldInfoPtr_towards;
+	private static readonly System.IntPtr NativeFieldInfoPtr_animDie;
+	private static readonly System.IntPtr NativeFieldInfoPtr_startMove;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Reverse_Protected_Virtual_New_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRotation_Private_Void_Quaternion_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RotationUpdate_Protected_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateGetTargetZombie_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TrySearchZombie_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_WalkerCanAttack_Protected_Boolean_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerExit2D_Private_Void_Collider2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_New_Void_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr___n__0_Private_Void_Int32_Int32_Int32_Int32_0;
 	static Plantwalker()
 	{
 		// Everything below depends on this class pointer. The class is found by assembly and name,
@@ -328,6 +348,16 @@ public partial class Plantwalker : Plant
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_originalColumn;
+		private static readonly System.IntPtr NativeFieldInfoPtr_originalRow;
+		private static readonly System.IntPtr NativeFieldInfoPtr_newColumn;
+		private static readonly System.IntPtr NativeFieldInfoPtr_newRow;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _OnMove_d__8()
 		{
 			// The state machine is looked up as a nested type of Plantwalker, so the Plantwalker

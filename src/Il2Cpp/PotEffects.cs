@@ -4,6 +4,10 @@ namespace Il2Cpp
 {
     public partial class PotEffects : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_CabbagePotEffect_Public_Static_Void_Plant_Int32_Int32_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CornPotEffect_Public_Static_Void_Plant_Int32_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MelonPotEffect_Public_Static_Void_Plant_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static PotEffects()
         {
             // The class pointer must be resolved first, since every method lookup below is made

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -10,6 +9,13 @@ namespace Il2Cpp;
 
 public partial class PotatoChomper : Chomper
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_ChompRange_Public_Virtual_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_ChompRange_Public_Virtual_set_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Swallow_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateMine_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class and its method handles once per process, before any member of this
     /// wrapper runs.

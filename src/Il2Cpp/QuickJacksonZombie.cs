@@ -5,6 +5,17 @@ namespace Il2Cpp;
 
 public partial class QuickJacksonZombie : ZombieJackson
 {
+    private static readonly IntPtr NativeFieldInfoPtr_particle;
+    private static readonly IntPtr NativeFieldInfoPtr_particleGroup;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombieType_Protected_Virtual_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopMoonWalk_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds this wrapper to the native QuickJacksonZombie class in Assembly-CSharp.dll, in the
     /// empty namespace. Every member below reads the pointers stored here, so this must finish

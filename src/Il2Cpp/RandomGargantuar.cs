@@ -5,6 +5,12 @@ namespace Il2Cpp;
 
 public partial class RandomGargantuar : Gargantuar
 {
+    private static readonly IntPtr NativeFieldInfoPtr_summon;
+    private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds to the native RandomGargantuar class. The class pointer must be stored before the
     /// field and method lookups that read it.

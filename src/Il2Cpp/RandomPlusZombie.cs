@@ -5,6 +5,8 @@ namespace Il2Cpp;
 
 public partial class RandomPlusZombie : RandomZombie
 {
+    private static readonly IntPtr NativeMethodInfoPtr_RandomEvent_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds to the native RandomPlusZombie class. Both method pointers are looked up by token,
     /// after class initialization.

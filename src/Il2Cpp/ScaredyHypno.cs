@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -16,6 +15,8 @@ namespace Il2Cpp
         {
         }
         
+        private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ScaredyHypno()
         {
             // Must be set before the token lookups below, which resolve against it.

@@ -13,6 +13,37 @@ namespace Il2Cpp
 {
     public partial class ScratchCell : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_scratchRT;
+        private static readonly IntPtr NativeFieldInfoPtr_width;
+        private static readonly IntPtr NativeFieldInfoPtr_height;
+        private static readonly IntPtr NativeFieldInfoPtr_brushTexture;
+        private static readonly IntPtr NativeFieldInfoPtr_brushSize;
+        private static readonly IntPtr NativeFieldInfoPtr_interpolationSteps;
+        private static readonly IntPtr NativeFieldInfoPtr_showDebugLog;
+        private static readonly IntPtr NativeFieldInfoPtr_scratchProgress;
+        private static readonly IntPtr NativeFieldInfoPtr_lockIcon;
+        private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+        private static readonly IntPtr NativeFieldInfoPtr_theZombieType;
+        private static readonly IntPtr NativeFieldInfoPtr_image;
+        private static readonly IntPtr NativeFieldInfoPtr_tempMaterial;
+        private static readonly IntPtr NativeFieldInfoPtr_rectTransform;
+        private static readonly IntPtr NativeFieldInfoPtr_lastScreenPos;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Unlocked_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DrawAtUV_Public_Void_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUVFromScreen_Private_Boolean_Vector2_byref_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateBrushTexture_Private_Texture2D_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetScratchProgressSync_Public_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LockCell_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnlockCell_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetPlantType_Public_Void_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetZombieType_Public_Void_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetPrizeTexture_Public_Void_Sprite_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CalculateTextureUV_Private_Void_Texture_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ScratchCell()
         {
             // The class is looked up by assembly, namespace and name. The empty namespace string

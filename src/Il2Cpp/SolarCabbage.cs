@@ -11,6 +11,18 @@ namespace Il2Cpp;
 
 public partial class SolarCabbage : Thrower
 {
+	private static readonly IntPtr NativeFieldInfoPtr_back;
+	private static readonly IntPtr NativeFieldInfoPtr_solarBombPrefab;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UniqueEffect_Protected_Virtual_Void_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperStart_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperEnd_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static SolarCabbage()
 	{
 		// Resolve the native class and every field and method handle once, so each call below can

@@ -7,6 +7,16 @@ namespace Il2Cpp;
 
 public partial class SolarSunflower : Producer
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimLand_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetZombie_Private_Boolean_byref_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FireBullets_Private_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__SuperShoot_b__6_0_Private_Boolean_Zombie_0;
     /// <summary>
     /// Resolves the native SolarSunflower class and its method handles once, before any member
     /// below can run. The tokens name methods in the game's metadata, so they hold only for the

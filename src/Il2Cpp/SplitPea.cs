@@ -9,6 +9,10 @@ namespace Il2Cpp;
 
 public partial class SplitPea : PeaShooter
 {
+    private new static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private new static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static SplitPea()
     {
         Il2CppClassPointerStore<SplitPea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SplitPea");

@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public partial class SplitPuff : SplitPea
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// SplitPuff resolves its own Shoot1, Shoot2 and constructor handles against the SplitPuff
     /// class. SearchZombie is not looked up here and is inherited from SplitPea.

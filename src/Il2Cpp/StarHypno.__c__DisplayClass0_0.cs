@@ -11,6 +11,10 @@ public partial class StarHypno
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("StarHypno+<>c__DisplayClass0_0")]
 	public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_zombie;
+		private static readonly IntPtr NativeFieldInfoPtr_pt;
+		private static readonly IntPtr NativeFieldInfoPtr_at;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass0_0()
 		{
 			// This nested class can only be found through the outer class's handle, so the outer

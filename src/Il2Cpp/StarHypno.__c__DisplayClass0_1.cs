@@ -11,6 +11,10 @@ public partial class StarHypno
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("StarHypno+<>c__DisplayClass0_1")]
 	public sealed partial class __c__DisplayClass0_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_k;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnEat_b__0_Internal_Void_0;
 		static __c__DisplayClass0_1()
 		{
 			// Resolved through the outer class's handle, the same as the sibling nested class.

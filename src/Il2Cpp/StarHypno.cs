@@ -5,6 +5,8 @@ namespace Il2Cpp;
 
 public partial class StarHypno : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs once before any member is used. It binds this wrapper to the native class and resolves
 	/// the native methods that every call below forwards to.

@@ -10,6 +10,7 @@ namespace Il2Cpp;
 
 public partial class Statistics : MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Statistics()
     {
         // Resolved first because class init and the constructor lookup below both read this

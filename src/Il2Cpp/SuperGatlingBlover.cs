@@ -19,6 +19,12 @@ namespace Il2Cpp
         {
         }
 
+        private new static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SearchUpdate_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+        private new static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static SuperGatlingBlover()
         {
             // The class pointer must be stored and the class initialised before any method lookup
@@ -90,6 +96,12 @@ namespace Il2Cpp
             {
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
             static _SearchUpdate_d__2()
             {
                 // The nested type is looked up under the outer class pointer, so that pointer must

@@ -2,13 +2,19 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using System.Runtime.CompilerServices;
 namespace Il2Cpp;
 
 public partial class SuperGatlingFume : Il2Cpp.PeaFume
 {
+	private static readonly IntPtr NativeFieldInfoPtr_super;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartShooting_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndShooting_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddDamage_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_BulletMoveWay_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static SuperGatlingFume() {
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<SuperGatlingFume>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperGatlingFume");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SuperGatlingFume>.NativeClassPtr);

@@ -105,6 +105,16 @@ namespace Il2Cpp
             return *(Vector2*)(IL2CPP.il2cpp_object_unbox(intPtr2));
         }        
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Range_Protected_Virtual_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MaxRow_Protected_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_MaxRow_Protected_Virtual_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_KeepOneShooting_Private_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OneShoot_Private_Void_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Vector2_PDM_0;
         static SuperGatlingGloom()
         {
             // The class pointer must be resolved and initialised before any method token is looked
@@ -138,6 +148,13 @@ namespace Il2Cpp
         [ObfuscatedName("SuperGatlingGloom+<BulletUpdate>d__9")]
         public sealed partial class _BulletUpdate_d__9 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr_bullet;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
             static _BulletUpdate_d__9()
             {
                 // The nested state machine is found by name under the outer class pointer, so that
@@ -288,6 +305,14 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_count;
+            private static readonly IntPtr NativeFieldInfoPtr__pos_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
             static _KeepOneShooting_d__7()
             {
                 Il2CppClassPointerStore<SuperGatlingGloom._KeepOneShooting_d__7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SuperGatlingGloom>.NativeClassPtr, "<KeepOneShooting>d__7");

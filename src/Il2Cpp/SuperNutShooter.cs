@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class SuperNutShooter : SuperSnowGatling
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+	private new static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+	private new static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private new static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static SuperNutShooter()
 	{
 		// The class pointer must be stored before initialization and the method lookups, since all

@@ -4,11 +4,9 @@ using System.Runtime.CompilerServices;
 using System.Reflection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 namespace Il2Cpp
 {

@@ -2,6 +2,10 @@ namespace Il2Cpp
 {
     public partial class SwordShieldshroom : global::Il2Cpp.Swordshroom
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_time;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class before anything else, because every field and method lookup
         /// below needs this class pointer.

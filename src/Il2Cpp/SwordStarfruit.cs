@@ -9,6 +9,10 @@ namespace Il2Cpp;
 
 public partial class SwordStarfruit : StarFruit
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class and its method handles once per type. Every member below depends
 	/// on these pointers.

@@ -2,6 +2,18 @@ namespace Il2Cpp
 {
     public partial class Swordshroom : global::Il2Cpp.Shooter
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_p1;
+        private static readonly System.IntPtr NativeFieldInfoPtr_p2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__AttackRange_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AttackRange_Public_Virtual_New_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AttackRange_Public_Virtual_New_set_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_New_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BigAttackZombie_Protected_Virtual_New_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class first, because every field and method pointer below depends on
         /// it. A subclass's static constructor also resolves its own pointers against its own

@@ -2,6 +2,8 @@ namespace Il2Cpp
 {
     public partial class TallIceNut : global::Il2Cpp.TallNutFootball
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves this class's native pointer. Only two methods are bound here, and the rest is
         /// inherited from TallNutFootball.

@@ -23,6 +23,11 @@ public partial class ThornsSpruce : Plant
 		}
 	}
 
+	private static readonly System.IntPtr NativeFieldInfoPtr_getType;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Public_Void_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Private_Void_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The field and method handles below are all resolved against this class pointer, so it must
 	/// be assigned first.

@@ -17,6 +17,9 @@ public partial class ThreeMelon : Melonpult
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static ThreeMelon()
     {
         Il2CppClassPointerStore<ThreeMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ThreeMelon");

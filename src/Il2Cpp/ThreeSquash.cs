@@ -61,6 +61,11 @@ public unsafe partial class ThreeSquash : ThreePeater
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static ThreeSquash()
     {
         // The class pointer must be resolved and initialized before any method is looked up by

@@ -135,6 +135,16 @@ public partial class PeriodTimerManager
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_Interval;
+		private static readonly IntPtr NativeFieldInfoPtr_RemainingTime;
+		private static readonly IntPtr NativeFieldInfoPtr_action;
+		private static readonly IntPtr NativeFieldInfoPtr_cycle;
+		private static readonly IntPtr NativeFieldInfoPtr_end;
+		private static readonly IntPtr NativeFieldInfoPtr_disposed;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Action_Public_get_Action_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_Action_Boolean_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 		static Timer()
 		{
 			// Timer is nested, so it is resolved through the outer class pointer; that makes the

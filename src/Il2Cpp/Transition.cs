@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -41,7 +40,7 @@ public partial class Transition : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Any native exception is written into intPtr and rethrown on the managed side by the next
 		// call.
-		IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_FadeCenter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_FadeCenter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -51,7 +50,7 @@ public partial class Transition : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_FadeOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_FadeOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -61,7 +60,7 @@ public partial class Transition : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Static native method, so the instance argument is zero and no arguments are passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_Set_Public_Static_Transition_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_Set_Public_Static_Transition_0, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A zero return from the native call comes back as null rather than a wrapper.
@@ -74,7 +73,7 @@ public partial class Transition : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transition>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -86,6 +85,11 @@ public partial class Transition : MonoBehaviour
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_center;
+	private static readonly IntPtr NativeMethodInfoPtr_FadeCenter_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FadeOver_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Set_Public_Static_Transition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Transition()
 	{
 		// Every native pointer below depends on this class lookup, so it must run first; class

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -10,6 +9,13 @@ namespace Il2Cpp;
 
 public partial class TumbleWater : TumbleSnow
 {
+    private static readonly IntPtr NativeFieldInfoPtr_r;
+    private static readonly IntPtr NativeFieldInfoPtr_ice;
+    private static readonly IntPtr NativeFieldInfoPtr_freezed;
+    private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once, before the type is first used. The class pointer must be stored and the native
     /// class initialized before the lookups below, because every one of them takes that pointer.

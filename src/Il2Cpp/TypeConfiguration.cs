@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -12,6 +11,24 @@ namespace Il2Cpp
 {
 	public abstract partial class TypeConfiguration : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plantGroups;
+		private static readonly IntPtr NativeFieldInfoPtr_zombieGroups;
+		private static readonly IntPtr NativeFieldInfoPtr_plantLayers;
+		private static readonly IntPtr NativeFieldInfoPtr_zombieTypes;
+		private static readonly IntPtr NativeFieldInfoPtr_snowPlants;
+		private static readonly IntPtr NativeFieldInfoPtr_toWater;
+		private static readonly IntPtr NativeFieldInfoPtr_toLand;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ToWater_Public_Static_get_Dictionary_2_ZombieType_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ToLand_Public_Static_get_Dictionary_2_ZombieType_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_Static_HashSet_1_PlantType_PlantCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetZombies_Public_Static_HashSet_1_ZombieType_ZombieCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HasZombieType_Public_Static_Boolean_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetLayer_Public_Static_Layer_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetSnowPlants_Public_Static_HashSet_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_String_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EnsurePlantsLoaded_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EnsureZombiesLoaded_Private_Static_Void_0;
 		static TypeConfiguration()
 		{
 			// Everything below depends on this class pointer. Class init runs before any field or
@@ -345,6 +362,16 @@ namespace Il2Cpp
 		[ObfuscatedName("TypeConfiguration+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__18_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__19_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__19_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__19_2;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__EnsurePlantsLoaded_b__18_0_Internal_Int32_PlantDataAsset_0;
+			private static readonly IntPtr NativeMethodInfoPtr__EnsureZombiesLoaded_b__19_0_Internal_Int32_ZombieDataAsset_0;
+			private static readonly IntPtr NativeMethodInfoPtr__EnsureZombiesLoaded_b__19_1_Internal_Boolean_ZombieDataAsset_0;
+			private static readonly IntPtr NativeMethodInfoPtr__EnsureZombiesLoaded_b__19_2_Internal_Int32_ZombieDataAsset_0;
 			static __c()
 			{
 				// The nested closure class is looked up under the outer class pointer. The outer

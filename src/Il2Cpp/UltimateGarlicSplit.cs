@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public partial class UltimateGarlicSplit : Shooter
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static unsafe UltimateGarlicSplit()
     {
         // The class pointer must be stored before anything else here, because every method lookup

@@ -18,6 +18,18 @@ public partial class UltimateIceShroom : Plant
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_spark;
+	private static readonly IntPtr NativeFieldInfoPtr_cnt;
+	private static readonly IntPtr NativeFieldInfoPtr_limit;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMultiplier_Private_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__4_0_Private_Single_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0;
 	static UltimateIceShroom()
 	{
 		// The class handle must be resolved before any field or method lookup below, and the class

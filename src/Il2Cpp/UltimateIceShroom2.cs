@@ -177,6 +177,18 @@ public partial class UltimateIceShroom2 : Plant
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_row;
+		private static readonly IntPtr NativeFieldInfoPtr_from;
+		private static readonly IntPtr NativeFieldInfoPtr_to;
+		private static readonly IntPtr NativeFieldInfoPtr__lineObject_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__line_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__a_5__4;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _FromTo_d__3()
 		{
 			// The outer class pointer must already be set, because the nested type is looked up
@@ -292,6 +304,12 @@ public partial class UltimateIceShroom2 : Plant
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_DamageInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FromTo_Private_Void_Vector2_Vector2_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static UltimateIceShroom2()
 	{
 		// Every other handle in this class depends on this class pointer, so it must be resolved

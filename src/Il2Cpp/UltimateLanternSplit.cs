@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -92,6 +91,14 @@ public partial class UltimateLanternSplit : LanternPea
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_lines;
+	private static readonly IntPtr NativeMethodInfoPtr_ActionOnZombie_Protected_Virtual_Void_Zombie_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_Void_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateLineAndUpdateIt_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static UltimateLanternSplit()
 	{
 		// Binds to the class in Assembly-CSharp.dll with an empty namespace; every field and
@@ -375,6 +382,26 @@ public partial class UltimateLanternSplit : LanternPea
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_column;
+		private static readonly IntPtr NativeFieldInfoPtr_leftLine;
+		private static readonly IntPtr NativeFieldInfoPtr_rightLine;
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+		private static readonly IntPtr NativeFieldInfoPtr_holePrefab;
+		private static readonly IntPtr NativeFieldInfoPtr_gameObject;
+		private static readonly IntPtr NativeFieldInfoPtr_r;
+		private static readonly IntPtr NativeFieldInfoPtr_damageInterval;
+		private static readonly IntPtr NativeFieldInfoPtr_explodeInterval;
+		private static readonly IntPtr NativeFieldInfoPtr_damageTimer;
+		private static readonly IntPtr NativeFieldInfoPtr_explodeTimer;
+		private static readonly IntPtr NativeMethodInfoPtr_get_StartTimer_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_StartTimer_Public_set_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_LineRenderer_Int32_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateLineObject_Private_Void_LineRenderer_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Speed_Private_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SimpleDamage_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
 		static DamageLine()
 		{
 			// DamageLine is looked up as a type nested in UltimateLanternSplit, so the outer class

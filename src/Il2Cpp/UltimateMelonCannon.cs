@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public partial class UltimateMelonCannon : MelonCannon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static UltimateMelonCannon()
     {
         Il2CppClassPointerStore<UltimateMelonCannon>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateMelonCannon");

@@ -183,6 +183,18 @@ public partial class UltimatePoisonFume : global::Il2Cpp.Shooter
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_particle;
+    private static readonly System.IntPtr NativeFieldInfoPtr_emission;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnableParticle_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DisableParticle_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack3_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Bullet_Vector2_BulletMoveWay_0;
     /// <summary>
     /// The class pointer must be resolved and the class initialised before anything else here,
     /// because every field and method lookup below takes that pointer.

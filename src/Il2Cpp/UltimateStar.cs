@@ -7,6 +7,19 @@ namespace Il2Cpp
 {
 	public partial class UltimateStar : StarFruit
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_star3;
+		private static readonly System.IntPtr NativeFieldInfoPtr_star3Prefab;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnimStarUpShoot_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetIFVStars_Private_Void_Int32_Vector2_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletDamage_Private_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static UltimateStar()
 		{
 			// The class pointer must be set before the class is initialised and before any field
@@ -207,6 +220,10 @@ namespace Il2Cpp
 		[ObfuscatedName("UltimateStar+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__5_0_Internal_Boolean_Plant_0;
 			static __c()
 			{
 				// Found by name under the outer class, so the outer class pointer must already be

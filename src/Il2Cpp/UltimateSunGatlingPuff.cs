@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class UltimateSunGatlingPuff : UltimateSnowGatlingPuff
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static UltimateSunGatlingPuff()
     {
         // The class pointer must be resolved and the class initialized before any method lookup,

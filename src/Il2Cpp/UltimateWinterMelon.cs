@@ -188,6 +188,24 @@ public partial class UltimateWinterMelon : global::Il2Cpp.Shooter
 		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_stage2;
+	private static readonly IntPtr NativeFieldInfoPtr_stage3_1;
+	private static readonly IntPtr NativeFieldInfoPtr_stage3_2;
+	private static readonly IntPtr NativeFieldInfoPtr_summoning;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TrySummon_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSummon_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateStage_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FindUmbrella_Private_ValueTuple_2_Il2CppStructArray_1_Single_Plant_Vector2_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__15_0_Private_String_0;
 	static UltimateWinterMelon()
 	{
 		// The class pointer must be set before anything else, because every field and method
@@ -294,6 +312,10 @@ public partial class UltimateWinterMelon : global::Il2Cpp.Shooter
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__11_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ExtraShoot_b__11_0_Internal_Boolean_Zombie_0;
 		static __c()
 		{
 			// The nested type is found through the outer class pointer. That pointer must already

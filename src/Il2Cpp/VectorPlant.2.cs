@@ -1,14 +1,11 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.U2D;
 
 namespace Il2Cpp
 {
@@ -199,6 +196,21 @@ namespace Il2Cpp
                 IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, intPtr3, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly IntPtr NativeFieldInfoPtr_corner;
+        private static readonly IntPtr NativeFieldInfoPtr_r;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FindOrCreateCorner_Private_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_Void_Mouse_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateTowrds_Private_Void_Towards_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SaveTargetInfo_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LoadTargetInfo_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__SetTargetByMouse_b__6_0_Private_Boolean_Plant_0;
         static VectorPlant()
         {
             // Looks the class up by assembly and name in the global namespace; every token lookup

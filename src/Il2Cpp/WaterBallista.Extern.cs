@@ -10,6 +10,12 @@ namespace Il2Cpp;
 
 public unsafe partial class WaterBallista : global::Il2Cpp.SpruceBallista
 {
+    private static readonly IntPtr NativeFieldInfoPtr_magazine;
+    private static readonly IntPtr NativeFieldInfoPtr_FillingTimer;
+    private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static WaterBallista()
     {
         // Class Init

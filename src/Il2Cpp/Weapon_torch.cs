@@ -51,6 +51,9 @@ public partial class Weapon_torch : PlayerWeapon
     {
     }
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Weapon_torch()
     {
         // Must be set first: class_init and every method lookup below read this class pointer.

@@ -36,6 +36,8 @@ public partial class Weapon_wallNut : PlayerWeapon
     {
     }
 
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Weapon_wallNut()
     {
         // Stored before class_init and the token lookups, which depend on it.

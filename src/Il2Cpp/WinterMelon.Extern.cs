@@ -10,6 +10,8 @@ namespace Il2Cpp;
 
 public unsafe partial class WinterMelon : global::Il2Cpp.Melonpult
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static WinterMelon()
     {
         // Class Init

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
@@ -11,6 +10,15 @@ namespace Il2Cpp;
 
 public partial class Zombie : Entity
 {
+    private static readonly IntPtr NativeFieldInfoPtr_zombieJaw;
+    private static readonly IntPtr NativeFieldInfoPtr_currentColor;
+    private static readonly IntPtr NativeFieldInfoPtr_lastLadder;
+    private static readonly IntPtr NativeFieldInfoPtr_colorsBuffers;
+    private static readonly IntPtr NativeFieldInfoPtr_lastCraskStatus;
+    private static readonly IntPtr NativeFieldInfoPtr_ColorDictionary;
+    private static readonly IntPtr NativeFieldInfoPtr_centerPosition;
+    private static readonly IntPtr NativeFieldInfoPtr__accumulatedRootMotionDelta;
+    private static readonly IntPtr NativeFieldInfoPtr_subed;
     public unsafe GameObject zombieJaw
     {
         get
@@ -213,6 +221,20 @@ public partial class Zombie : Entity
     [ObfuscatedName("Zombie+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__138_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__142_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__180_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__193_1;
+        private static readonly IntPtr NativeFieldInfoPtr___9__194_0;
+        private static readonly IntPtr NativeFieldInfoPtr___9__211_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__138_0_Internal_Boolean_AnimatorControllerParameter_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ModifyFragile_b__142_0_Internal_Single_KeyValuePair_2_ZombieFragile_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnTakeDamage_b__180_0_Internal_Int32_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__AttackUpdate_b__193_1_Internal_Int32_IDamageable_0;
+        private static readonly IntPtr NativeMethodInfoPtr__CanAttack_b__194_0_Internal_Boolean_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__211_0_Internal_Boolean_PlantType_0;
         static __c()
         {
             // The nested class pointer must be resolved first, because the class init and every

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp;
@@ -14,6 +13,17 @@ public partial class ZombieDataAsset
     [global::System.Serializable]
     public partial class ZombieValues : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_theZombieType;
+        private static readonly IntPtr NativeFieldInfoPtr_theAttackDamage;
+        private static readonly IntPtr NativeFieldInfoPtr_theMaxHealth;
+        private static readonly IntPtr NativeFieldInfoPtr_theFirstArmorMaxHealth;
+        private static readonly IntPtr NativeFieldInfoPtr_theSecondArmorMaxHealth;
+        private static readonly IntPtr NativeFieldInfoPtr_cost;
+        private static readonly IntPtr NativeFieldInfoPtr_summonLevel;
+        private static readonly IntPtr NativeFieldInfoPtr_summonWeight;
+        private static readonly IntPtr NativeFieldInfoPtr_armor;
+        private static readonly IntPtr NativeFieldInfoPtr_cd;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Nested type: resolved through the outer class pointer, so ZombieDataAsset's static
         /// constructor must run first, and it does when the outer class pointer is read.

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 
@@ -12,6 +11,18 @@ namespace Il2Cpp;
 
 public partial class ZombieDataAsset : ScriptableObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr_hasStats;
+    private static readonly IntPtr NativeFieldInfoPtr_data;
+    private static readonly IntPtr NativeFieldInfoPtr_notes;
+    private static readonly IntPtr NativeFieldInfoPtr_categories;
+    private static readonly IntPtr NativeFieldInfoPtr_waterForm;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ZombieType_Public_get_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Notes_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_HasStats_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Categories_Public_get_IReadOnlyList_1_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_WaterForm_Public_get_ZombieType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateRuntimeData_Public_ZombieData_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Static constructor resolves the native class, runs its class initializer, and caches field
     /// and method handles before any member below is used; every accessor depends on these handles

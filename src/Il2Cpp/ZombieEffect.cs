@@ -161,6 +161,18 @@ public partial class ZombieEffect : BaseEffect
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_zombie;
+	private static readonly IntPtr NativeFieldInfoPtr__SoftControl_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__HardControl_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_rwkr;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_HardControl_Public_Virtual_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RwkrActive_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InheritFields_Protected_Void_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 	/// <summary>
 	/// Resolves the native class, field and method handles once; every member above depends on
 	/// these being set before first use.
@@ -190,6 +202,7 @@ public partial class ZombieEffect : BaseEffect
 
 	private sealed partial class MethodInfoStoreGeneric_InheritFields_Protected_Void_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		/// <summary>
 		/// Builds a per-type-argument handle for the generic method: the open method is closed over
 		/// T through reflection and the result cached once for each T.

@@ -57,6 +57,16 @@ public partial class UltimateBigSniper : Shooter
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_quick;
+		private static readonly IntPtr NativeFieldInfoPtr__lasersToDestroy_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__color_5__4;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _KillLine_d__29()
 		{
 			// The nested name must match exactly, angle brackets included. It is looked up inside

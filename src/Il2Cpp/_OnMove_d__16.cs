@@ -56,6 +56,16 @@ public partial class UltimateBigSniper : Shooter
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_originalColumn;
+		private static readonly IntPtr NativeFieldInfoPtr_originalRow;
+		private static readonly IntPtr NativeFieldInfoPtr_newColumn;
+		private static readonly IntPtr NativeFieldInfoPtr_newRow;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _OnMove_d__16()
 		{
 			// The nested name must match exactly, including the angle brackets. It is resolved

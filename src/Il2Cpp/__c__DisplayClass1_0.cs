@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -73,6 +72,9 @@ public partial class Bullet_shulkLeaf_water
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_bullet;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__HitZombie_b__0_Internal_Void_0;
 		static __c__DisplayClass1_0()
 		{
 			// The class is found by name inside the outer class, so the outer class pointer must

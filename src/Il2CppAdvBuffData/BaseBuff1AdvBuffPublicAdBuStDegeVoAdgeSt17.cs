@@ -73,6 +73,9 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17 : BaseBuff<AdvBu
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Native handles must be resolved here before any member runs, since every call passes them to
 	/// the runtime.

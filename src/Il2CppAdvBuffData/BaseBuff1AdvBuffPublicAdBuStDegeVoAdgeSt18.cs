@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppAdvBuffData
@@ -13,6 +11,9 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_业火2")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18 : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18()
         {
             Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_业火2");

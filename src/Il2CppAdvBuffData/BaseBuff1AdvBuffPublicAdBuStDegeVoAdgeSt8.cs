@@ -8,6 +8,9 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_战锤1")]
 public unsafe partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8 : BaseBuff<Il2Cpp.AdvBuff>
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once before first use of this type, so every member below can rely on the class pointer
     /// and the three method pointers being set.

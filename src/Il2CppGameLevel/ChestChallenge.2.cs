@@ -89,6 +89,22 @@ namespace Il2CppGameLevel
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr__RequiredCount_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__PrizeText_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__SoundType_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__RewardCount_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__SunValue_k__BackingField;
+            private static readonly IntPtr NativeMethodInfoPtr_get_RequiredCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_RequiredCount_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_PrizeText_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_PrizeText_Public_set_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_SoundType_Public_get_SoundType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_SoundType_Public_set_Void_SoundType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_RewardCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_RewardCount_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_SunValue_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_SunValue_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// The nested class pointer must be resolved from the outer ChestChallenge pointer
             /// before any field or method lookup below, since every later lookup passes this
@@ -242,6 +258,28 @@ namespace Il2CppGameLevel
 
         public partial class GamblingConfig : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__Cost_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__CD_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__PlantPool_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__SlotCount_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__Rewards_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Name_Public_set_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Cost_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Cost_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_CD_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_CD_Public_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_PlantPool_Public_get_List_1_PlantType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_PlantPool_Public_set_Void_List_1_PlantType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_SlotCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_SlotCount_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Rewards_Public_get_List_1_GamblingReward_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Rewards_Public_set_Void_List_1_GamblingReward_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Description_Public_set_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// The config wrapper resolves its pointers the same way: nested type from the outer
             /// class, class init, then backing fields and accessor tokens.

@@ -12,6 +12,22 @@ namespace Il2CppGameLevel
     {
         public partial class CommissionConfig : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__Cost_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__CD_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__ZombieType_k__BackingField;
+            private static readonly IntPtr NativeFieldInfoPtr__Waves_k__BackingField;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Name_Public_set_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Cost_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Cost_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_CD_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_CD_Public_set_Void_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_ZombieType_Public_get_ZombieType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_ZombieType_Public_set_Void_ZombieType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Waves_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_Waves_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Resolves the native class and caches every field and method pointer once, before any
             /// member of this wrapper runs. Every accessor below depends on these pointers, so a
@@ -253,6 +269,16 @@ namespace Il2CppGameLevel
         [ObfuscatedName("GameLevel.ChestChallenge+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__28_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__33_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ProcessGamblingResult_b__28_0_Internal_PlantType_PlantType_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ProcessGamblingResult_b__28_1_Internal___f__AnonymousType1_2_PlantType_Int32_IGrouping_2_PlantType_PlantType_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ProcessGamblingResult_b__28_2_Internal_Int32___f__AnonymousType1_2_PlantType_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__CheckPositionAvailable_b__33_0_Internal_Boolean_Plant_0;
             /// <summary>
             /// Same setup pattern as CommissionConfig: class first, then class init, then fields
             /// and methods by token.

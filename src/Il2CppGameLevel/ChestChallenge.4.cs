@@ -13,8 +13,6 @@ namespace Il2CppGameLevel
 {
     public partial class ChestChallenge : ChallengeLevelData
     {
-        [ObfuscatedName("GameLevel.ChestChallenge+<>c")]
-        [global::System.Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
             /// <summary>
@@ -203,6 +201,11 @@ namespace Il2CppGameLevel
         [ObfuscatedName("GameLevel.ChestChallenge+<>c__DisplayClass19_0")]
         public sealed partial class __c__DisplayClass19_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_SpecialCard_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__1_Internal_Void_SpecialCard_0;
             /// <summary>
             /// The native class handle and every field and method handle must be resolved here,
             /// before any constructor or accessor in this class uses them; a failed lookup leaves a
@@ -336,6 +339,9 @@ namespace Il2CppGameLevel
         [ObfuscatedName("GameLevel.ChestChallenge+<>c__DisplayClass21_0")]
         public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_cardName;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__UnlockCard_b__0_Internal_Boolean_SpecialCard_0;
             /// <summary>
             /// Closure state for UnlockCard; it captures only the card name the predicate compares
             /// against.
@@ -403,6 +409,9 @@ namespace Il2CppGameLevel
         [ObfuscatedName("GameLevel.ChestChallenge+<>c__DisplayClass22_0")]
         public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_cardName;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__HideCard_b__0_Internal_Boolean_SpecialCard_0;
             /// <summary>
             /// Closure state for HideCard; it has the same shape as the UnlockCard closure, with
             /// only a cardName field.

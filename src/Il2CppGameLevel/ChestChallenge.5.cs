@@ -1,12 +1,10 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Il2Cpp;
-using Il2CppSpine.Unity;
 using System.Text.Json;
-using UnityEngine.PlayerLoop;
-using Unity.VisualScripting;
 using UnityEngine.EventSystems;
 using Il2CppCysharp.Threading.Tasks;
 
@@ -82,8 +80,27 @@ namespace Il2CppGameLevel
                 await UniTask.Delay(2000);
 
                 // 调用游戏板接口生成道具
-                Board.Instance.SpawnItemType(column.Item1, column.Item2, row, itemType);
+                Board.Instance.SpawnItemType(column.Item1, column.Item2, row, itemType, sunValue);
                 spawnedCount++;
+            }
+        }
+
+        // The id of the level being played, set when the level is loaded.
+        public string LevelId;
+
+        // Names of the cards that SetupCardUnlockSystem unlocks.
+        public readonly List<string> CardsAvailable = new List<string>();
+
+        private string GetLevelId()
+        {
+            return LevelId;
+        }
+
+        private async UniTask UnlockCardsAvailable()
+        {
+            foreach (string cardName in CardsAvailable)
+            {
+                UnlockCard(cardName);
             }
         }
     }

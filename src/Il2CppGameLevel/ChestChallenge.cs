@@ -9,7 +9,7 @@ namespace Il2CppGameLevel;
 /// Managed wrapper over the native ChestChallenge level; every member forwards to the native
 /// runtime and holds no state of its own.
 /// </summary>
-public class ChestChallenge : ChallengeLevelData
+public partial class ChestChallenge : ChallengeLevelData
 {
   /// <summary>
   /// Field info handles for the native instance and static fields; they are filled once in the
@@ -107,6 +107,19 @@ public class ChestChallenge : ChallengeLevelData
     NativeMethodInfoPtr_ChestBuyingCardHandler_3 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100679648);
   }
 
+  [CallerCount(0)]
+  public unsafe ChestChallenge() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr))
+  {
+    nint exception;
+    nint* args = null;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  public ChestChallenge(IntPtr pointer) : base(pointer)
+  {
+  }
+
   public override unsafe ChallengeLevel Level
   {
     [CallerCount(0)]
@@ -200,20 +213,6 @@ public class ChestChallenge : ChallengeLevelData
     nint* args = stackalloc nint[1];
     *args = IL2CPP.Il2CppObjectBaseToPtr(board);
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
-    Il2CppException.RaiseExceptionIfNecessary(exception);
-  }
-
-  [CallerCount(0)]
-  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 235862, XrefRangeEnd = 235869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-  public unsafe void SetupCardUnlockSystem(Board board)
-  {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    nint exception;
-    nint* args = stackalloc nint[1];
-    *args = IL2CPP.Il2CppObjectBaseToPtr(board);
-    // A private native method is called directly through its handle with no virtual lookup, since
-    // it cannot be overridden.
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCardUnlockSystem_Private_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

@@ -1,7 +1,6 @@
 using Il2CppSystem;
 using Board = Il2Cpp.Board;
 using IntPtr = System.IntPtr;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -404,6 +403,36 @@ public partial class CustomLevelData : LevelData
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr__SerializedLevelData_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_levelId;
+	private static readonly IntPtr NativeFieldInfoPtr_edit;
+	private static readonly IntPtr NativeFieldInfoPtr__CustomOnBoardAwake_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__CustomOnBoardStart_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__CustomOnAnimUIOver_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__CustomReinforcePlant_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__CustomReinforceZombie_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SerializedLevelData_Public_get_SerializedLevelData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_SerializedLevelData_Public_set_Void_SerializedLevelData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomOnBoardAwake_Public_get_Action_1_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CustomOnBoardAwake_Public_set_Void_Action_1_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomOnBoardStart_Public_get_Action_1_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CustomOnBoardStart_Public_set_Void_Action_1_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomOnAnimUIOver_Public_get_Action_1_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CustomOnAnimUIOver_Public_set_Void_Action_1_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomReinforcePlant_Public_get_Action_1_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CustomReinforcePlant_Public_set_Void_Action_1_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomReinforceZombie_Public_get_Action_1_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CustomReinforceZombie_Public_set_Void_Action_1_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupEditorMode_Private_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupEditorUI_Private_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLevelEndSave_Private_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class, its fields and its method handles once, before any member is
 	/// used. Every accessor above depends on these pointers.
@@ -669,6 +698,9 @@ public partial class CustomLevelData : LevelData
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetupLevelEndSave_b__0_Internal_Void_0;
 		static __c__DisplayClass35_0()
 		{
 			// The closure is a nested type, so it is resolved through the outer class pointer;

@@ -293,6 +293,22 @@ public partial class EvolutionWar : ChallengeLevelData
 			}
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr__Stage_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__Zombies_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__Plants_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__BigSkill_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__UpgradeCost_k__BackingField;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Stage_Public_get_Stage_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Stage_Public_set_Void_Stage_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Zombies_Public_get_List_1_ZombieConfig_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Zombies_Public_set_Void_List_1_ZombieConfig_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Plants_Public_get_List_1_PlantConfig_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Plants_Public_set_Void_List_1_PlantConfig_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BigSkill_Public_get_BigSkill_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_BigSkill_Public_set_Void_BigSkill_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_UpgradeCost_Public_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_UpgradeCost_Public_set_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Nested types are found through the outer class pointer, so EvolutionWar's class pointer
 		/// must already be set when this runs.
@@ -397,6 +413,11 @@ public partial class EvolutionWar : ChallengeLevelData
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_ZombieType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_attackDamage;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cost;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cd;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Class pointer first, then initialise, then field lookups, in the same order as the outer
 		/// class.
@@ -470,6 +491,10 @@ public partial class EvolutionWar : ChallengeLevelData
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_PlantType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_attackDamage;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cost;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static PlantConfig()
 		{
 			Il2CppClassPointerStore<EvolutionWar.PlantConfig>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EvolutionWar>.NativeClassPtr, "PlantConfig");
@@ -570,6 +595,11 @@ public partial class EvolutionWar : ChallengeLevelData
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_name;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cost;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cd;
+		private static readonly System.IntPtr NativeFieldInfoPtr_onActive;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static BigSkill()
 		{
 			Il2CppClassPointerStore<EvolutionWar.BigSkill>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EvolutionWar>.NativeClassPtr, "BigSkill");
@@ -640,6 +670,9 @@ public partial class EvolutionWar : ChallengeLevelData
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_item;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__UpdatePlayerCards_b__0_Internal_Void_Zombie_0;
 		static __c__DisplayClass37_0()
 		{
 			Il2CppClassPointerStore<EvolutionWar.__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EvolutionWar>.NativeClassPtr, "<>c__DisplayClass37_0");
@@ -787,6 +820,14 @@ public partial class EvolutionWar : ChallengeLevelData
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _MainUpdate_d__10()
 		{
 			Il2CppClassPointerStore<EvolutionWar._MainUpdate_d__10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EvolutionWar>.NativeClassPtr, "<MainUpdate>d__10");

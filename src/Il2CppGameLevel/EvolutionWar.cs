@@ -7,6 +7,13 @@ namespace Il2CppGameLevel;
 public partial class EvolutionWar : ChallengeLevelData
 {
 	/// <summary>
+	/// A side's stage in the war; int-sized. The files name no members.
+	/// </summary>
+	public enum Stage
+	{
+	}
+
+	/// <summary>
 	/// Value-type fields are read and written straight at the field's offset in the game object, so
 	/// no game code runs and no change event fires. The offset is looked up again on every access
 	/// from the field info the static constructor resolved.
@@ -385,6 +392,38 @@ public partial class EvolutionWar : ChallengeLevelData
 	{
 	}
 
+	private static readonly System.IntPtr NativeFieldInfoPtr_AITime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__AIStage_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__AIMoney_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__AIExperience_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__PlayerStage_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__PlayerExperience_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr_configs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MainUpdate_Private_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AIUpdate_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_AIStage_Private_get_Stage_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_AIStage_Private_set_Void_Stage_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_AIMoney_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_AIMoney_Private_set_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_AIExperience_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_AIExperience_Private_set_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PlayerStage_Private_get_Stage_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_PlayerStage_Private_set_Void_Stage_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PlayerMoney_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_PlayerMoney_Private_set_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PlayerExperience_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_PlayerExperience_Private_set_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpgradeStage_Private_Void_SpecialCard_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdatePlayerCards_Private_Void_Stage_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateInfoCard_Private_SpecialCard_String_Int32_Action_1_SpecialCard_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateCoolCard_Private_SpecialCard_String_Int32_Action_1_SpecialCard_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Order matters: the class pointer must be set and the class initialised before fields and
 	/// methods can be looked up on it.

@@ -108,7 +108,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr* args = null;
    // The lookup takes the concrete class of this object. A base-class handle would skip overrides
    // in native subclasses.
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0), thisPtr, (void**)args, out exception);
    // This must run before the result is used. When the native code threw, the result pointer is
    // not a valid value.
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -126,7 +126,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_CardCount_Public_Virtual_New_get_Int32_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_CardCount_Public_Virtual_New_get_Int32_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    // The boxed Int32 is read through the unboxed pointer. The native getter's value is returned
    // unchanged, with no range check.
@@ -147,7 +147,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_New_get_String_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_New_get_String_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    // The native string is converted into a new managed string, so later native changes to the
    // field are not reflected in it.
@@ -164,7 +164,7 @@ public class LevelData : Il2CppSystem.Object
    *args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
    // The setter returns void, so the result of the invoke is discarded. Only the exception slot is
    // checked.
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_Name_Public_Virtual_New_set_Void_String_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_Name_Public_Virtual_New_set_Void_String_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -177,7 +177,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_MaxWave_Public_Virtual_New_get_Int32_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_MaxWave_Public_Virtual_New_get_Int32_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
   }
@@ -192,7 +192,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SceneType_Public_Virtual_New_get_SceneType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SceneType_Public_Virtual_New_get_SceneType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return *(global::Il2Cpp.SceneType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
   }
@@ -206,7 +206,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_LevelType_Public_Virtual_New_get_LevelType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_LevelType_Public_Virtual_New_get_LevelType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return *(global::Il2Cpp.LevelType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
   }
@@ -220,7 +220,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_New_get_Int32_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_New_get_Int32_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
   }
@@ -239,7 +239,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Config_Public_Virtual_New_get_BoardConfig_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Config_Public_Virtual_New_get_BoardConfig_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    // The null check must come before the pool lookup, because a null native reference maps to a
    // managed null rather than to a wrapper.
@@ -254,7 +254,7 @@ public class LevelData : Il2CppSystem.Object
    // One argument slot carries the native pointer of the value.
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_Config_Public_Virtual_New_set_Void_BoardConfig_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_Config_Public_Virtual_New_set_Void_BoardConfig_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -272,7 +272,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_New_get_List_1_ZombieType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_New_get_List_1_ZombieType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    // A level whose native list is unset yields null here, not an empty list.
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ZombieType>>(result);
@@ -285,7 +285,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_SpawnZombies_Public_Virtual_New_set_Void_List_1_ZombieType_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_SpawnZombies_Public_Virtual_New_set_Void_List_1_ZombieType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -302,7 +302,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_New_get_List_1_PlantType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_New_get_List_1_PlantType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantType>>(result);
   }
@@ -314,7 +314,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_PreselectCards_Public_Virtual_New_set_Void_List_1_PlantType_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_PreselectCards_Public_Virtual_New_set_Void_List_1_PlantType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -330,7 +330,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PreselectCards_zombie_Public_Virtual_New_get_List_1_ZombieType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PreselectCards_zombie_Public_Virtual_New_get_List_1_ZombieType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ZombieType>>(result);
   }
@@ -342,7 +342,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_PreselectCards_zombie_Public_Virtual_New_set_Void_List_1_ZombieType_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_PreselectCards_zombie_Public_Virtual_New_set_Void_List_1_ZombieType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -359,7 +359,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PlantDatas_Public_Virtual_New_get_List_1_PlantData_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PlantDatas_Public_Virtual_New_get_List_1_PlantData_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.PlantDataManager.PlantData>>(result);
   }
@@ -371,7 +371,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_PlantDatas_Public_Virtual_New_set_Void_List_1_PlantData_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_PlantDatas_Public_Virtual_New_set_Void_List_1_PlantData_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -390,7 +390,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr* args = null;
    // The handle is called as is. An override in a subclass would not be reached through this
    // wrapper.
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZombieDatas_Public_get_List_1_ZombieData_0, thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ZombieDatas_Public_get_List_1_ZombieData_0, thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ZombieDataManager.ZombieData>>(result);
   }
@@ -403,7 +403,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
    // Direct, non-virtual call, as in the getter.
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ZombieDatas_Public_set_Void_List_1_ZombieData_0, thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ZombieDatas_Public_set_Void_List_1_ZombieData_0, thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -419,7 +419,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_ScaryPotDatas_Public_Virtual_New_get_List_1_ScaryPotData_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_ScaryPotDatas_Public_Virtual_New_get_List_1_ScaryPotData_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ScaryPotData>>(result);
   }
@@ -431,7 +431,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_ScaryPotDatas_Public_Virtual_New_set_Void_List_1_ScaryPotData_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_ScaryPotDatas_Public_Virtual_New_set_Void_List_1_ScaryPotData_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -447,7 +447,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_OrderedSpawns_Public_Virtual_New_get_List_1_OrderedSpawn_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_OrderedSpawns_Public_Virtual_New_get_List_1_OrderedSpawn_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.OrderedSpawn>>(result);
   }
@@ -459,7 +459,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = stackalloc IntPtr[1];
    *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_OrderedSpawns_Public_Virtual_New_set_Void_List_1_OrderedSpawn_0), thisPtr, (void**)args, ref exception);
+   global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_set_OrderedSpawns_Public_Virtual_New_set_Void_List_1_OrderedSpawn_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
  }
@@ -476,7 +476,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SpawnConfig_Public_Virtual_New_get_SpawnZombieConfig_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SpawnConfig_Public_Virtual_New_get_SpawnZombieConfig_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.SpawnZombieConfig>(result);
   }
@@ -493,7 +493,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PlantUnlockedIfPassedThisLevel_Public_Virtual_New_get_PlantType_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_PlantUnlockedIfPassedThisLevel_Public_Virtual_New_get_PlantType_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    return *(global::Il2Cpp.PlantType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
   }
@@ -511,7 +511,7 @@ public class LevelData : Il2CppSystem.Object
    IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
    IntPtr exception = IntPtr.Zero;
    IntPtr* args = null;
-   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Passed_Public_Virtual_New_get_Boolean_0), thisPtr, (void**)args, ref exception);
+   IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_Passed_Public_Virtual_New_get_Boolean_0), thisPtr, (void**)args, out exception);
    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
    // The boxed Boolean is read through the unboxed pointer.
    return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -530,7 +530,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)card);
-  IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ClickCard_Public_Virtual_New_Boolean_CardUI_0), thisPtr, (void**)args, ref exception);
+  IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ClickCard_Public_Virtual_New_Boolean_CardUI_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   // Unboxes the native Boolean result. A native exception has already been raised above, so this
   // runs only after a normal return.
@@ -549,7 +549,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)plant);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Plant_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Plant_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -565,7 +565,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)zombie);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -581,7 +581,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -596,7 +596,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnBoardWin_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnBoardWin_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -611,7 +611,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_CustomMapEdit_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_CustomMapEdit_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -626,7 +626,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -641,7 +641,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_New_Void_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 
@@ -657,7 +657,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_GameOver_Public_Virtual_New_Boolean_Board_0), thisPtr, (void**)args, ref exception);
+  IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_GameOver_Public_Virtual_New_Boolean_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
  }
@@ -673,7 +673,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr exception = IntPtr.Zero;
   IntPtr* args = stackalloc IntPtr[1];
   *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)board);
-  IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_CustomSpawn_Public_Virtual_New_Boolean_Board_0), thisPtr, (void**)args, ref exception);
+  IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_CustomSpawn_Public_Virtual_New_Boolean_Board_0), thisPtr, (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
  }
@@ -695,7 +695,7 @@ public class LevelData : Il2CppSystem.Object
   IntPtr* args = null;
   // The constructor is invoked directly, not through virtual lookup, because constructors are not
   // dispatched by override.
-  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+  global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
   global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
  }
 

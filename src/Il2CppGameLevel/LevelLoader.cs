@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -8,6 +7,12 @@ namespace Il2CppGameLevel;
 
 public partial class LevelLoader : global::Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_registry;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_LevelRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadAllLevels_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadPredefinedLevels_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadDynamicLevels_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadLevelFromFile_Private_Void_String_0;
 	static LevelLoader()
 	{
 		// Resolves the native class by assembly, namespace and name; every pointer looked up below
@@ -29,6 +34,10 @@ public partial class LevelLoader : global::Il2CppSystem.Object
 	[Serializable]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__LoadPredefinedLevels_b__3_0_Internal_Boolean_Type_0;
 		static __c()
 		{
 			// The nested type can only be found through the outer class pointer, so LevelLoader's

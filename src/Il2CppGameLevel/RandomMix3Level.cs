@@ -10,6 +10,21 @@ namespace Il2CppGameLevel;
 
 public partial class RandomMix3Level : ChallengeLevelData
 {
+	private static readonly IntPtr NativeFieldInfoPtr_difficulty;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardWin_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DynamicRandom_Private_Single_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DynamicRandom_Private_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateDifficulty_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBuffs_Protected_Virtual_New_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class and every method and field handle once, before any member runs;
 	/// all members depend on these pointers being set.
@@ -243,6 +258,20 @@ public partial class RandomMix3Level : ChallengeLevelData
 	[ObfuscatedName("GameLevel.RandomMix3Level+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__17_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__17_2;
+		private static readonly IntPtr NativeFieldInfoPtr___9__17_3;
+		private static readonly IntPtr NativeFieldInfoPtr___9__17_4;
+		private static readonly IntPtr NativeFieldInfoPtr___9__17_5;
+		private static readonly IntPtr NativeFieldInfoPtr___9__17_6;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__17_1_Internal_Int32_CardUI_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__17_2_Internal_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__17_3_Internal_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__17_4_Internal_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__17_5_Internal_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__17_6_Internal_Single_CardUI_0;
 		static __c()
 		{
 			// The nested type is resolved through the outer class, so the outer static constructor
@@ -424,6 +453,10 @@ public partial class RandomMix3Level : ChallengeLevelData
 	[ObfuscatedName("GameLevel.RandomMix3Level+<>c__DisplayClass17_0")]
 	public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0;
 		static __c__DisplayClass17_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RandomMix3Level>.NativeClassPtr, "<>c__DisplayClass17_0");

@@ -2,7 +2,6 @@ using System;
 using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -15,6 +14,14 @@ namespace Il2CppGameLevel;
 
 public partial class RhythmGameLevelData : ChallengeLevelData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds this managed wrapper to the native GameLevel.RhythmGameLevelData class. Every member
     /// below calls through the pointers resolved here, so they stay zero until this constructor has
@@ -210,6 +217,9 @@ public partial class RhythmGameLevelData : ChallengeLevelData
     [ObfuscatedName("GameLevel.RhythmGameLevelData+<>c__DisplayClass9_0")]
     public sealed partial class __c__DisplayClass9_0 : Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0;
         /// <summary>
         /// Compiler-generated closure class that captures board for a lambda inside OnBoardStart.
         /// It is resolved as a nested type of the outer class, so the outer static constructor must

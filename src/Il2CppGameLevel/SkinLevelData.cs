@@ -2,7 +2,6 @@ using System;
 using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
@@ -12,6 +11,10 @@ namespace Il2CppGameLevel;
 
 public partial class SkinLevelData : LevelData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_SkinLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     /// <summary>
     /// Binds SkinLevelData to the native GameLevel.SkinLevelData class and resolves its methods by
     /// token; the tokens must match the loaded assembly.

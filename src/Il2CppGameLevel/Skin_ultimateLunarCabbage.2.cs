@@ -29,6 +29,9 @@ namespace Il2CppGameLevel
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_current;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnBoardAwake_b__0_Internal_Void_0;
             /// <summary>
             /// The nested type is found by name under the outer class, so the outer class's static
             /// constructor runs first.

@@ -8,6 +8,16 @@ namespace Il2CppGameLevel
 {
     public partial class Skin_ultimateMelon: Il2CppGameLevel.SkinLevelData
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_SkinLevel_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_get_List_1_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlantDatas_Public_Virtual_get_List_1_PlantData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static Skin_ultimateMelon()
         {
             // The class pointer must be resolved before any method lookup below, since every token
@@ -221,6 +231,9 @@ namespace Il2CppGameLevel
         [ObfuscatedName("GameLevel.Skin_ultimateMelon+<>c__DisplayClass8_0")]
         public sealed partial class __c__DisplayClass8_0: Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_current;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnBoardAwake_b__0_Internal_Void_0;
             static __c__DisplayClass8_0()
             {
                 // The nested type is looked up through the outer class pointer, so the outer

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -12,6 +11,10 @@ namespace Il2CppGameLevel;
 
 public partial class SurvivalLevelData : Il2CppGameLevel.LevelData
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_SurvivalLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 	/// <summary>
 	/// Runs once before first use of the type; every member below depends on the class pointer and
 	/// method pointers resolved here, so they must be set before any call.

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -163,6 +162,15 @@ namespace Il2CppGameLevel
 		{
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBuffs_Protected_Void_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Resolves the native class once and initialises it before any method pointer is looked
 		/// up, so every wrapper call below depends on this static constructor having run first.
@@ -187,6 +195,10 @@ namespace Il2CppGameLevel
 		[ObfuscatedName("GameLevel.TreasureFateLevel+<>c__DisplayClass11_0")]
 		public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_board;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0;
 			static __c__DisplayClass11_0()
 			{
 				// Nested types are resolved through the outer class pointer, so the outer static

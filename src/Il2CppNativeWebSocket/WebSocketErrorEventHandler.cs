@@ -12,6 +12,10 @@ namespace Il2CppNativeWebSocket;
 
 public sealed partial class WebSocketErrorEventHandler : Il2CppSystem.MulticastDelegate
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 	/// <summary>
 	/// Resolves the native class and its four method handles once, before first use; a failed
 	/// lookup here breaks every member of the type.

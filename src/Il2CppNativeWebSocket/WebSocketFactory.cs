@@ -1,15 +1,13 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 namespace Il2CppNativeWebSocket;
 
 public abstract partial class WebSocketFactory : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_CreateInstance_Public_Static_WebSocket_String_0;
 	static WebSocketFactory()
 	{
 		// Resolves the native class by assembly, namespace and type name; every later lookup

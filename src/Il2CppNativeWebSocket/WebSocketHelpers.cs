@@ -1,8 +1,6 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppNativeWebSocket;
 using Il2CppSystem;
@@ -13,6 +11,8 @@ namespace Il2CppNativeWebSocket;
 
 public abstract partial class WebSocketHelpers : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_ParseCloseCodeEnum_Public_Static_WebSocketCloseCode_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetErrorMessageFromCode_Public_Static_WebSocketException_Int32_Exception_0;
 	static WebSocketHelpers()
 	{
 		Il2CppClassPointerStore<WebSocketHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "NativeWebSocket", "WebSocketHelpers");

@@ -13,6 +13,10 @@ namespace Il2CppNativeWebSocket;
 
 public sealed partial class WebSocketMessageEventHandler : Il2CppSystem.MulticastDelegate
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_AsyncCallback_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 	/// <summary>
 	/// Class and method handles are looked up by metadata token once per type; each handler type
 	/// has its own tokens, so they cannot be shared between wrappers.

@@ -12,6 +12,10 @@ namespace Il2CppNativeWebSocket;
 
 public sealed partial class WebSocketOpenEventHandler : Il2CppSystem.MulticastDelegate
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 	/// <summary>
 	/// Resolves the native class and method handles once, before any member runs; every later call
 	/// goes through these pointers, so a lookup that fails here leaves every call on this type

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -20,6 +19,9 @@ public partial class EmptyLayerRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_layer;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Layer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
     static EmptyLayerRule()
     {
         // The native class handle must be stored before any field or method lookup below, because
@@ -86,6 +88,8 @@ public partial class GridItemRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static GridItemRule()
     {
         // Looks up the native class by assembly, namespace and type name. If the game renames or
@@ -116,6 +120,8 @@ public partial class IceRoadRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static IceRoadRule()
     {
         Il2CppClassPointerStore<IceRoadRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "IceRoadRule");
@@ -134,6 +140,7 @@ public partial class IPlantPlaceRule : Il2CppObjectBase
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Abstract_Virtual_New_Boolean_Board_BoardGrid_PlantType_0;
     static IPlantPlaceRule()
     {
         // No il2cpp_runtime_class_init call follows, unlike the concrete rules; only the class and
@@ -163,6 +170,8 @@ public partial class LilySupportRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static LilySupportRule()
     {
         Il2CppClassPointerStore<LilySupportRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "LilySupportRule");
@@ -190,6 +199,8 @@ public partial class MixBombRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MixBombRule()
     {
         Il2CppClassPointerStore<MixBombRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "MixBombRule");
@@ -215,6 +226,9 @@ public partial class OrdinaryTerrainRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsHardLand_Public_Static_Boolean_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static OrdinaryTerrainRule()
     {
         Il2CppClassPointerStore<OrdinaryTerrainRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "OrdinaryTerrainRule");
@@ -247,6 +261,8 @@ public partial class PotTerrainRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PotTerrainRule()
     {
         Il2CppClassPointerStore<PotTerrainRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "PotTerrainRule");
@@ -274,6 +290,8 @@ public partial class PresentRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PresentRule()
     {
         Il2CppClassPointerStore<PresentRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "PresentRule");
@@ -301,6 +319,8 @@ public partial class PuffCountRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PuffCountRule()
     {
         Il2CppClassPointerStore<PuffCountRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "PuffCountRule");
@@ -328,6 +348,8 @@ public partial class PuffLevelRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PuffLevelRule()
     {
         Il2CppClassPointerStore<PuffLevelRule>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PlaceRule", "PuffLevelRule");
@@ -355,6 +377,8 @@ public partial class PuffTerrainRule : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static PuffTerrainRule()
     {
         // This is the last class in the PlaceRule namespace that is bound here. Its tokens

@@ -1,15 +1,9 @@
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 
@@ -17,6 +11,36 @@ namespace Il2CppPlaceRule
 {
     public partial class PlaceManager : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_iceRoadRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_puffLevelRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_stoneRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_gridItemRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_doubleBoxOverlapRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bigPumpkinRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_potTerrainRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_roofRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_presentRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_mixBombRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_purplePlantRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_doubleBoxRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pumpkinSpaceRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_waterPumpkinSupportRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_puffTerrainRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_puffCountRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ordinaryTerrainRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_waterPlantSpaceRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_lilySupportRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_emptyDefaultRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_emptyPotRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_emptyPumpkinRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_emptyFlyRule;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rulesByPlant;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Private_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRules_Public_Static_IReadOnlyList_1_IPlantPlaceRule_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanPlace_Public_Static_Boolean_Int32_Int32_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetLayer_Public_Static_Layer_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateRules_Private_Static_List_1_IPlantPlaceRule_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// All native class, field and method handles are fetched once in this static constructor,
         /// so the first use of any member of PlaceManager pays for every lookup and any failure

@@ -9,6 +9,8 @@ namespace Il2CppPlaceRule;
 
 public partial class BigPumpkinRule : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class and forces its static initializer to run before any method token
 	/// is looked up, so later invokes never hit an uninitialised type.
@@ -53,6 +55,8 @@ public partial class BigPumpkinRule : Il2CppSystem.Object
 
 public partial class DoubleBoxOverlapRule : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Same setup order as BigPumpkinRule: class lookup, class init, then token lookups.
 	/// </summary>
@@ -87,6 +91,16 @@ public abstract partial class DoubleBoxPlacement : Il2CppSystem.Object
 	[ObfuscatedName("PlaceRule.DoubleBoxPlacement+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__HasPlant_b__0_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__HasPlant_b__0_1_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__FindMaterials_b__1_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__FindMaterials_b__1_1_Internal_Boolean_Plant_0;
 		static __c()
 		{
 			// The nested closure type is looked up by name under DoubleBoxPlacement, so the outer
@@ -280,6 +294,9 @@ public abstract partial class DoubleBoxPlacement : Il2CppSystem.Object
 		}
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_HasPlant_Public_Static_Boolean_BoardGrid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FindMaterials_Public_Static_Il2CppReferenceArray_1_Plant_Board_Int32_Int32_PlantType_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckGrid_Private_Static_Boolean_BoardGrid_PlantType_Boolean_byref_Plant_0;
 	/// <summary>
 	/// DoubleBoxPlacement is abstract, so only static members and the pointer constructor are
 	/// exposed.
@@ -323,6 +340,8 @@ public abstract partial class DoubleBoxPlacement : Il2CppSystem.Object
 
 public partial class DoubleBoxRule : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Public_Virtual_Final_New_Boolean_Board_BoardGrid_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Same initialisation pattern as the other rule classes, with its own method tokens.
 	/// </summary>

@@ -1,9 +1,20 @@
-using global::Il2Cpp;
+using System;
+using Il2CppInterop.Runtime;
 
-namespace PelraVik
+namespace Il2Cpp
 {
     public abstract class BaseDebuff : BaseBuff<TravelDebuff>
     {
+        static BaseDebuff()
+        {
+            Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseDebuff");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr);
+        }
+
+        public BaseDebuff(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Default enum value unless a subclass overrides it.
         /// </summary>

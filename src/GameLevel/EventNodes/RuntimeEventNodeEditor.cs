@@ -7,7 +7,7 @@ using CityLifes.Scripts.NodeEditor.Architecture;
 using CityLifes.Scripts.NodeEditor.Nodes;
 using System.Reflection;
 using GameLevel.DialogNodes;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -53,7 +53,7 @@ namespace GameLevel.EventNodes
         private RuntimeConnectionLine tempConnectionLine;
         
         // For implementing drag and drop functionality
-        private RuntimeNodeUI draggingPort;
+        private RuntimeNodeUI draggingPort; private PortDefinition draggingPortDefinition; private bool draggingFromOutput;
         private Vector2 dragOffset;
         private RuntimeConnectionLine selectedLine;
         
@@ -101,9 +101,12 @@ namespace GameLevel.EventNodes
             // Clear previous graph 
             
             ClearEditor();
+            history.Clear(); historyIndex = -1;
             
             // Use the provided graph
             graph = eventNodeGraph;
+            if (connectionContainer == null) connectionContainer = MakeContainer("Connections");
+            if (nodeContainer == null) nodeContainer = MakeContainer("Nodes");
             
             // Load and create visualization for all nodes and connections
             LoadGraph();
@@ -138,7 +141,7 @@ namespace GameLevel.EventNodes
             nodeIdSearchInput.onValueChanged.RemoveAllListeners();
             
             // Set up search functionality
-            nodeIdSearchInput.onEndEdit.AddListener((DelegateSupport.ConvertDelegate<UnityEngine.Events.UnityAction<string>>)(
+            nodeIdSearchInput.onEndEdit.AddListener(DelegateSupport.ConvertDelegate<UnityEngine.Events.UnityAction<string>>(
                 (System.Action<string>)((searchText) => 
                 {
                     // Fires on end of edit, so the jump happens on Enter or loss of focus, not on
@@ -322,10 +325,9 @@ namespace GameLevel.EventNodes
         {
             // Get the type from the node type name
             Assembly assembly = Assembly.GetAssembly(typeof(EventNodeBase));
-            // The type is looked up only in the assembly that defines EventNodeBase and only in
-            // the GameLevel.EventNodes namespace; an unknown name returns null and changes
-            // nothing.
-            Type type = assembly.GetType("GameLevel.EventNodes." + nodeTypeName);
+            // The type is looked up by name among the node types of the assembly that defines
+            // EventNodeBase, in any namespace; an unknown name returns null and changes nothing.
+            Type type = assembly.GetTypes().FirstOrDefault(t => t.Name == nodeTypeName && t.IsSubclassOf(typeof(EventNodeBase)));
             if (type == null)
                 return null;
 
@@ -388,6 +390,8 @@ namespace GameLevel.EventNodes
                     Destroy(line.gameObject);
                 }
             }
+            // Connections that were never drawn have no line; they go too.
+            graph.Connections.RemoveAll(c => c.SourceNodeId == nodeId || c.TargetNodeId == nodeId);
         }
         
         /// <summary>
@@ -395,8 +399,7 @@ namespace GameLevel.EventNodes
         /// </summary>
         public void StartPortDrag(RuntimeNodeUI node, PortDefinition port, bool isOutput)
         {
-            // Only the source node is stored; the port and direction passed in are not kept.
-            draggingPort = node;
+            draggingPort = node; draggingPortDefinition = port; draggingFromOutput = isOutput;
             
             // Create temporary line for visual feedback during drag
             CreateTempConnectionLine();
@@ -451,25 +454,16 @@ namespace GameLevel.EventNodes
                 return;
             }
             
-            // Check if the connection is valid
-            var sourceNode = draggingPort;
-            var targetNode = node;
-            
-            // Only allow output -> input or input -> output connections
-            bool sourceIsOutput = sourceNode.HasOutputPort(out _);
-            bool targetIsInput = targetNode.HasInputPort(out _);
-            
-            if (sourceIsOutput && targetIsInput)
+            // Only allow output -> input or input -> output connections, between the dragged port and the dropped one
+            if (draggingFromOutput && !isOutput)
             {
                 // Output to input connection
-                ConnectNodes(sourceNode, sourceNode.HasOutputPort(out var outPort) ? outPort : null, 
-                           targetNode, targetNode.HasInputPort(out var inPort) ? inPort : null);
+                ConnectNodes(draggingPort, draggingPortDefinition, node, port);
             }
-            else if (targetNode.HasOutputPort(out _) && sourceNode.HasInputPort(out _))
+            else if (!draggingFromOutput && isOutput)
             {
                 // Input to output connection
-                ConnectNodes(targetNode, targetNode.HasOutputPort(out var outPort) ? outPort : null, 
-                           sourceNode, sourceNode.HasInputPort(out var inPort) ? inPort : null);
+                ConnectNodes(node, port, draggingPort, draggingPortDefinition);
             }
             
             // Clean up
@@ -1026,12 +1020,12 @@ namespace GameLevel.EventNodes
         public void CaptureHistory()
         {
             if(graph==null)return; string snapshot=graph.SerializeConfig();
-            // 新操作会丢弃当前位置之后的重做链路，保持时间线只有一条真实分支。
-            while(historyIndex<history.Count-1)history.RemoveAt(history.Count-1);
-            // An identical snapshot adds no entry, so repeated captures without a change do not
-            // grow history.
-            if(history.Count==0||history[history.Count-1]!=snapshot)
+            // A snapshot identical to the current entry adds no entry and keeps the redo entries,
+            // so repeated captures without a change do not grow or cut history.
+            if(historyIndex<0||history[historyIndex]!=snapshot)
             {
+                // 新操作会丢弃当前位置之后的重做链路，保持时间线只有一条真实分支。
+                while(historyIndex<history.Count-1)history.RemoveAt(history.Count-1);
                 // History is capped at 30. At the cap the oldest entry is dropped and the index
                 // stays put: index 29 of 30 stays 29 after the new entry.
                 if(history.Count>=30)history.RemoveAt(0); else historyIndex++;
@@ -1096,7 +1090,7 @@ namespace GameLevel.EventNodes
             MakeButton(toolWindow, "确认恢复", -90f, -70f, 150f, () =>
             {
                 // No draft leaves the graph untouched.
-                var draft = graph.LoadDraft();
+                var draft = graph.LoadDraft(draftPath);
                 if (draft == null) { ShowWorkbenchMessage("没有可恢复的草稿。"); return; }
                 // Writes the draft into the existing graph object in place, as ApplyHistory does,
                 // then records it as a new history entry.
@@ -1282,6 +1276,13 @@ namespace GameLevel.EventNodes
             var header = MakeText(frame, title, 0f, height * 0.5f - 30f, width - 24f, 44f, 24f);
             header.alignment = TextAlignmentOptions.Center;
             return frame;
+        }
+        // Containers not set in the scene are made under the editor; the nodes' one is made last so nodes draw over lines.
+        private RectTransform MakeContainer(string name)
+        {
+            var rect = new GameObject(name, Il2CppType.Of<RectTransform>()).GetComponent<RectTransform>();
+            rect.SetParent(transform, false);
+            return rect;
         }
         private static void Place(RectTransform rect, float x, float y, float width, float height)
         {

@@ -154,6 +154,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				// The generic method is built once for each type argument T, by making a closed
@@ -184,6 +185,14 @@ namespace Il2CppGameLevel.EventNodes
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_card;
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static AddZombieCardNode()
 		{
 			// The class handle has to be resolved before anything else, because every field and

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -11,6 +10,13 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class AppendStringListNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Same setup as the plant type node, bound to this native class; all later members rely on the
 	/// handles cached here.
@@ -90,6 +96,7 @@ public partial class AppendStringListNode : global::Il2CppGameLevel.EventNodes.E
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// One closed generic method per type argument T is resolved here and cached in

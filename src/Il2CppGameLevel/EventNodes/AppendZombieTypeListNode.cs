@@ -106,6 +106,13 @@ namespace Il2CppGameLevel.EventNodes
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs once before first use of the type; every native class, field and method pointer
         /// below is resolved here, so all members depend on this having completed.
@@ -131,6 +138,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             /// <summary>
             /// Builds a closed generic method for each T on first use, by reflecting the open
             /// method into a MethodInfo, applying MakeGenericMethod with T's native type, and

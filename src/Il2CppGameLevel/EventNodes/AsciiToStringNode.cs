@@ -89,6 +89,12 @@ namespace Il2CppGameLevel.EventNodes
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static AsciiToStringNode()
         {
             // Resolves the native class by assembly, namespace and name; all later lookups in this
@@ -109,6 +115,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             /// <summary>
             /// Creates a closed GetPortValue for each type argument T once, by turning the open
             /// native method into a reflection object, applying T, and converting it back to a

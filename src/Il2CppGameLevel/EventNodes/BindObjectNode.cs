@@ -10,6 +10,12 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class BindObjectNode : EventSuggestedNode
 {
+ private static readonly IntPtr NativeFieldInfoPtr_inputs;
+ private static readonly IntPtr NativeFieldInfoPtr_outputs;
+ private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+ private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+ private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+ private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
  /// <summary>
  /// Binds this wrapper to the native BindObjectNode class. Every pointer below is looked up from
  /// that class, so this must run before any member is used.

@@ -13,6 +13,15 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class BulletTypeValueNode : EventSuggestedNode
 {
+  private static readonly IntPtr NativeFieldInfoPtr_bulletType;
+  private static readonly IntPtr NativeFieldInfoPtr_inputs;
+  private static readonly IntPtr NativeFieldInfoPtr_outputs;
+  private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+  private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+  private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__6_0_Private_Void_BulletType_0;
   /// <summary>
   /// Resolves the native class, its fields and its methods once per process, before any member
   /// below can use the cached pointers; every member depends on these pointers being set.
@@ -146,6 +155,7 @@ public partial class BulletTypeValueNode : EventSuggestedNode
 
   private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
   {
+    internal static IntPtr Pointer;
     /// <summary>
     /// Builds one closed generic method pointer per type argument T by instantiating the open
     /// native method through reflection, then caches it in Pointer.

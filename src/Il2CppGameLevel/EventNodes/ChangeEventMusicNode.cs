@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppGameLevel.EventNodes
@@ -11,6 +9,15 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class ChangeEventMusicNode : EventSuggestedNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_music;
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__6_0_Private_Void_MusicType_0;
         /// <summary>
         /// All native pointers must be resolved before any member is used. A lookup that fails here
         /// leaves a zero handle, which breaks every later call.

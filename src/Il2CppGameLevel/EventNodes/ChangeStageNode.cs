@@ -9,6 +9,13 @@ namespace Il2CppGameLevel.EventNodes
     [global::System.Serializable]
     public unsafe partial class ChangeStageNode : EventNodeBase
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_stageName;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0;
         /// <summary>
         /// Resolves the native class and every field and method handle once, before any member of
         /// this type can use them. The class pointer has to be stored first because every later

@@ -9,6 +9,12 @@ namespace Il2CppGameLevel.EventNodes
     [System.Serializable]
     public unsafe partial class ClearListValuesNode : EventSuggestedNode
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ClearListValuesNode()
         {
             // Same order as in ChangeStageNode: class pointer first, then native static init, then

@@ -1,9 +1,6 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -111,6 +108,12 @@ namespace Il2CppGameLevel.EventNodes
             
         }
         
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Binds this wrapper to the native class by assembly, namespace and name, then runs its
         /// static initializer before any field or method handle is looked up, so the static getters

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -73,6 +72,18 @@ public partial class DeleteGridItemsNode : EventSuggestedNode
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_kind;
+	private static readonly IntPtr NativeFieldInfoPtr_count;
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Matches_Private_Boolean_GridItemType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__9_0_Private_Void_EventGridObstacle_0;
 	static DeleteGridItemsNode()
 	{
 		// The class pointer must be stored before any field or method lookup below, since every
@@ -184,6 +195,7 @@ public partial class DeleteGridItemsNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Each closed type T gets its own instantiation of the generic native method, resolved

@@ -10,6 +10,14 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class DeleteInfoCardsNode : EventSuggestedNode
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_count;
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Resolves the native class, fields and methods once per process; every member below reads
 		/// these cached handles, so this must finish before any property or method is touched.
@@ -182,6 +190,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			/// <summary>
 			/// Runs once per closed type T: builds the generic method instance for T from the open
 			/// method handle and caches its native pointer, so each T pays the reflection cost only

@@ -7,6 +7,10 @@ namespace Il2CppGameLevel.EventNodes
 {
     public sealed partial class EventBulletHandle : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_bullet;
+        private static readonly IntPtr NativeFieldInfoPtr_generation;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_Bullet_0;
         /// <summary>
         /// Resolves the native class, runs its static initializer, then looks up field and method
         /// handles. Every member below reads these handles, so this must finish before any other

@@ -7,6 +7,11 @@ namespace Il2CppGameLevel.EventNodes
 {
     public abstract partial class EventCardOperations : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ActiveManager_Public_Static_CardSlotManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCards_Public_Static_List_1_CardUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Delete_Public_Static_Boolean_CardUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeletePlantCards_Public_Static_Int32_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_CardUI_byref___c__DisplayClass1_0_0;
         /// <summary>
         /// Fetches the native class and method handles once, before any static call below. The
         /// helpers here are static, so the invokes pass a zero instance pointer.
@@ -100,6 +105,8 @@ namespace Il2CppGameLevel.EventNodes
         [ObfuscatedName("GameLevel.EventNodes.EventCardOperations+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_seen;
+            private static readonly IntPtr NativeFieldInfoPtr_cards;
             /// <summary>
             /// Looks up the nested compiler-generated type by its metadata name under the outer
             /// class's handle. That is why the outer class's static setup must run first, and it

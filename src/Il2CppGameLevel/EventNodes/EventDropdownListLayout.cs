@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -14,6 +13,12 @@ public partial class EventDropdownListLayout : UnityEngine.MonoBehaviour
     /// native class.
     /// </summary>
     public EventDropdownListLayout(IntPtr pointer) : base(pointer) { }
+    private static readonly IntPtr NativeFieldInfoPtr_rect;
+    private static readonly IntPtr NativeFieldInfoPtr_canvas;
+    private static readonly IntPtr NativeFieldInfoPtr_corners;
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static EventDropdownListLayout()
     {
         // Looks up the native class once per process; every field and method pointer below depends

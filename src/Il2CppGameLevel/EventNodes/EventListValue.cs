@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
@@ -13,6 +12,18 @@ public partial class EventListValue : Il2CppSystem.Object
     /// Wraps an existing native instance; no native constructor runs on this path.
     /// </summary>
     public EventListValue(IntPtr pointer) : base(pointer) { }
+    private static readonly IntPtr NativeFieldInfoPtr_integer;
+    private static readonly IntPtr NativeFieldInfoPtr_number;
+    private static readonly IntPtr NativeFieldInfoPtr_boolean;
+    private static readonly IntPtr NativeFieldInfoPtr_text;
+    private static readonly IntPtr NativeFieldInfoPtr_entity;
+    private static readonly IntPtr NativeFieldInfoPtr_hasEntity;
+    private static readonly IntPtr NativeMethodInfoPtr_GetValue_Public_Object_EventListValueType_EventNodeRuntime_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_EventListValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryCreate_Public_Static_Boolean_EventListValueType_Object_byref_EventListValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ToEditorText_Public_String_EventListValueType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryParse_Public_Static_Boolean_EventListValueType_String_byref_EventListValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static EventListValue()
     {
         Il2CppClassPointerStore<EventListValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventListValue");

@@ -11,6 +11,8 @@ public abstract partial class EventMapOperations : Il2CppSystem.Object
     /// native side.
     /// </summary>
     public EventMapOperations(IntPtr pointer) : base(pointer) { }
+    private static readonly IntPtr NativeMethodInfoPtr_Family_Public_Static_Int32_SceneType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryChange_Public_Static_Boolean_Board_SceneType_byref_String_0;
     static EventMapOperations()
     {
         Il2CppClassPointerStore<EventMapOperations>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventMapOperations");

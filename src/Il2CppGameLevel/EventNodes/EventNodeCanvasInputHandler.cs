@@ -48,7 +48,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr ex = IntPtr.Zero;
 		// The instance argument is IntPtr.Zero because every native target here is static; args
 		// holds the marshalled parameters in declaration order.
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_EndBoxSelection_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_EndBoxSelection_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, out ex);
 		// Native exceptions come back through ex rather than unwinding into managed code, so this
 		// check has to follow each invoke for a native failure to surface as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -63,7 +63,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_SelectNodesInBox_Private_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_SelectNodesInBox_Private_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -74,7 +74,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_BeginPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_BeginPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -85,7 +85,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_EndPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_EndPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -99,7 +99,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleScrollZoom_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleScrollZoom_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -113,7 +113,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr ex = IntPtr.Zero;
 		// For a value-type return, il2cpp_runtime_invoke hands back a boxed object, which is
 		// unboxed below.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_IsPointerOverUI_Public_Static_Boolean_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_IsPointerOverUI_Public_Static_Boolean_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The unbox has to come after the exception check, because on a native exception the
 		// returned box cannot be relied on.
@@ -128,7 +128,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleLeftClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleLeftClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -140,7 +140,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleRightClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleRightClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -152,7 +152,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleDropVariableAsset_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_HandleDropVariableAsset_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -165,7 +165,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr ex = IntPtr.Zero;
 		// The native string is copied into a managed string, so the result stays valid apart from
 		// the native object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_GetNodeTypeFromAsset_Private_Static_String_VariableAsset_0, IntPtr.Zero, (void**)args, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_GetNodeTypeFromAsset_Private_Static_String_VariableAsset_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -178,7 +178,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr ex = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_GetPositionOnCanvas_Public_Static_Vector2_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_GetPositionOnCanvas_Public_Static_Vector2_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The Vector2 is read straight from the boxed object's payload, so the managed and native
 		// layouts of Vector2 have to agree.
@@ -194,7 +194,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr ex = IntPtr.Zero;
 		// Read this before starting a pan or box selection, so two pointer gestures are not active
 		// on the canvas at once.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_IsDraggingOrBoxSelecting_Public_Static_Boolean_EventNodeCanvas_0, IntPtr.Zero, (void**)args, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventNodeCanvasInputHandler.NativeMethodInfoPtr_IsDraggingOrBoxSelecting_Public_Static_Boolean_EventNodeCanvas_0, IntPtr.Zero, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -1,6 +1,5 @@
 using global::System;
 using global::Il2CppInterop.Runtime;
-using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.Runtime;
@@ -12,7 +11,7 @@ namespace Il2CppGameLevel.EventNodes
     /// Field-only Il2Cpp proxy for the editor's right-click menu; it declares no methods, so all
     /// menu behaviour lives in other types.
     /// </summary>
-    public unsafe class EventNodeContextMenu : MonoBehaviour
+    public unsafe partial class EventNodeContextMenu : MonoBehaviour
     {
         public Color categoryColor;
 

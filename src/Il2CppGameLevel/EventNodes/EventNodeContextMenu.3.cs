@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
@@ -13,6 +12,12 @@ namespace Il2CppGameLevel.EventNodes;
 
 public partial class EventNodeContextMenu : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_categoryScroll;
+	private static readonly IntPtr NativeFieldInfoPtr_nodeScroll;
+	private static readonly IntPtr NativeFieldInfoPtr_emptyCategoryHint;
+	private static readonly IntPtr NativeFieldInfoPtr_parentCanvas;
+	private static readonly IntPtr NativeFieldInfoPtr_layoutAreaSize;
+	private static readonly IntPtr NativeFieldInfoPtr_menuGap;
 	public unsafe ScrollRect categoryScroll
 		{
 			get
@@ -210,6 +215,18 @@ public partial class EventNodeContextMenu : MonoBehaviour
 			{
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__49_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__49_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__54_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__58_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__60_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateGroupButtonState_b__49_0_Internal_Boolean_RuntimeNodeUI_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateGroupButtonState_b__49_1_Internal_Boolean_RuntimeNodeUI_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OpenCategories_b__54_0_Internal_Boolean_Button_0;
+			private static readonly IntPtr NativeMethodInfoPtr__CreateGroup_b__58_0_Internal_Boolean_RuntimeNodeUI_0;
+			private static readonly IntPtr NativeMethodInfoPtr__RemoveFromGroup_b__60_0_Internal_Boolean_RuntimeNodeUI_0;
 			static __c()
 			{
 				// The nested class pointer must be resolved and the class initialized before any

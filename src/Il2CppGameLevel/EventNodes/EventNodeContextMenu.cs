@@ -10,6 +10,28 @@ namespace Il2CppGameLevel.EventNodes;
 
 public partial class EventNodeContextMenu : global::UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+    private static readonly IntPtr NativeMethodInfoPtr_MakeScroll_Private_ScrollRect_RectTransform_0;
+    private static readonly IntPtr NativeFieldInfoPtr_menuPanel;
+    private static readonly IntPtr NativeFieldInfoPtr_categoryItemPrefab;
+    private static readonly IntPtr NativeFieldInfoPtr_copyNodeButton;
+    private static readonly IntPtr NativeFieldInfoPtr_pasteNodeButton;
+    private static readonly IntPtr NativeFieldInfoPtr_deleteNodeButton;
+    private static readonly IntPtr NativeFieldInfoPtr_createGroupButton;
+    private static readonly IntPtr NativeFieldInfoPtr_disbandGroupButton;
+    private static readonly IntPtr NativeFieldInfoPtr_removeFromGroupButton;
+    private static readonly IntPtr NativeFieldInfoPtr_copyNodeButtonImage;
+    private static readonly IntPtr NativeFieldInfoPtr_pasteNodeButtonImage;
+    private static readonly IntPtr NativeFieldInfoPtr_deleteNodeButtonImage;
+    private static readonly IntPtr NativeFieldInfoPtr_disabledColor;
+    private static readonly IntPtr NativeFieldInfoPtr_normalColor;
+    private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LayoutPanels_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__CanConnect_b__53_0_Private_Boolean_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr__CreateNode_b__56_0_Private_Boolean_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr__InitializeMenuStructure_b__42_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__InitializeMenuStructure_b__42_1_Private_Void_0;
     /// <summary>
     /// Static instance stored in a native static field, read and written through the runtime on
     /// every access rather than kept on the managed side.

@@ -101,6 +101,11 @@ public abstract partial class EventNodeGraphValidator : Il2CppSystem.Object
         return portDefinition;
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_Validate_Public_Static_List_1_Issue_EventNodeGraph_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckConnection_Public_Static_String_EventNodeGraph_String_String_String_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsDelayed_Private_Static_Boolean_EventNodeBase_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasPath_Private_Static_Boolean_EventNodeGraph_String_String_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FindPort_Private_Static_PortDefinition_Il2CppReferenceArray_1_PortDefinition_String_0;
     static EventNodeGraphValidator()
     {
         // The native class must be resolved and initialised before any method token lookup below,
@@ -139,6 +144,10 @@ public abstract partial class EventNodeGraphValidator : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(nIntPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_nodeId;
+        private static readonly IntPtr NativeFieldInfoPtr_message;
+        private static readonly IntPtr NativeFieldInfoPtr_error;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static Issue()
         {
             // Issue is a nested type, so it is looked up inside the outer class; this depends on
@@ -240,6 +249,12 @@ public abstract partial class EventNodeGraphValidator : Il2CppSystem.Object
             return *(bool*)IL2CPP.il2cpp_object_unbox(objPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_sourceId;
+        private static readonly IntPtr NativeFieldInfoPtr_sourcePort;
+        private static readonly IntPtr NativeFieldInfoPtr_targetId;
+        private static readonly IntPtr NativeFieldInfoPtr_targetPort;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__CheckConnection_b__0_Internal_Boolean_NodeConnection_0;
         static __c__DisplayClass2_0()
         {
             // The native nested name contains characters not valid in a C# identifier, so it is

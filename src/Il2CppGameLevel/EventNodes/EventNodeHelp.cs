@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -44,6 +43,9 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_title;
+		private static readonly IntPtr NativeFieldInfoPtr_body;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Topic()
 		{
 			// The nested type is looked up under the outer class pointer, which forces
@@ -111,6 +113,12 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_type;
+		private static readonly IntPtr NativeFieldInfoPtr_purpose;
+		private static readonly IntPtr NativeFieldInfoPtr_usage;
+		private static readonly IntPtr NativeFieldInfoPtr_example;
+		private static readonly IntPtr NativeFieldInfoPtr_warning;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Entry()
 		{
 			Il2CppClassPointerStore<Entry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeHelp>.NativeClassPtr, "Entry");
@@ -214,6 +222,9 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_topics;
+		private static readonly IntPtr NativeFieldInfoPtr_nodes;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Book()
 		{
 			Il2CppClassPointerStore<Book>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeHelp>.NativeClassPtr, "Book");
@@ -298,6 +309,8 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_node;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass12_0()
 		{
 			// The angle-bracket name is the runtime name of the closure class that holds the node
@@ -352,6 +365,11 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_port;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass12_0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AppendPorts_b__0_Internal_Boolean_NodeConnection_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AppendPorts_b__1_Internal_Boolean_NodeInputDefault_0;
 		static __c__DisplayClass12_1()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass12_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeHelp>.NativeClassPtr, "<>c__DisplayClass12_1");
@@ -618,6 +636,18 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_book;
+	private static readonly IntPtr NativeFieldInfoPtr_entries;
+	private static readonly IntPtr NativeMethodInfoPtr_Load_Private_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Topics_Public_Static_get_IReadOnlyList_1_Topic_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Static_Entry_EventNodeBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Title_Public_Static_String_EventNodeBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Summary_Public_Static_String_EventNodeBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Details_Public_Static_String_EventNodeBase_EventNodeGraph_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AppendPorts_Private_Static_Void_StringBuilder_EventNodeBase_EventNodeGraph_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PortHint_Public_Static_String_PortDefinition_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TypeName_Public_Static_String_PortType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Escape_Private_Static_String_String_0;
 	static EventNodeHelp()
 	{
 		// Resolves the game's EventNodeHelp class once per process; every nested wrapper's static

@@ -2,7 +2,6 @@ using global::System;
 using global::System.Runtime.CompilerServices;
 using global::Il2CppInterop.Common.Attributes;
 using global::Il2CppInterop.Runtime;
-using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.Runtime;

@@ -9,6 +9,14 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
 {
 	public sealed partial class Context : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_values;
+		private static readonly IntPtr NativeFieldInfoPtr_stack;
+		private static readonly IntPtr NativeFieldInfoPtr_steps;
+		private static readonly IntPtr NativeFieldInfoPtr_eventRow;
+		private static readonly IntPtr NativeFieldInfoPtr_eventColumn;
+		private static readonly IntPtr NativeFieldInfoPtr_hasPosition;
+		private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Context_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Context()
 		{
 			// The nested class is found through the outer class's native pointer, so the outer

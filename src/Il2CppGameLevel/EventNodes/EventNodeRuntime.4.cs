@@ -27,6 +27,10 @@ namespace Il2CppGameLevel.EventNodes
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_satisfied;
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__PollCondition_b__1_Internal_Void_0;
 			static __c__DisplayClass3_1()
 			{
 				// The nested type is looked up under EventNodeRuntime's class pointer, so
@@ -118,6 +122,11 @@ namespace Il2CppGameLevel.EventNodes
 		[ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass3_0")]
 		public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_condition;
+			private static readonly IntPtr NativeFieldInfoPtr_node;
+			private static readonly IntPtr NativeFieldInfoPtr_complete;
+			private static readonly IntPtr NativeFieldInfoPtr_iteration;
+			private static readonly IntPtr NativeFieldInfoPtr_timeout;
 			/// <summary>
 			/// A null result means that no condition has been stored.
 			/// </summary>
@@ -268,6 +277,14 @@ namespace Il2CppGameLevel.EventNodes
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_saved;
+			private static readonly IntPtr NativeFieldInfoPtr_origin;
+			private static readonly IntPtr NativeFieldInfoPtr_action;
+			private static readonly IntPtr NativeFieldInfoPtr___9__1;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__BindCallback_b__0_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__BindCallback_b__1_Internal_Void_0;
 			/// <summary>
 			/// The same order applies here: find the nested type, initialise it, then resolve its
 			/// fields and methods. Skipping any of these leaves the pointers used below at zero.

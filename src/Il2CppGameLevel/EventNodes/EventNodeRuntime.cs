@@ -9,7 +9,7 @@ namespace Il2CppGameLevel.EventNodes;
 /// resolved once in the static constructor, and each member then calls into the native side through
 /// those handles.
 /// </summary>
-public sealed unsafe class EventNodeRuntime : Il2CppSystem.Object
+public sealed unsafe partial class EventNodeRuntime : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_readingLiveCondition;
     private static readonly IntPtr NativeFieldInfoPtr_pureValueNodeIds;
@@ -192,7 +192,7 @@ public sealed unsafe class EventNodeRuntime : Il2CppSystem.Object
             var NativeException = IntPtr.Zero;
             // Passing a null argument array is correct because the getter takes no parameters; the
             // instance pointer is fetched again here rather than reused from the line above.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingTasks_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref NativeException);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingTasks_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out NativeException);
             // The exception check must come before the unbox below: when the native getter throws,
             // the returned pointer is not a valid boxed int, and this call turns the native
             // exception into a managed one first.
@@ -217,7 +217,7 @@ public sealed unsafe class EventNodeRuntime : Il2CppSystem.Object
             // Throws before the native call if this wrapper has no live native object behind it.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var NativeException = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref NativeException);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out NativeException);
             Il2CppException.RaiseExceptionIfNecessary(NativeException);
             // Same unboxing step as in PendingTasks: the boxed int is only read after the
             // exception check has passed.

@@ -17,6 +17,13 @@ namespace Il2CppGameLevel.EventNodes
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeConnections_Public_Virtual_Void_EventNodeGraph_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Input_Protected_T_String_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Result_Protected_T_Object_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Complete_Protected_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Reject_Protected_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Finite_Protected_Static_Boolean_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
         /// <summary>
         /// Resolves the native class first, because every method lookup below is made against that
         /// class pointer. Class init runs before any member is used.
@@ -90,6 +97,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_Input_Protected_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             /// <summary>
             /// Runs once per T, so each closed Input method is resolved a single time and kept in
             /// Pointer. T's native class pointer must already be registered in
@@ -106,6 +114,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_Result_Protected_T_Object_T_0<T>
         {
+            internal static IntPtr Pointer;
             /// <summary>
             /// Same per-T caching as the Input store, closing the Result method over T.
             /// </summary>

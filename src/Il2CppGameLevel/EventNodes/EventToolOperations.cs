@@ -14,6 +14,8 @@ namespace Il2CppGameLevel.EventNodes
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetTool_Public_Static_InGameTool_EventToolType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HeldType_Public_Static_EventToolType_0;
         /// <summary>
         /// The class pointer must be set before the token lookups that read it.
         /// </summary>

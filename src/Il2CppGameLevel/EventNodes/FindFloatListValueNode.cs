@@ -89,6 +89,12 @@ public partial class FindFloatListValueNode : EventSuggestedNode
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class, field and method pointers once; every member of this class relies
     /// on these being set before first use.
@@ -164,6 +170,7 @@ public partial class FindFloatListValueNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Builds the native method pointer for GetPortValue closed over T once per T, so each type
         /// argument gets its own instantiated method.

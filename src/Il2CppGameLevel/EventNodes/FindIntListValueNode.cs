@@ -84,6 +84,12 @@ public partial class FindIntListValueNode : EventSuggestedNode
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves class, fields and method tokens for the whole type; the tokens follow on from the
     /// float node's and must match the loaded assembly.
@@ -156,6 +162,7 @@ public partial class FindIntListValueNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Caches the GetPortValue method instantiated for T, built once per T on first use.
         /// </summary>

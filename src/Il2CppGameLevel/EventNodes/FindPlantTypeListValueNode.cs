@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -143,6 +142,12 @@ namespace Il2CppGameLevel.EventNodes
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// The class pointer must be resolved first, because every lookup below uses it. Class init
 		/// runs the native static initializer, so the inputs and outputs fields can be read.
@@ -161,6 +166,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			/// <summary>
 			/// Builds one closed native method per T by applying MakeGenericMethod to the open
 			/// method. T needs a registered native class pointer, or the type lookup has nothing to

@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
@@ -14,6 +12,12 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class FloatToBoolNode : EventSuggestedNode
 {
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static FloatToBoolNode()
 	{
 		// The class pointer must be set before any field or method lookup below, since every
@@ -149,6 +153,7 @@ public partial class FloatToBoolNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		/// <summary>
 		/// Runs once per closed type T, so each T used with GetPortValue gets its own native
 		/// generic method instance; T must have a registered native class pointer before this runs.

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using IntPtr = System.IntPtr;
@@ -80,6 +79,7 @@ public partial class FloatVariableArithmeticNode : EventSuggestedNode
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
 
+        internal static IntPtr Pointer;
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // Each closed type T gets its own static constructor, so the generic native method is
@@ -150,6 +150,16 @@ public partial class FloatVariableArithmeticNode : EventSuggestedNode
         }
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_operation;
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__7_0_Private_Void_EventArithmeticOperation_0;
     /// <summary>
     /// The static constructor must run before any member below, because every call and field access
     /// reads the native class, field and method handles it resolves here; the runtime class init

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -165,6 +164,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
             {
                 // Builds the native MethodInfo of GetPortValue closed over T, once per T, because
@@ -324,6 +324,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
             {
                 // Builds the native MethodInfo of GetPortValue closed over T, once per T, because

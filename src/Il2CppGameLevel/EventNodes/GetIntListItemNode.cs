@@ -66,6 +66,12 @@ public partial class GetIntListItemNode : global::Il2CppGameLevel.EventNodes.Eve
         }
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Order matters. The class pointer must be resolved and the native class initialised before
     /// any field or method lookup, because every lookup below takes that class pointer. Running
@@ -166,6 +172,7 @@ public partial class GetIntListItemNode : global::Il2CppGameLevel.EventNodes.Eve
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static System.IntPtr Pointer;
         /// <summary>
         /// Runs once for each managed type argument T. It builds the native generic instantiation
         /// of GetPortValue for T and caches its method pointer. T must have a registered native

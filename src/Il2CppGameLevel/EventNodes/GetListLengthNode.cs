@@ -61,6 +61,12 @@ public partial class GetListLengthNode : global::Il2CppGameLevel.EventNodes.Even
         }
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// The class pointer must be set and the native class initialised before the field and method
     /// lookups, since each of them takes that pointer. The static port fields are therefore
@@ -160,6 +166,7 @@ public partial class GetListLengthNode : global::Il2CppGameLevel.EventNodes.Even
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static System.IntPtr Pointer;
         /// <summary>
         /// Runs once per type argument T. It makes the native generic GetPortValue method for T and
         /// stores its pointer for later calls. This needs T's native class pointer to be known

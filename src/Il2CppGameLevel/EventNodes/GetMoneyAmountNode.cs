@@ -76,6 +76,12 @@ namespace Il2CppGameLevel.EventNodes
         {
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The class pointer must be set before any field or method lookup below, since each of
         /// those lookups takes it as input.
@@ -145,6 +151,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             /// <summary>
             /// Builds, once per type argument T, a native method pointer for GetPortValue
             /// specialised to T, through native reflection's MakeGenericMethod; T must have a

@@ -12,6 +12,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class GetPlantBasicComponentsNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Collect_Private_Void_PlantType_List_1_PlantType_HashSet_1_PlantType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class and every field and method handle once per process; each wrapper
     /// member below depends on these handles, so none of them can be used before this constructor
@@ -102,6 +109,7 @@ public partial class GetPlantBasicComponentsNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Builds the closed generic GetPortValue for type T by reflection the first time T is
         /// used, and caches it per T; T must have a registered native class pointer.

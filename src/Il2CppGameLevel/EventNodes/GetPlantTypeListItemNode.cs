@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGameLevel.EventNodes;
 
@@ -49,6 +50,12 @@ public partial class GetPlantTypeListItemNode : EventSuggestedNode
 		return il2CppReferenceArray;
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs once before first use and fills every native pointer the members rely on; if the class
 	/// or a token is not found, every later call through it fails.
@@ -126,6 +133,7 @@ public partial class GetPlantTypeListItemNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		/// <summary>
 		/// Builds the closed generic method for each T once, because the open method cannot be
 		/// invoked directly; T must have a native class registered.

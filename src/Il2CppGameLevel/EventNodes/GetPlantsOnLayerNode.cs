@@ -12,6 +12,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class GetPlantsOnLayerNode : EventNodeBase
 {
+    private static readonly IntPtr NativeFieldInfoPtr_layer;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_Layer_0;
     /// <summary>
     /// Same one-time setup as the other node; the extra handle at the end is for the lambda that
     /// ShowEditorUI passes to the layer picker.
@@ -90,6 +97,7 @@ public partial class GetPlantsOnLayerNode : EventNodeBase
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Closed generic GetPortValue for T, resolved once per T and then cached.
         /// </summary>

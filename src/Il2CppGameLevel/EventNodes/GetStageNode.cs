@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGameLevel.EventNodes;
 
@@ -45,6 +46,10 @@ public partial class GetStageNode : EventNodeBase
 		return il2CppReferenceArray;
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Static setup fills the class and method pointers before any member is used.
 	/// </summary>
@@ -84,6 +89,7 @@ public partial class GetStageNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		/// <summary>
 		/// One closed GetPortValue method per T, built on first use of that T and cached in
 		/// Pointer; T needs a registered native class.

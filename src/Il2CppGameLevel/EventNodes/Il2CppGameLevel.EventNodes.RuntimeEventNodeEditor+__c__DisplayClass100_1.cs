@@ -13,6 +13,20 @@ public partial class RuntimeEventNodeEditor : global::UnityEngine.MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.RuntimeEventNodeEditor+<>c__DisplayClass100_1")]
 	public sealed partial class __c__DisplayClass100_1 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass100_0_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4;
+		static __c__DisplayClass100_1()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass100_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "<>c__DisplayClass100_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass100_1>.NativeClassPtr);
+			__c__DisplayClass100_1.NativeFieldInfoPtr_field_Public___c__DisplayClass100_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass100_1>.NativeClassPtr, "CS$<>8__locals1");
+			__c__DisplayClass100_1.NativeFieldInfoPtr___9__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass100_1>.NativeClassPtr, "<>9__4");
+		}
+
+		public __c__DisplayClass100_1(nint pointer): base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Wraps the native reference field that links this closure to the outer
 		/// __c__DisplayClass100_0; the native field offset is looked up on every access rather than

@@ -14,6 +14,12 @@ public partial class RuntimeEventNodeEditor : global::UnityEngine.MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.RuntimeEventNodeEditor+<>c__DisplayClass100_2")]
 	public sealed partial class __c__DisplayClass100_2 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_connected;
+		private static readonly System.IntPtr NativeFieldInfoPtr_input;
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass100_1_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowInputDefaults_b__2_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowInputDefaults_b__3_Internal_Void_0;
 		/// <summary>
 		/// Resolves the native nested class by its runtime name and looks up field and method
 		/// handles once; every member below depends on these handles being set first.

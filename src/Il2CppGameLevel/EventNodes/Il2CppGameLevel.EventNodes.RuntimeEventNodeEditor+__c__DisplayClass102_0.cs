@@ -14,6 +14,11 @@ public partial class RuntimeEventNodeEditor : global::UnityEngine.MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.RuntimeEventNodeEditor+<>c__DisplayClass102_0")]
 	public sealed partial class __c__DisplayClass102_0 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_name;
+		private static readonly System.IntPtr NativeFieldInfoPtr_pages;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowTemplatePage_b__0_Internal_Void_0;
 		static __c__DisplayClass102_0()
 		{
 			// Same one-time setup as the other closures: resolve the nested class, initialise it,

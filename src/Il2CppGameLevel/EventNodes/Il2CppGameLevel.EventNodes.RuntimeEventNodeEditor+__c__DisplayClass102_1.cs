@@ -13,6 +13,10 @@ public partial class RuntimeEventNodeEditor : global::UnityEngine.MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.RuntimeEventNodeEditor+<>c__DisplayClass102_1")]
 	public sealed partial class __c__DisplayClass102_1 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_index;
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass102_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowTemplatePage_b__2_Internal_Void_0;
 		static __c__DisplayClass102_1()
 		{
 			// Resolves this closure's class under its native nested name; the handles it caches

@@ -3,6 +3,13 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class InsertPlantTypeListNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static InsertPlantTypeListNode()
 	{
 		// The class pointer is resolved first because every field and method lookup below is made
@@ -123,6 +130,7 @@ public partial class InsertPlantTypeListNode : global::Il2CppGameLevel.EventNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// One method pointer is built per T when T is first used. T must already have a

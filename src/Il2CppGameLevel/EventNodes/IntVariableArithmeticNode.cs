@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
@@ -12,6 +11,16 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public unsafe partial class IntVariableArithmeticNode : EventSuggestedNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_operation;
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__7_0_Private_Void_EventArithmeticOperation_0;
     static IntVariableArithmeticNode()
     {
         // The class pointer must be stored before any field or method lookup below, since every
@@ -120,6 +129,7 @@ public unsafe partial class IntVariableArithmeticNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Runs once for each T, making a method pointer specialised to that type argument. T needs
         /// a registered native class pointer.

@@ -102,6 +102,13 @@ namespace Il2CppGameLevel.EventNodes
             Il2CppException.RaiseExceptionIfNecessary(utf16StringPtr);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_MaxItems;
+        private static readonly IntPtr NativeFieldInfoPtr_valueType;
+        private static readonly IntPtr NativeFieldInfoPtr_values;
+        private static readonly IntPtr NativeMethodInfoPtr_TryRead_Public_Boolean_Int32_EventNodeRuntime_byref_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Int32_Object_EventNodeRuntime_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Mutate_Public_Boolean_Int32_Int32_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ListVariableAsset()
         {
             // The class pointer is set first; the field lookups by name and the method lookups by

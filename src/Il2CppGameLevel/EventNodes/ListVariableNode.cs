@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using UnityEngine;
 using Il2CppGameLevel.EventNodes;
 
@@ -38,6 +36,11 @@ public partial class ListVariableNode : VariableNode
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_ports;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_ListVariableAsset_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ListVariableNode()
 	{
 		// Class lookup must come first: every field and method lookup below resolves against this
@@ -106,6 +109,7 @@ public partial class ListVariableNode : VariableNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the closed generic GetPortValue<T> once per T by reflecting over the open

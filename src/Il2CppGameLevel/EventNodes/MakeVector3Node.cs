@@ -112,6 +112,7 @@ public partial class MakeVector3Node : EventSuggestedNode
 
   private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
   {
+    internal static IntPtr Pointer;
     static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
     {
       // Builds a native generic method specialized for T once per T and caches the pointer, so

@@ -83,6 +83,15 @@ public partial class ModifyEventBulletNode : Il2CppGameLevel.EventNodes.EventSug
     public ModifyEventBulletNode(IntPtr pointer) : base(pointer)
     {
     }
+    private static readonly IntPtr NativeFieldInfoPtr_property;
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__6_0_Private_Void_EventBulletProperty_0;
     static ModifyEventBulletNode()
     {
         // The class pointer must be set first. The class init call and every field and method

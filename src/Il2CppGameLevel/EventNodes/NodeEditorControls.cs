@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -13,6 +12,9 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class NodeEditorControls : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ConfigureDropdown_Public_Static_Void_TMP_Dropdown_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Text_Public_Static_Int32_RuntimeNodeUI_String_String_Action_1_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0;
 	static NodeEditorControls()
 	{
 		// The class pointer must be resolved and the class initialised before any method handle is
@@ -68,6 +70,9 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.EventNodes.NodeEditorControls+<>c__DisplayClass1_0")]
 	public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_changed;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Text_b__0_Internal_Void_String_0;
 		static __c__DisplayClass1_0()
 		{
 			// The nested type is found through the outer class pointer, so the outer static
@@ -142,6 +147,10 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.EventNodes.NodeEditorControls+<>c__DisplayClass2_0`1")]
 	public sealed partial class __c__DisplayClass2_0<T> : Il2CppSystem.Object where T : Enum, new()
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_changed;
+		private static readonly IntPtr NativeFieldInfoPtr_values;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Enum_b__0_Internal_Void_Int32_0;
 		static __c__DisplayClass2_0()
 		{
 			// The open generic nested type is closed over T at run time, so each T gets its own
@@ -216,6 +225,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
 
 	private sealed partial class MethodInfoStoreGeneric_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		static MethodInfoStoreGeneric_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0()
 		{
 			// The generic Enum method is turned into a concrete method for T through reflection;

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -11,6 +10,12 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class NodeInputDefault : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_portName;
+	private static readonly IntPtr NativeFieldInfoPtr_portType;
+	private static readonly IntPtr NativeFieldInfoPtr_value;
+	private static readonly IntPtr NativeMethodInfoPtr_Supports_Public_Static_Boolean_PortType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Boolean_byref_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static NodeInputDefault()
 	{
 		Il2CppClassPointerStore<NodeInputDefault>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "NodeInputDefault");
@@ -99,6 +104,11 @@ public partial class NodeInputDefault : Il2CppSystem.Object
 
 	public sealed partial class InputSource : EventNodeBase
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_input;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static InputSource()
 		{
 			// InputSource is nested in NodeInputDefault, so the outer class pointer must be
@@ -210,6 +220,7 @@ public partial class NodeInputDefault : Il2CppSystem.Object
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(InputSource.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<InputSource>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]

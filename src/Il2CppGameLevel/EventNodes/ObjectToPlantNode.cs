@@ -28,6 +28,7 @@ public partial class ObjectToPlantNode : Il2CppGameLevel.EventNodes.EventSuggest
     }
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Builds the generic method instance for T by reflection, once per T, when this nested
         /// type's static constructor runs. T must already have a native class pointer registered,
@@ -50,6 +51,12 @@ public partial class ObjectToPlantNode : Il2CppGameLevel.EventNodes.EventSuggest
     public ObjectToPlantNode(IntPtr pointer) : base(pointer)
     {
     }
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static ObjectToPlantNode()
     {
         // The class pointer is needed by the class init call and every lookup below, so it is

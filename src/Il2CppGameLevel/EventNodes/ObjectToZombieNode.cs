@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppGameLevel.EventNodes
@@ -12,6 +10,12 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class ObjectToZombieNode : EventSuggestedNode
     {
+        private static readonly IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs once per process before first use, resolving the native class, its two static
         /// fields and four methods; every member below reads these pointers, so this must finish
@@ -136,6 +140,7 @@ namespace Il2CppGameLevel.EventNodes
         
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             /// <summary>
             /// One store per type argument T: binds the native generic GetPortValue to T through
             /// reflection, so T must already have a registered native class pointer.

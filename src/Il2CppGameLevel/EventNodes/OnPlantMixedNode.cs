@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppGameLevel.EventNodes
@@ -8,6 +7,7 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class OnPlantMixedNode : OnPlantCreateNode
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves only the constructor; ports and the rest come from OnPlantCreateNode, which
         /// this class does not override.

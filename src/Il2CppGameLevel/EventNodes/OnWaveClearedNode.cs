@@ -64,6 +64,7 @@ public partial class OnWaveClearedNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static IntPtr Pointer;
 		/// <summary>
 		/// Builds one closed generic native method per T by calling MakeGenericMethod on the open
 		/// method's reflection object, then keeps its native pointer.
@@ -100,6 +101,12 @@ public partial class OnWaveClearedNode : EventNodeBase
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_wave;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The native class must be resolved and initialised before the field and method lookups that
 	/// take its pointer.

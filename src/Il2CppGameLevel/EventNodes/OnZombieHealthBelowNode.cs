@@ -138,6 +138,15 @@ namespace Il2CppGameLevel.EventNodes
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_watched;
+		private static readonly IntPtr NativeFieldInfoPtr_fired;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Poll_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Resolves the native class, runs its static initializer, then caches field and method
 		/// handles; every member below reads these handles, so this must finish before any instance
@@ -162,6 +171,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			/// <summary>
 			/// Builds the closed generic method for T once per T through native reflection and
 			/// caches its pointer, since a generic definition cannot be invoked directly.

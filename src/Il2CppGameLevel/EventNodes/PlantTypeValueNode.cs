@@ -8,6 +8,13 @@ namespace Il2CppGameLevel.EventNodes{
     [Serializable]
     public partial class PlantTypeValueNode : EventNodeBase
     {
+        private static readonly IntPtr NativeFieldInfoPtr_value;
+        private static readonly IntPtr NativeFieldInfoPtr_value_PortName;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static PlantTypeValueNode()
         {
             // The static constructor resolves the native class first, because every field and
@@ -138,6 +145,10 @@ namespace Il2CppGameLevel.EventNodes{
         [ObfuscatedName("GameLevel.EventNodes.PlantTypeValueNode+<>c__DisplayClass5_0")]
         public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_button;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__0_Internal_Void_0;
             static __c__DisplayClass5_0()
             {
                 Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlantTypeValueNode>.NativeClassPtr, "<>c__DisplayClass5_0");
@@ -213,6 +224,10 @@ namespace Il2CppGameLevel.EventNodes{
         [ObfuscatedName("GameLevel.EventNodes.PlantTypeValueNode+<>c__DisplayClass5_1")]
         public sealed partial class __c__DisplayClass5_1 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_menu;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ShowEditorUI_b__1_Internal_Void_AlmanacCardUI_0;
             static __c__DisplayClass5_1()
             {
                 Il2CppClassPointerStore<__c__DisplayClass5_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlantTypeValueNode>.NativeClassPtr, "<>c__DisplayClass5_1");
@@ -288,6 +303,7 @@ namespace Il2CppGameLevel.EventNodes{
         }
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static IntPtr Pointer;
             static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
             {
                 // The generic GetPortValue is closed over T once for each T: the open method is

@@ -10,6 +10,14 @@ public class PortDefinition : Il2CppSystem.Object
 
 	public PortDirection direction { get; set; }
 
+	/// <summary>A port is known within its node by its name.</summary>
+	public string Id => portName;
+
+	static PortDefinition()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PortDefinition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "PortDefinition");
+	}
+
 	/// <summary>
 	/// Wraps an existing native IL2CPP object at this address rather than creating one.
 	/// </summary>

@@ -14,6 +14,13 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class ReplaceIntListNode : EventSuggestedNode
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Runs once before first use of the type and resolves every native handle the members
 		/// below rely on, so no member works if the class lookup fails.
@@ -174,6 +181,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			/// <summary>
 			/// Builds one closed generic method per type argument T, cached per T by this nested
 			/// class's static constructor.

@@ -14,6 +14,13 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class ReplaceObjectListNode : EventSuggestedNode
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Same setup as the integer-list node, but bound to the native ReplaceObjectListNode class
 		/// and its own metadata tokens.
@@ -161,6 +168,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				// Closes GetPortValue over T's native type, so it fails if T has no native class

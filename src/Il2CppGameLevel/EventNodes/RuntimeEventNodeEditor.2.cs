@@ -10,6 +10,26 @@ namespace Il2CppGameLevel.EventNodes
 {
     public partial class RuntimeEventNodeEditor : global::UnityEngine.MonoBehaviour
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToggleNodeSelection_Public_Void_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DeselectAllNodes_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSelectedNodes_Public_List_1_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstSelectedNode_Public_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HasSelectedNodes_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HasClipboardContent_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CopySelectedNodes_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PasteNodes_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CloneNode_Private_EventNodeBase_EventNodeBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateGroup_Public_NodeGroupUI_List_1_RuntimeNodeUI_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DeleteGroup_Public_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddNodeToGroup_Public_Void_RuntimeNodeUI_NodeGroupUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveNodeFromGroup_Public_Void_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateGroupBounds_Public_Void_NodeGroupUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNodeGroup_Public_NodeGroupUI_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_JumpToNodeById_Public_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_JumpToNode_Public_Void_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnNodeIdSearchInput_Public_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_UndoCount_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsEditingText_Private_Boolean_0;
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 273841, RefRangeEnd = 273842, XrefRangeStart = 273832, XrefRangeEnd = 273841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void ToggleNodeSelection(global::Il2CppGameLevel.EventNodes.RuntimeNodeUI nodeUI)

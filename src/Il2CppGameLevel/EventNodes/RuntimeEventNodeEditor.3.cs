@@ -5,8 +5,77 @@ namespace Il2CppGameLevel.EventNodes
     // 类: RuntimeEventNodeEditor
     public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
     {
-        // 实例构造函数
+        private static readonly System.IntPtr NativeMethodInfoPtr__InitializeWorkbench_b__87_0_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_0_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowExecutionMode_b__97_0_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowTrace_b__99_0_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowTrace_b__99_1_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__InsertTemplate_b__103_2_Private_RuntimeNodeUI_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowMoreTools_b__108_0_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowMoreTools_b__108_1_Private_Void_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodeContainer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_connectionContainer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodeInfoPanel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_attributePanel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_canvas;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodeIdSearchInput;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodePrefab;
+        private static readonly System.IntPtr NativeFieldInfoPtr_portPrefab;
+        private static readonly System.IntPtr NativeFieldInfoPtr_graph;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodeUIs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_connectionLines;
+        // The class is looked up by name; its methods have no token in these files, so they are too.
+        static RuntimeEventNodeEditor()
+        {
+            System.IntPtr klass = Il2CppInterop.Runtime.Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "RuntimeEventNodeEditor");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "Instance");
+            NativeFieldInfoPtr_nodeContainer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nodeContainer");
+            NativeFieldInfoPtr_connectionContainer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "connectionContainer");
+            NativeFieldInfoPtr_nodeInfoPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nodeInfoPanel");
+            NativeFieldInfoPtr_attributePanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "attributePanel");
+            NativeFieldInfoPtr_canvas = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "canvas");
+            NativeFieldInfoPtr_nodeIdSearchInput = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nodeIdSearchInput");
+            NativeFieldInfoPtr_nodePrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nodePrefab");
+            NativeFieldInfoPtr_portPrefab = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "portPrefab");
+            NativeFieldInfoPtr_graph = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "graph");
+            NativeFieldInfoPtr_nodeUIs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "nodeUIs");
+            NativeFieldInfoPtr_connectionLines = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "connectionLines");
+            NativeFieldInfoPtr_controlTemplate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "controlTemplate");
+            NativeFieldInfoPtr_draftPath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "draftPath");
+            NativeFieldInfoPtr_workbenchMessage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "workbenchMessage");
+            NativeMethodInfoPtr_ToggleNodeSelection_Public_Void_RuntimeNodeUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ToggleNodeSelection", "System.Void", "GameLevel.EventNodes.RuntimeNodeUI");
+            NativeMethodInfoPtr_DeselectAllNodes_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "DeselectAllNodes", "System.Void");
+            NativeMethodInfoPtr_GetSelectedNodes_Public_List_1_RuntimeNodeUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetSelectedNodes", "System.Collections.Generic.List<GameLevel.EventNodes.RuntimeNodeUI>");
+            NativeMethodInfoPtr_GetFirstSelectedNode_Public_RuntimeNodeUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetFirstSelectedNode", "GameLevel.EventNodes.RuntimeNodeUI");
+            NativeMethodInfoPtr_HasSelectedNodes_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "HasSelectedNodes", "System.Boolean");
+            NativeMethodInfoPtr_HasClipboardContent_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "HasClipboardContent", "System.Boolean");
+            NativeMethodInfoPtr_CopySelectedNodes_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "CopySelectedNodes", "System.Void");
+            NativeMethodInfoPtr_PasteNodes_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "PasteNodes", "System.Void");
+            NativeMethodInfoPtr_CloneNode_Private_EventNodeBase_EventNodeBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "CloneNode", "GameLevel.EventNodes.EventNodeBase", "GameLevel.EventNodes.EventNodeBase");
+            NativeMethodInfoPtr_CreateGroup_Public_NodeGroupUI_List_1_RuntimeNodeUI_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "CreateGroup", "GameLevel.EventNodes.NodeGroupUI", "System.Collections.Generic.List<GameLevel.EventNodes.RuntimeNodeUI>", "System.String");
+            NativeMethodInfoPtr_DeleteGroup_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "DeleteGroup", "System.Void", "System.String");
+            NativeMethodInfoPtr_AddNodeToGroup_Public_Void_RuntimeNodeUI_NodeGroupUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "AddNodeToGroup", "System.Void", "GameLevel.EventNodes.RuntimeNodeUI", "GameLevel.EventNodes.NodeGroupUI");
+            NativeMethodInfoPtr_RemoveNodeFromGroup_Public_Void_RuntimeNodeUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "RemoveNodeFromGroup", "System.Void", "GameLevel.EventNodes.RuntimeNodeUI");
+            NativeMethodInfoPtr_UpdateGroupBounds_Public_Void_NodeGroupUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "UpdateGroupBounds", "System.Void", "GameLevel.EventNodes.NodeGroupUI");
+            NativeMethodInfoPtr_GetNodeGroup_Public_NodeGroupUI_RuntimeNodeUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetNodeGroup", "GameLevel.EventNodes.NodeGroupUI", "GameLevel.EventNodes.RuntimeNodeUI");
+            NativeMethodInfoPtr_JumpToNodeById_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "JumpToNodeById", "System.Void", "System.String");
+            NativeMethodInfoPtr_JumpToNode_Public_Void_RuntimeNodeUI_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "JumpToNode", "System.Void", "GameLevel.EventNodes.RuntimeNodeUI");
+            NativeMethodInfoPtr_OnNodeIdSearchInput_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "OnNodeIdSearchInput", "System.Void", "System.String");
+            NativeMethodInfoPtr_get_UndoCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_UndoCount", "System.Int32");
+            NativeMethodInfoPtr_IsEditingText_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "IsEditingText", "System.Boolean");
+            NativeMethodInfoPtr__InitializeWorkbench_b__87_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<InitializeWorkbench>b__87_0", "System.Void");
+            NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<ConfirmRestoreDraft>b__96_0", "System.Void");
+            NativeMethodInfoPtr__ShowExecutionMode_b__97_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<ShowExecutionMode>b__97_0", "System.Void");
+            NativeMethodInfoPtr__ShowTrace_b__99_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<ShowTrace>b__99_0", "System.Void");
+            NativeMethodInfoPtr__ShowTrace_b__99_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<ShowTrace>b__99_1", "System.Void");
+            NativeMethodInfoPtr__InsertTemplate_b__103_2_Private_RuntimeNodeUI_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<InsertTemplate>b__103_2", "GameLevel.EventNodes.RuntimeNodeUI", "System.String");
+            NativeMethodInfoPtr__ShowMoreTools_b__108_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<ShowMoreTools>b__108_0", "System.Void");
+            NativeMethodInfoPtr__ShowMoreTools_b__108_1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "<ShowMoreTools>b__108_1", "System.Void");
+        }
 
+        // 实例构造函数
         public RuntimeEventNodeEditor(System.IntPtr pointer) : base(pointer)
         {
         }

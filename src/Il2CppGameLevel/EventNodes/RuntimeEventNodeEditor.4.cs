@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using SimpleFileBrowser;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
@@ -31,7 +30,6 @@ namespace Il2CppGameLevel.EventNodes
         /// </summary>
         public Dictionary<string, NodeGroupUI> groupUIs;
 
-        public Bounds WorldBounds { get; set; }
         /// <summary>
         /// A public delegate field is null until a handler is assigned, so callers must null-check
         /// before invoking, and assigning with = replaces every existing subscriber.

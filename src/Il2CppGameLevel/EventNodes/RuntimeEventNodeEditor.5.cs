@@ -6,6 +6,9 @@ namespace Il2CppGameLevel.EventNodes
 {
     public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_controlTemplate;
+        private static readonly IntPtr NativeFieldInfoPtr_draftPath;
+        private static readonly IntPtr NativeFieldInfoPtr_workbenchMessage;
         /// <summary>
         /// The node UI used as the template for new controls. It is stored as a reference field on
         /// the native editor object.
@@ -84,6 +87,12 @@ namespace Il2CppGameLevel.EventNodes
 
         public partial class PortData : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_nodeId;
+            private static readonly IntPtr NativeFieldInfoPtr_portName;
+            private static readonly IntPtr NativeFieldInfoPtr_portType;
+            private static readonly IntPtr NativeFieldInfoPtr_isInput;
+            private static readonly IntPtr NativeFieldInfoPtr_nodeUI;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static PortData()
             {
                 // The nested class is resolved through the outer editor's class pointer, so the
@@ -225,6 +234,10 @@ namespace Il2CppGameLevel.EventNodes
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.EventNodes.RuntimeEventNodeEditor+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Creates a native instance of the nested "&lt;&gt;c" class and runs its native
             /// constructor.
@@ -322,6 +335,20 @@ namespace Il2CppGameLevel.EventNodes
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__65_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__96_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__102_3;
+            private static readonly IntPtr NativeFieldInfoPtr___9__102_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__103_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__103_1;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__CreateGroup_b__65_0_Internal_String_RuntimeNodeUI_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_1_Internal_Boolean_EventNodeBase_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ShowTemplatePage_b__102_3_Internal_String_RuntimeNodeUI_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ShowTemplatePage_b__102_1_Internal_String_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr__InsertTemplate_b__103_0_Internal_Boolean_Issue_0;
+            private static readonly IntPtr NativeMethodInfoPtr__InsertTemplate_b__103_1_Internal_Boolean_Issue_0;
             /// <summary>
             /// Resolves the nested "&lt;&gt;c" class, its cached instance and delegate fields, and
             /// its method handles. Every wrapper above depends on these handles.

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using TMPro;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.Events;
-using UnityEngine.Playables;
-using Il2CppSimpleFileBrowser;
-using SFB = Il2CppSimpleFileBrowser.FileBrowser;
 using System.Linq;
 using System.IO;
 using Action = System.Action;
@@ -39,10 +35,55 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
         NodeConnectionPoint.OnConnectionPointDragEnded += OnConnectionDragEnded;
     }
 
+    private void OnDisable()
+    {
+        NodeConnectionPoint.OnConnectionPointDragStarted -= OnConnectionDragStarted;
+        NodeConnectionPoint.OnConnectionPointDragEnded -= OnConnectionDragEnded;
+    }
+
+    // The editor's rect, centred on its position.
+    Bounds CalculateWorldBounds()
+    {
+        var size = transform is RectTransform rect ? rect.sizeDelta : default;
+        return new Bounds { m_Center = transform.position, m_Extents = new Vector3(size.x / 2f, size.y / 2f, 0f) };
+    }
+
+    void CloseNodeSearchMenu()
+    {
+        var search = GameObject.Find("Search");
+        if (search) search.SetActive(false);
+    }
+
+    // Depth-first search of root and its children for an object of that name.
+    GameObject FindObjectRecursive(GameObject root, string name)
+    {
+        if (root.name == name) return root;
+        for (var i = 0; i < root.transform.childCount; i++)
+        {
+            var found = FindObjectRecursive(root.transform.GetChild(i).gameObject, name);
+            if (found) return found;
+        }
+        return null;
+    }
+
+    void OnConnectionDragStarted(NodeConnectionPoint point)
+    {
+        _draggedConnection = point;
+        CreateTempConnectionLine();
+    }
+
+    // The drag ends on a point: the dragged port is joined to it, and the drag is over either way.
+    void OnConnectionDragEnded(NodeConnectionPoint point)
+    {
+        if (_draggedConnection != null)
+            ConnectNodes(_draggedConnection.NodeUI, _draggedConnection.Port, point.NodeUI, point.Port);
+        DestroyTempConnectionLine();
+        _draggedConnection = null;
+    }
+
 
     private void Update()
     {
-        if (Event.current == null) return;
         if (Input.GetKeyDown(KeyCode.Escape))
         {
             if (_draggedConnection != null)
@@ -66,7 +107,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
                     DeleteNode(nodeId);
                 }
 
-                Variables.Object.Set("selectedNodeIds", new Il2CppSystem.Collections.Generic.List<string>(), true,
+                Variables.Object.Set("selectedNodeIds", new List<string>(), true,
                     false);
             }
         }
@@ -89,7 +130,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
         // The old UI is destroyed and the selection cleared before rebuilding, so no stale UI
         // objects remain registered.
         ClearEditor();
-        Variables.Object.Set("selectedNodeIds", new Il2CppSystem.Collections.Generic.List<string>(), true, false);
+        Variables.Object.Set("selectedNodeIds", new List<string>(), true, false);
 
         foreach (var group in nodeGraph.NodeGroups)
         {
@@ -334,7 +375,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
         foreach (var nodeId in nodeIds)
         {
             // Ids with no UI, such as a node that was just deleted, are skipped.
-            if (!EventNodeGraphManager.NodeUIs.TryGetValue(nodeId, out var nodeUI)) continue; // Force the connection points to recalculate their positions
+            if (!EventNodeGraphManager.NodeGraph.NodeUIs.TryGetValue(nodeId, out var nodeUI)) continue; // Force the connection points to recalculate their positions
             foreach (var input in nodeUI.Inputs)
             {
                 // This will trigger a recalculation of connection line positions
@@ -385,7 +426,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
 
     public RuntimeNodeUI GetNodeUI(string nodeId)
     {
-        return EventNodeGraphManager.NodeUIs.TryGetValue(nodeId, out var ui) ? ui : null;
+        return EventNodeGraphManager.NodeGraph.NodeUIs.TryGetValue(nodeId, out var ui) ? ui : null;
     }
 
     public void ConnectNodes(RuntimeNodeUI sourceNodeUI, PortDefinition sourcePort, RuntimeNodeUI targetNodeUI,
@@ -466,7 +507,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
         if (selectedNodes is { Count: > 0 })
         {
         }
-        else if (EventNodeGraphManager.NodeUIs.Any(n =>
+        else if (EventNodeGraphManager.NodeGraph.NodeUIs.Any(n =>
                      n.Value.Node.Name.Contains(nodeName,
                          StringComparison.OrdinalIgnoreCase)) is not
                  false)
@@ -475,7 +516,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
             // wins. For example, with matches created at 10 and 25, the node created at 25 is
             // returned.
             return
-                EventNodeGraphManager.NodeUIs
+                EventNodeGraphManager.NodeGraph.NodeUIs
                     .OrderByDescending(n => n.Value.Node.CreatedAt)
                     .First(n => n.Value.Node.Name.Contains(nodeName,
                         StringComparison.OrdinalIgnoreCase)).Value;
@@ -484,6 +525,6 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
 
         // With an empty NodeUIs, FirstOrDefault yields a default pair whose Value is null, so
         // callers must handle a null result.
-        return EventNodeGraphManager.NodeUIs.OrderByDescending(n => n.Value.Node.CreatedAt).FirstOrDefault().Value;
+        return EventNodeGraphManager.NodeGraph.NodeUIs.OrderByDescending(n => n.Value.Node.CreatedAt).FirstOrDefault().Value;
     }
 }

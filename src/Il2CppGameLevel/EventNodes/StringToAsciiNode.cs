@@ -58,6 +58,12 @@ public partial class StringToAsciiNode : EventSuggestedNode
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Every native handle below depends on the class pointer, so it is resolved first. Class init
     /// runs before any static field is read.
@@ -116,6 +122,7 @@ public partial class StringToAsciiNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Builds a closed generic method for each T once and caches it. T must have a registered
         /// native class pointer, or the lookup has nothing to close over.

@@ -10,6 +10,12 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class StringVariableNode : VariableNode
 {
+    private static readonly IntPtr NativeFieldInfoPtr_ports;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static StringVariableNode()
     {
         Il2CppClassPointerStore<StringVariableNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "StringVariableNode");
@@ -105,6 +111,7 @@ public partial class StringVariableNode : VariableNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static IntPtr Pointer;
         /// <summary>
         /// Builds the native method for one type argument T once per T, since a static constructor
         /// runs once per closed generic type. Il2CppClassPointerStore&lt;T&gt;.NativeClassPtr must

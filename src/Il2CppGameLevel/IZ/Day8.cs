@@ -12,6 +12,15 @@ namespace Il2CppGameLevel.IZ
 {
     public partial class Day8 : Il2CppGameLevel.IZ.IZLevelData
     {
+        private static readonly IntPtr NativeFieldInfoPtr__Rules_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_IZlevel_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Rules_Public_Virtual_get_List_1_CollapseRule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static Day8()
         {
             // Resolves the native class by assembly, namespace and name; every token and field
@@ -194,6 +203,10 @@ namespace Il2CppGameLevel.IZ
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
             
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__14_0_Internal_Boolean_Int32_Int32_0;
             static __c()
             {
                 // The nested type is found through the outer class pointer, so Day8's static

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -26,6 +25,8 @@ public partial class OnlineLevelListResponse : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+	private static readonly IntPtr NativeFieldInfoPtr_levels;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static OnlineLevelListResponse()
 	{
 		Il2CppClassPointerStore<OnlineLevelListResponse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.OnLine", "OnlineLevelListResponse");

@@ -1,6 +1,5 @@
 using Il2Cpp;
 using Il2CppGameLevel.RogueShooting;
-using Il2CppSimpleFileBrowser;
 using Il2CppTMPro;
 using UnityEngine;
 // UnityEngine.UI 的 Button / Text 会与 TMPro 重名，这里用别名指向

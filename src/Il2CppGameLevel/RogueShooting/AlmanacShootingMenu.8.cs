@@ -101,6 +101,20 @@ public partial class AlmanacShootingMenu : global::Il2Cpp.BaseMenu
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__77_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__116_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__116_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__116_3;
+		private static readonly IntPtr NativeFieldInfoPtr___9__118_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__129_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__CreateCard_b__77_0_Internal_Void_AlmanacCardUI_0;
+		private static readonly IntPtr NativeMethodInfoPtr__BuildGroupedPage_b__116_0_Internal_Boolean_ShootingAlmanacEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__BuildGroupedPage_b__116_1_Internal_String_ShootingAlmanacEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__BuildGroupedPage_b__116_3_Internal_Boolean_ShootingAlmanacEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SelectTacticGroup_b__118_1_Internal_Int32_ShootingAlmanacEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__InvitationDescription_b__129_0_Internal_Boolean_ShootingAlmanacEntry_0;
 		static __c()
 		{
 			// The nested type is looked up by its runtime name under the outer menu's class, so

@@ -2,10 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
 using Il2Cpp;
@@ -18,6 +16,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.AlmanacShootingMenu+<>c__DisplayClass125_0")]
         public sealed partial class __c__DisplayClass125_0 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_type;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__SelectExpertPlant_b__0_Internal_Boolean_ShootingAlmanacEntry_0;
             static __c__DisplayClass125_0()
             {
                 // The nested class pointer must be resolved and initialised before any field or
@@ -116,6 +118,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.AlmanacShootingMenu+<>c__DisplayClass125_1")]
         public sealed partial class __c__DisplayClass125_1 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_buff;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass125_0_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__SelectExpertPlant_b__1_Internal_Void_0;
             static __c__DisplayClass125_1()
             {
                 Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.AlmanacShootingMenu.__c__DisplayClass125_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.AlmanacShootingMenu>.NativeClassPtr, "<>c__DisplayClass125_1");
@@ -192,6 +198,9 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.AlmanacShootingMenu+<>c__DisplayClass125_2")]
         public sealed partial class __c__DisplayClass125_2 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_remembered;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__SelectExpertPlant_b__2_Internal_Boolean_ShootingAlmanacBuff_0;
             static __c__DisplayClass125_2()
             {
                 Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.AlmanacShootingMenu.__c__DisplayClass125_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.AlmanacShootingMenu>.NativeClassPtr, "<>c__DisplayClass125_2");
@@ -251,6 +260,11 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.AlmanacShootingMenu+<>c__DisplayClass126_0")]
         public sealed partial class __c__DisplayClass126_0 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_id;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__SelectExpertBuff_b__0_Internal_Boolean_ShootingAlmanacEntry_0;
+            private static readonly IntPtr NativeMethodInfoPtr__SelectExpertBuff_b__1_Internal_Boolean_ShootingAlmanacBuff_0;
             static __c__DisplayClass126_0()
             {
                 Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.AlmanacShootingMenu.__c__DisplayClass126_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.AlmanacShootingMenu>.NativeClassPtr, "<>c__DisplayClass126_0");

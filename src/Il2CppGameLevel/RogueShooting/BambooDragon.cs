@@ -47,6 +47,11 @@ namespace Il2CppGameLevel.RogueShooting
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
+        private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class and its method handles once, before any member of this wrapper
         /// can be used.

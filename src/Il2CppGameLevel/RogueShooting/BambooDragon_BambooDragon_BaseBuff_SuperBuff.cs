@@ -28,6 +28,14 @@ namespace Il2CppGameLevel.RogueShooting
             /// </summary>
             public SuperBuff(global::System.IntPtr pointer) : base(pointer) { }
             
+            private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Resolves the nested SuperBuff class and binds one method handle per member by token.
             /// </summary>

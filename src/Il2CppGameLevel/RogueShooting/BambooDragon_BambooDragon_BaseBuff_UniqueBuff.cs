@@ -122,6 +122,13 @@ namespace Il2CppGameLevel.RogueShooting
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             
+            private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Nested types are looked up under the outer class pointer, so BambooDragon's static
             /// constructor must resolve first; touching its class store triggers it.

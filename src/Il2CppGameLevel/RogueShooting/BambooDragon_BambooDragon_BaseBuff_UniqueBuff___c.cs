@@ -58,6 +58,10 @@ namespace Il2CppGameLevel.RogueShooting
                 
                 public __c(global::System.IntPtr pointer) : base(pointer) { }
                 
+                private static readonly IntPtr NativeFieldInfoPtr___9;
+                private static readonly IntPtr NativeFieldInfoPtr___9__10_0;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__10_0_Internal_Void_Plant_0;
                 static __c()
                 {
                     // The nested name includes angle brackets, as native code uses it, and is

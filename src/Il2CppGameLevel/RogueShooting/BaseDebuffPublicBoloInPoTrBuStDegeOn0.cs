@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
@@ -16,6 +14,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_成群结队")]
 public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : Il2Cpp.BaseDebuff
 {
+    private static readonly IntPtr NativeFieldInfoPtr_locked;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static BaseDebuffPublicBoloInPoTrBuStDegeOn0()
     {
         // Every other member resolves through this class pointer, so it must be set and the class
@@ -127,6 +131,9 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : Il2Cpp.BaseDebuff
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_成群结队+<>c__DisplayClass7_0")]
     public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
         static __c__DisplayClass7_0()
         {
             // Resolved as a nested type of the outer class, so the outer static constructor must

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
@@ -12,6 +11,11 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_舞影重重")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge10()
 	{
 		// The class pointer has to be stored and the class initialised first, because every method
@@ -30,6 +34,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_舞影重重+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is found through the outer class pointer, so it must already be set

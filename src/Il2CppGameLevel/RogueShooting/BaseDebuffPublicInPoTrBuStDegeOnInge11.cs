@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
@@ -13,6 +11,11 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_危机四伏")]
     public unsafe partial class BaseDebuffPublicInPoTrBuStDegeOnInge11 : global::Il2Cpp.BaseDebuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseDebuffPublicInPoTrBuStDegeOnInge11()
         {
             // The class pointer has to be set before any method token lookup below, because every
@@ -108,6 +111,9 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_危机四伏+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
             static __c__DisplayClass6_0()
             {
                 // The nested type is looked up through the outer class pointer, so the outer

@@ -7,9 +7,7 @@ using global::System.ComponentModel;
 using global::System.Diagnostics;
 using global::Il2CppInterop.Common.Attributes;
 using global::Il2CppInterop.Runtime;
-using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime.InteropTypes;
-using global::Il2CppInterop.Runtime.InteropTypes.Fields;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.Injection;
 using global::Il2CppInterop.Runtime.Runtime;
@@ -94,6 +92,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : global::Il2Cpp.Bas
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge12()
 	{
 		// The native class is looked up by its runtime name in Assembly-CSharp.dll; the managed
@@ -183,6 +186,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : global::Il2Cpp.Bas
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Int32_PlantType_0;
 		static __c()
 		{
 			// The nested type is found through the outer class pointer, so the outer static

@@ -66,6 +66,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : Il2Cpp.BaseDebuff
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is found under the outer class pointer, so that pointer must already
@@ -159,6 +162,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : Il2Cpp.BaseDebuff
 	{
 	}
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge13()
 	{
 		// The class pointer must be resolved first, because every method lookup below is made

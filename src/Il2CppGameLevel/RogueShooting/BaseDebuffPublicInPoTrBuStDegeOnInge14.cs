@@ -99,6 +99,11 @@ namespace Il2CppGameLevel.RogueShooting
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseDebuffPublicInPoTrBuStDegeOnInge14()
         {
             // The native class is looked up by its in-game name in Assembly-CSharp.dll; every
@@ -164,6 +169,9 @@ namespace Il2CppGameLevel.RogueShooting
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
             static __c__DisplayClass6_0()
             {
                 // Nested type lookup depends on the outer class pointer, so the outer static

@@ -80,6 +80,11 @@ namespace Il2CppGameLevel.RogueShooting {
         public BaseDebuffPublicInPoTrBuStDegeOnInge15(IntPtr pointer) : base(pointer) {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseDebuffPublicInPoTrBuStDegeOnInge15() {
             // The class is resolved by assembly, namespace and name, and initialised before any
             // method lookup uses it.
@@ -140,6 +145,9 @@ namespace Il2CppGameLevel.RogueShooting {
             public __c__DisplayClass6_0(IntPtr pointer) : base(pointer) {
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
             static __c__DisplayClass6_0() {
                 // This nested class is resolved through the outer class pointer, so the outer
                 // class must resolve first.

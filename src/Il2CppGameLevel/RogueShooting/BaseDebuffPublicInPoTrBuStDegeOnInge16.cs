@@ -94,6 +94,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs once before first use: binds the managed type to the native class and resolves each
 	/// method handle by metadata token, so every wrapper member depends on these assignments having
@@ -165,6 +170,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is found through the outer class pointer, so the outer static

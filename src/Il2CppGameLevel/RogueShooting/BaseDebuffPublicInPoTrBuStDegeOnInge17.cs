@@ -97,6 +97,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge17 : BaseDebuff
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnWaveAdd_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the class and its six method handles once; OnWaveAdd's handle must be set here or
 	/// that call fails.

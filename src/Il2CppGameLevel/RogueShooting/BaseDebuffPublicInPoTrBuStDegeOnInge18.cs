@@ -64,6 +64,10 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : BaseDebuff
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_2;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_2_Internal_Void_Zombie_0;
 		static __c()
 		{
 			// The nested class is found through the outer class pointer, so the outer static
@@ -163,6 +167,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : BaseDebuff
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__1_Internal_Boolean_Zombie_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is resolved through the outer class pointer, as for the other nested
@@ -299,6 +308,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : BaseDebuff
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge18()
 	{
 		// The native class is looked up by assembly, namespace and name, so this string must match

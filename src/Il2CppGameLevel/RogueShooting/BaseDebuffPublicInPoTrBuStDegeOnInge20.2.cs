@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -82,6 +81,10 @@ namespace Il2CppGameLevel.RogueShooting
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
 			static __c()
 			{
 				// This nested class is found through the outer class pointer, so the outer static

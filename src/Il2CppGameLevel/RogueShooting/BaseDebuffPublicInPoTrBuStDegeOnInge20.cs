@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppGameLevel.RogueShooting;
@@ -97,6 +96,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : global::Il2Cpp.Bas
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge20()
 	{
 		// Class lookup uses the readable native name, so renaming the wrapper does not break

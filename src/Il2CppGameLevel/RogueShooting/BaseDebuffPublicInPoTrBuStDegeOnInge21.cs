@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Il2Cpp;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -177,6 +175,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge21 : BaseDebuff
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Boolean_Zombie_0;
 		/// <summary>
 		/// Resolves the nested helper type through the outer class, so the outer static constructor
 		/// must have set its class pointer before this runs.
@@ -238,6 +242,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge21 : BaseDebuff
 		}
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge21()
 	{
 		// Binds this wrapper to the native class by assembly, namespace and class name; every

@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_斗转星移")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge22 : global::Il2Cpp.BaseDebuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Static constructor runs before any member of this wrapper is used, so every native
         /// pointer below is resolved before the first call that needs it.
@@ -142,6 +147,9 @@ namespace Il2CppGameLevel.RogueShooting
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
             static __c__DisplayClass6_0()
             {
                 // Nested type is found through the outer class pointer, so the outer static

@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : BaseDebuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseDebuffPublicInPoTrBuStDegeOnInge24()
         {
             // The managed type is bound to the native class by assembly, namespace and class name,
@@ -110,6 +115,9 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_DamageInfo_0;
             static __c__DisplayClass6_0()
             {
                 // The nested closure class is found through its parent's class pointer, so the

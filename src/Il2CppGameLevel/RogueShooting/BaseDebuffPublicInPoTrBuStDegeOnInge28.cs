@@ -38,6 +38,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge28 : Il2Cpp.BaseDebuff
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
 		static __c__DisplayClass6_0()
 		{
 			// Nested type is resolved through the outer class pointer, so the outer static
@@ -82,6 +85,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge28 : Il2Cpp.BaseDebuff
 		}
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the class and method handles once; tokens are tied to the loaded game assembly.
 	/// </summary>

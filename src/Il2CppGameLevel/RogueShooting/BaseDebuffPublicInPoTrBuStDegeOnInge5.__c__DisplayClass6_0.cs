@@ -56,6 +56,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge5
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is looked up through the outer class's pointer, so that pointer must

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppGameLevel.RogueShooting;
@@ -33,6 +32,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested class pointer must be resolved from the outer class pointer, so the outer
@@ -107,6 +109,9 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_zombie;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__1_Internal_Boolean_Zombie_0;
 		static __c__DisplayClass6_1()
 		{
 			Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge6.__c__DisplayClass6_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, "<>c__DisplayClass6_1");
@@ -165,6 +170,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge6()
 	{
 		// Resolving the class pointer must come first; initialisation and every method lookup

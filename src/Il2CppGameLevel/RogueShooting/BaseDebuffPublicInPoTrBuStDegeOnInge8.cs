@@ -87,6 +87,10 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge8 : global::Il2Cpp.Base
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Mower_0;
 		static __c()
 		{
 			// The nested class can only be found through the outer class pointer, so touching this
@@ -190,6 +194,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge8 : global::Il2Cpp.Base
 	{
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static BaseDebuffPublicInPoTrBuStDegeOnInge8()
 	{
 		// Resolves the native class by assembly, namespace and name; every method pointer below is

@@ -1,19 +1,11 @@
 using Il2Cpp;
 using System;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime;
-using Il2CppTekDevelopers;
 using UnityEngine.Events;
-using Unity.VisualScripting;
-using Il2CppSimpleFileBrowser;
-using Il2CppSystem.IO;
 using UnityEngine.Networking;
-using Il2CppNewtonsoft.Json;
-using Il2CppNewtonsoft.Json.Linq;
-using Il2CppNewtonsoft.Json.Serialization;
 
 namespace Il2CppGameLevel.RogueShooting
 {
@@ -97,6 +89,11 @@ namespace Il2CppGameLevel.RogueShooting
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseDebuffPublicInPoTrBuStDegeOnInge9()
         {
             // Binds this wrapper to the native class by assembly, namespace and class name. Every

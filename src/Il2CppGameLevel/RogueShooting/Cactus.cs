@@ -11,6 +11,11 @@ namespace Il2CppGameLevel.RogueShooting
 {
     public partial class Cactus : global::Il2CppGameLevel.RogueShooting.BaseConfig
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static Cactus()
         {
             // The class pointer must be set before the token lookups below, because each lookup

@@ -7,6 +7,11 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class DoomChomper : global::Il2CppGameLevel.RogueShooting.BaseConfig
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once per process, before any member of this type is used. The class pointer must be
     /// stored first, because class_init and every method lookup below read it back from the store.
@@ -131,6 +136,13 @@ public partial class DoomChomper : global::Il2CppGameLevel.RogueShooting.BaseCon
 
     public partial class UniqueUpgrade : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The class pointer is resolved as a nested type of DoomChomper, so it reads DoomChomper's
         /// stored class pointer. If that pointer is zero, this lookup cannot succeed.
@@ -270,6 +282,14 @@ public partial class DoomChomper : global::Il2CppGameLevel.RogueShooting.BaseCon
 
     public partial class ChompBuff : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The same ordering rule as UniqueUpgrade: it is resolved through DoomChomper's class
         /// pointer, then initialised, then its members are bound.

@@ -2,7 +2,6 @@ using System;
 using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -204,6 +203,29 @@ public sealed unsafe class ShootingAlmanacUnlocks : Il2CppSystem.Object
     public ShootingAlmanacUnlocks(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// How the entries of a saved unlock record are read.
+    /// </summary>
+    public enum Mode { Locked, Unlocked }
+
+    /// <summary>
+    /// The run's unlock record as saved: numbered entries, read in its mode.
+    /// </summary>
+    public System.Collections.Generic.Dictionary<int, object> entries = new();
+    public Mode mode = Mode.Unlocked;
+
+    public ShootingAlmanacUnlocks() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacUnlocks>.NativeClassPtr))
+    {
+    }
+
+    public ShootingAlmanacUnlocks(Arrangement unlocks, Mode mode) : this()
+    {
+        entries = unlocks.Fields;
+        this.mode = mode;
+    }
+
+    public byte[] Compress() => Arrangement.Compress(entries);
 
     // Static Fields
 

@@ -3,12 +3,10 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.Events;
-using Il2CppInterop.Runtime.Attributes;
 using Il2Cpp;
 using Il2CppGameLevel;
 using Il2CppGameLevel.RogueShooting;
@@ -18,6 +16,11 @@ namespace Il2CppGameLevel.RogueShooting
 {
     public partial class Jalapeno : BaseConfig
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs once per type. It binds the native Jalapeno class and then each member's method
         /// handle by its metadata token. Every wrapper below depends on these handles.

@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class MagicSnowPea2 : BaseConfig
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static MagicSnowPea2()
     {
         // Every wrapper in this file resolves its native class from this pointer, and the nested
@@ -164,6 +169,10 @@ public partial class MagicSnowPea2 : BaseConfig
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__8_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__8_0_Internal_Void_Plant_0;
 			static __c()
 			{
 				// The nested type is found through the outer class pointer, so the outer class's
@@ -205,6 +214,13 @@ public partial class MagicSnowPea2 : BaseConfig
 			}
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static UniqueUpgrade()
 		{
 			// The nested type is found through the outer class, and reading the outer store runs
@@ -427,6 +443,20 @@ public partial class MagicSnowPea2 : BaseConfig
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_3;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_4;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_5;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_2;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__12_0_Internal_Void_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__12_1_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__12_3_Internal_Int64_Zombie_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__12_2_Internal_Void_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__12_4_Internal_Boolean_Zombie_0;
+			private static readonly IntPtr NativeMethodInfoPtr__OnGet_b__12_5_Internal_Int64_Zombie_0;
 			static __c()
 			{
 				// This lookup runs through the SuperUpgrade2 class pointer, so that class is
@@ -534,6 +564,15 @@ public partial class MagicSnowPea2 : BaseConfig
 			}
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Passive_Public_Virtual_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static SuperUpgrade2()
 		{
 			// SuperUpgrade2 is found under the outer class, so the outer static constructor runs
@@ -672,6 +711,14 @@ public partial class MagicSnowPea2 : BaseConfig
 
 	public partial class SuperUpgrade : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static SuperUpgrade()
 		{
 			// SuperUpgrade is found under the outer class, so that class is initialised first.

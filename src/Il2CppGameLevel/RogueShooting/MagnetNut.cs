@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
@@ -19,6 +18,11 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class MagnetNut : BaseConfig
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Runs once per process, before any member of this wrapper is used. The native class pointer
 	/// must be resolved and the class initialised first, because every method lookup below is keyed
@@ -145,6 +149,13 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class UniqueUpgrade : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// The nested class is found through the outer class pointer, so MagnetNut's static setup
 		/// must be able to run first. Referencing the outer pointer here triggers it.
@@ -282,6 +293,14 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class SuperBuff : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Class setup for SuperBuff, resolved as a nested type of MagnetNut.
 		/// </summary>
@@ -423,6 +442,13 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class BaseUpgrade : BaseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Class setup for BaseUpgrade. It binds MaxCount but not AppearWeight, so any appearance
 		/// weight comes from the base class.
@@ -547,6 +573,11 @@ public partial class MagnetNut : BaseConfig
 
 	public partial class BulletCurse : CurseBuff
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Class setup for BulletCurse. Only the display members, OnGet and the constructor are
 		/// bound.
@@ -638,6 +669,10 @@ public partial class MagnetNut : BaseConfig
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ReinforcePlant_b__6_0_Internal_Int64_KeyValuePair_2_BulletType_Int64_0;
 		/// <summary>
 		/// Holder for a stateless lambda used by ReinforcePlant. It exposes the singleton instance
 		/// and its cached delegate as static native fields.
@@ -730,6 +765,14 @@ public partial class MagnetNut : BaseConfig
 	[ObfuscatedName("GameLevel.RogueShooting.MagnetNut+<ReinforcePlant>d__6")]
 	public sealed partial class _ReinforcePlant_d__6 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+		private static readonly IntPtr NativeFieldInfoPtr__bulletType_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__nut_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _ReinforcePlant_d__6()
 		{
 			// Resolved as a nested type of MagnetNut, the same as the other helpers.

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -66,6 +65,9 @@ public sealed partial class ShootingAlmanacIndexedPortrait : global::Il2CppSyste
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_plant;
+	private static readonly IntPtr NativeFieldInfoPtr_resourcePath;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ShootingAlmanacIndexedPortrait()
 	{
 		// The static constructor must resolve the native class before the field and method lookups
@@ -153,6 +155,10 @@ public sealed partial class ShootingAlmanacIndexedPlant : global::Il2CppSystem.O
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_plant;
+	private static readonly IntPtr NativeFieldInfoPtr_configType;
+	private static readonly IntPtr NativeFieldInfoPtr_buffs;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ShootingAlmanacIndexedPlant()
 	{
 		Il2CppClassPointerStore<ShootingAlmanacIndexedPlant>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "ShootingAlmanacIndexedPlant");
@@ -247,6 +253,11 @@ public sealed partial class ShootingAlmanacIndexedBuff : global::Il2CppSystem.Ob
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+	private static readonly IntPtr NativeFieldInfoPtr_arguments;
+	private static readonly IntPtr NativeFieldInfoPtr_maxCount;
+	private static readonly IntPtr NativeFieldInfoPtr_descriptionOverride;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ShootingAlmanacIndexedBuff()
 	{
 		Il2CppClassPointerStore<ShootingAlmanacIndexedBuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "ShootingAlmanacIndexedBuff");

@@ -146,6 +146,23 @@ public sealed partial class ShootingAlmanacBuff : Il2CppSystem.Object
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr__Id_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__RelatedPlantType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Title_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Quality_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__MaxCount_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Condition_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Passive_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RelatedPlantType_Public_get_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Quality_Public_get_Quality_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Condition_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Passive_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_String_PlantType_String_String_Quality_Int32_String_Boolean_0;
 	static ShootingAlmanacBuff()
 	{
 		// The native class must be resolved before any field or method lookup below, since each of

@@ -9,6 +9,13 @@ namespace Il2CppGameLevel.RogueShooting
 {
     public abstract partial class ShootingAlmanacCatalog : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ResourcePath;
+        private static readonly IntPtr NativeMethodInfoPtr_Build_Public_Static_ShootingAlmanacDirectory_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResolveNames_Private_Static_String_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateBuff_Private_Static_ShootingAlmanacBuff_PlantType_Type_ShootingAlmanacIndexedBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadArguments_Private_Static_Il2CppStructArray_1_PlantType_ShootingAlmanacIndexedBuff_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ParsePlant_Private_Static_PlantType_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CollectRoutes_Private_Static_Void_PlantType_Dictionary_2_PlantType_List_1_PlantType_List_1_PlantType_HashSet_1_PlantType_List_1_List_1_PlantType_0;
         /// <summary>
         /// Resolves the native class, its static field and its method handles once, before any
         /// member of this wrapper is used.
@@ -106,6 +113,16 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacCatalog+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Build_b__1_0_Internal_PlantType_ShootingAlmanacIndexedPortrait_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Build_b__1_1_Internal_String_ShootingAlmanacIndexedPortrait_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Build_b__1_2_Internal_String_ShootingAlmanacIndexedEntry_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ResolveNames_b__2_0_Internal_String_Match_0;
             /// <summary>
             /// Nested type holding the catalog's cached lambdas; it is resolved through the outer
             /// class pointer, so the outer static constructor has to run first.

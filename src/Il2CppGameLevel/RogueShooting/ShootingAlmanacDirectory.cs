@@ -2,22 +2,15 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2Cpp;
-using Il2CppNewtonsoft.Json;
-using Il2CppNewtonsoft.Json.Linq;
-using Il2CppSimpleFileBrowser;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.IO;
 using Il2CppSystem.Threading;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.Playables;
 using UnityEngine.UI;
 using Runtime = Il2CppInterop.Runtime.Runtime;
 
@@ -25,6 +18,20 @@ namespace Il2CppGameLevel.RogueShooting
 {
 	public sealed partial class ShootingAlmanacDirectory : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plants;
+		private static readonly IntPtr NativeFieldInfoPtr_routes;
+		private static readonly IntPtr NativeFieldInfoPtr_portraitPaths;
+		private static readonly IntPtr NativeFieldInfoPtr_categories;
+		private static readonly IntPtr NativeFieldInfoPtr_portraitCache;
+		private static readonly IntPtr NativeFieldInfoPtr__Roots_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Roots_Public_get_IReadOnlyList_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_List_1_PlantType_Dictionary_2_PlantType_ShootingAlmanacPlant_Dictionary_2_PlantType_IReadOnlyList_1_List_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_List_1_PlantType_Dictionary_2_PlantType_ShootingAlmanacPlant_Dictionary_2_PlantType_IReadOnlyList_1_List_1_PlantType_Dictionary_2_PlantType_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_List_1_PlantType_Dictionary_2_PlantType_ShootingAlmanacPlant_Dictionary_2_PlantType_IReadOnlyList_1_List_1_PlantType_Dictionary_2_PlantType_String_Dictionary_2_ShootingAlmanacCategory_IReadOnlyList_1_ShootingAlmanacEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetEntries_Public_IReadOnlyList_1_ShootingAlmanacEntry_ShootingAlmanacCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRoutes_Public_IReadOnlyList_1_List_1_PlantType_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlant_Public_ShootingAlmanacPlant_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPortrait_Public_Sprite_PlantType_0;
 		static ShootingAlmanacDirectory()
 		{
 			// The class handle has to be resolved first, because every field and method lookup
@@ -300,6 +307,26 @@ namespace Il2CppGameLevel.RogueShooting
 		[ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacDirectory+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__8_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__8_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__8_2;
+			private static readonly IntPtr NativeFieldInfoPtr___9__10_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__10_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__14_1;
+			private static readonly IntPtr NativeFieldInfoPtr___9__14_2;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr___ctor_b__8_0_Internal_Boolean_ShootingAlmanacPlant_0;
+			private static readonly IntPtr NativeMethodInfoPtr___ctor_b__8_1_Internal_PlantType_ShootingAlmanacPlant_0;
+			private static readonly IntPtr NativeMethodInfoPtr___ctor_b__8_2_Internal_String_ShootingAlmanacPlant_0;
+			private static readonly IntPtr NativeMethodInfoPtr___ctor_b__10_0_Internal_ShootingAlmanacCategory_KeyValuePair_2_ShootingAlmanacCategory_IReadOnlyList_1_ShootingAlmanacEntry_0;
+			private static readonly IntPtr NativeMethodInfoPtr___ctor_b__10_1_Internal_IReadOnlyList_1_ShootingAlmanacEntry_KeyValuePair_2_ShootingAlmanacCategory_IReadOnlyList_1_ShootingAlmanacEntry_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetRoutes_b__12_0_Internal_List_1_PlantType_List_1_PlantType_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetPortrait_b__14_0_Internal_Boolean_SpriteRenderer_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetPortrait_b__14_1_Internal_Single_SpriteRenderer_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetPortrait_b__14_2_Internal_Sprite_SpriteRenderer_0;
 			static __c()
 			{
 				// The nested type is resolved through the outer class handle, so the outer static

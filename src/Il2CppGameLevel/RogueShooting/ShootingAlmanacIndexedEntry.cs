@@ -184,6 +184,17 @@ public sealed partial class ShootingAlmanacIndexedEntry : Il2CppSystem.Object
 	{
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_id;
+	private static readonly IntPtr NativeFieldInfoPtr_category;
+	private static readonly IntPtr NativeFieldInfoPtr_title;
+	private static readonly IntPtr NativeFieldInfoPtr_description;
+	private static readonly IntPtr NativeFieldInfoPtr_condition;
+	private static readonly IntPtr NativeFieldInfoPtr_quality;
+	private static readonly IntPtr NativeFieldInfoPtr_relatedPlant;
+	private static readonly IntPtr NativeFieldInfoPtr_showPlantBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr_group;
+	private static readonly IntPtr NativeFieldInfoPtr_tier;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Order matters: the class pointer must be resolved and the class initialised before the field
 	/// and method lookups below, which all take that pointer.

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -9,6 +8,20 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__PlantType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Role_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__IsTerminal_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Buffs_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__PortraitResourcePath_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_get_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Role_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsTerminal_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Buffs_Public_get_IReadOnlyList_1_ShootingAlmanacBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PortraitResourcePath_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_String_0;
 	/// <summary>
 	/// Binds this wrapper to the native GameLevel.RogueShooting.ShootingAlmanacPlant class; every
 	/// accessor below uses the pointers resolved here, so this must run before any member is

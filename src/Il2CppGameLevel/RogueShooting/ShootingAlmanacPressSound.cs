@@ -3,9 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppGameLevel.RogueShooting;
 using UnityEngine;
 #pragma warning disable CS0109
@@ -72,6 +70,10 @@ namespace Il2CppGameLevel.RogueShooting
         /// Wraps an existing native object without running its native constructor.
         /// </summary>
         public ShootingAlmanacPressSound(IntPtr pointer) : base(pointer) { }
+        private static readonly IntPtr NativeFieldInfoPtr_button;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Handles must be resolved before any member runs; the constructor and accessors rely on
         /// them being set.

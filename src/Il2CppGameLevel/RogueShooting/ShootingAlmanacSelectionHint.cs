@@ -3,9 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppGameLevel.RogueShooting;
 using UnityEngine;
 #pragma warning disable CS0109
@@ -123,6 +121,13 @@ namespace Il2CppGameLevel.RogueShooting
                 IL2CPP.il2cpp_gc_wbarrier_set_field(___managedPointer, (nint)((byte*)___managedPointer + (int)IL2CPP.il2cpp_field_get_offset(ShootingAlmanacSelectionHint.NativeFieldInfoPtr_visibility)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly IntPtr NativeFieldInfoPtr_visibility;
+        private static readonly IntPtr NativeMethodInfoPtr_get_HasPurchasedUnlock_Private_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshVisibility_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_GameObject_InGameUI_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the class, field and method handles once per type; every member below depends
         /// on them, so this must run before any instance or static call.

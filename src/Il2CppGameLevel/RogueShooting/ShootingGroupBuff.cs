@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -75,6 +74,9 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_menu;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuff_b__0_Internal_Void_0;
 		/// <summary>
 		/// The class pointer must be resolved before the field and method lookups, because every
 		/// one of them takes it as the owner. The nested type is found by its runtime name under
@@ -204,6 +206,15 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_buff1;
+		private static readonly IntPtr NativeFieldInfoPtr_buff2;
+		private static readonly IntPtr NativeFieldInfoPtr_buff3;
+		private static readonly IntPtr NativeFieldInfoPtr_buffMax;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__1_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__2_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__3_Internal_Void_0;
 		static __c__DisplayClass11_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass11_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "<>c__DisplayClass11_0");
@@ -365,6 +376,18 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_BaseWeights;
+	private static readonly IntPtr NativeFieldInfoPtr_Weights;
+	private static readonly IntPtr NativeFieldInfoPtr_BuffCount;
+	private static readonly IntPtr NativeFieldInfoPtr_NameToBuffs;
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterGeneralBuff_Public_Static_Void_MultipleChoiceMenu_ShootingManager_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowGeneralBuffMenu_Private_Static_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAvailableWeights_Private_Static_Dictionary_2_String_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CanReceiveTacticMax_Private_Static_Boolean_AdvBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAdjustedWeight_Private_Static_Single_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CountAcquiredBuffs_Private_Static_Int32_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterGeneralBuffGroup_Private_Static_Void_MultipleChoiceMenu_AdvBuff_AdvBuff_AdvBuff_AdvBuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static ShootingGroupBuff()
 	{
 		// The class is found by assembly, namespace and type name. Every later lookup in this

@@ -2,7 +2,6 @@ using System;
 using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -16,6 +15,14 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingLegacyCompensation+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_2;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ProcessLoadedSave_b__2_0_Internal_Boolean_DataRecord_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ProcessLoadedSave_b__2_1_Internal_Boolean_DataRecord_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ProcessLoadedSave_b__2_2_Internal_Boolean_DataRecord_1_PlantType_0;
 		/// <summary>
 		/// Nested class is found through the outer class pointer, so the outer static constructor
 		/// runs first.
@@ -164,6 +171,10 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingLegacyCompensation+<>c__DisplayClass3_0")]
 	public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_save;
+		private static readonly IntPtr NativeFieldInfoPtr_path;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__MigrateFile_b__0_Internal_Void_0;
 		/// <summary>
 		/// Holds the captured save and path for the callback created inside MigrateFile.
 		/// </summary>
@@ -313,6 +324,12 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		}
 	}
     
+    private static readonly IntPtr NativeFieldInfoPtr_Amount;
+    private static readonly IntPtr NativeMethodInfoPtr_Process_Public_Static_Int32_RogueShootingData_Boolean_Action_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProcessLoadedSave_Public_Static_Int32_PlatyerSettings_Action_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MigrateFile_Public_Static_Int32_PlatyerSettings_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasCompleted_Private_Static_Boolean_Il2CppStructArray_1_Boolean_ChallengeLevel_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SaveSnapshot_Private_Static_Void_PlatyerSettings_String_0;
     /// <summary>
     /// Resolves the class by assembly, namespace and name, then runs its static initializer before
     /// any field or method handle is looked up, so Amount reads an initialized value.

@@ -10,6 +10,30 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class ShootingManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateGodCoinStatistics_Private_Void_BoardStatistics_0;
+	private static readonly IntPtr NativeMethodInfoPtr_QueueGodCoinReward_Private_Void_Action_BoardStatistics_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RetryGodCoinRewards_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SaveGodCoinRewards_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResolveGodCoinRewardData_Private_RogueShootingData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Start_b__70_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Start_b__70_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__GoNewScene_b__85_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__GoNewScene_b__85_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ProgressEnd_b__88_0_Private_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__CheatHard_b__91_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_2_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_3_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_15_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__112_16_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Update_b__117_0_Private_Void_TextMeshProUGUI_0;
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeFieldInfoPtr_randomType;
+	private static readonly IntPtr NativeFieldInfoPtr_unlockCatalog;
+	private static readonly IntPtr NativeFieldInfoPtr_plantUnlocks;
+	private static readonly IntPtr NativeFieldInfoPtr_unlockData;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286561, XrefRangeEnd = 286563, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateGodCoinStatistics(BoardStatistics statistics)

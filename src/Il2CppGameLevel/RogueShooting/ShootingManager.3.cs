@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2Cpp;
 
@@ -13,6 +13,28 @@ namespace Il2CppGameLevel.RogueShooting
 {
     public unsafe partial class ShootingManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_speedMultiplier1;
+        private static readonly IntPtr NativeFieldInfoPtr_speedMultiplier2;
+        private static readonly IntPtr NativeFieldInfoPtr_speedMultiplier3;
+        private static readonly IntPtr NativeFieldInfoPtr_noDiamondCount;
+        private static readonly IntPtr NativeFieldInfoPtr_pityThreshold;
+        private static readonly IntPtr NativeFieldInfoPtr_pityEnabled;
+        private static readonly IntPtr NativeFieldInfoPtr_totalPityTriggered;
+        private static readonly IntPtr NativeFieldInfoPtr_maxLucky;
+        private static readonly IntPtr NativeFieldInfoPtr_minLucky;
+        private static readonly IntPtr NativeFieldInfoPtr__lucky;
+        private static readonly IntPtr NativeFieldInfoPtr_qualityWeights;
+        private static readonly IntPtr NativeFieldInfoPtr_plantBuffRecords;
+        private static readonly IntPtr NativeFieldInfoPtr_reinforceActions;
+        private static readonly IntPtr NativeFieldInfoPtr_revivingPlants;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieTypes1;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieTypes2;
+        private static readonly IntPtr NativeFieldInfoPtr_zombieTypes3;
+        private static readonly IntPtr NativeFieldInfoPtr_leaders;
+        private static readonly IntPtr NativeFieldInfoPtr_YourPlants;
+        private static readonly IntPtr NativeFieldInfoPtr_CurrentPlants;
+        private static readonly IntPtr NativeFieldInfoPtr_RestPlants;
+        private static readonly IntPtr NativeFieldInfoPtr_AllPlants;
         /// <summary>
         /// Value-typed fields are read and written in place at the offset that
         /// il2cpp_field_get_offset reports for the native field, so no write barrier is needed. The

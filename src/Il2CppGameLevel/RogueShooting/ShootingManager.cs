@@ -11,11 +11,10 @@ public partial class ShootingManager : MonoBehaviour
 
     public float BasicDamage { get; private set; }
     /// <summary>
-    /// Outside a RogueShooting run that is pending start, a flat 22 is returned; otherwise the
-    /// roll's base times Lucky, e.g. case 4 gives 4.2 * 5 = 21, and case 1 or 6 gives 0 because
-    /// Lucky is 0.
+    /// Outside a RogueShooting run a flat 22 is returned; otherwise the roll's base times Lucky,
+    /// e.g. case 4 gives 4.2 * 5 = 21, and case 1 or 6 gives 0 because Lucky is 0.
     /// </summary>
-    public static float Damage => MainManager.instance.pendingStart && LevelManager.instance.gameType == GameType.RogueShooting ? Instance.BasicDamage * Instance.Lucky : 22f;
+    public static float Damage => LevelManager.instance.gameType == GameType.RogueShooting ? Instance.BasicDamage * Instance.Lucky : 22f;
     public bool SuperQualitative { get; private set; }
 
     public float Lucky { get; private set; }
@@ -43,7 +42,6 @@ public partial class ShootingManager : MonoBehaviour
                 PlantUnlocks = new();
             }
         }
-        // Clearing pendingStart makes Damage fall back to 22 for the rest of the session.
         MainManager.instance.pendingStart = false;
         // The task host survives scene loads and is hidden from the hierarchy and from scene
         // saving.
@@ -228,6 +226,7 @@ public partial class ShootingManager : MonoBehaviour
                 SelectCardPanelTask.Create(2, 39, 397);
             else
                 SelectCardPanelTask.Create(1, 38, 38);
+            Data.round++;
             UpdateRoundData();
         }
     }
@@ -355,12 +354,9 @@ public partial class ShootingManager : MonoBehaviour
             SaveData saveData = MainManager.instance.globalSaveData;
             byte[] plantUnlock = PlantUnlocks.Compress();
             saveData.almanacRoguelike = plantUnlock;
-            // SaveData is reassigned to both global and default save data so both hold the new
-            // unlock bytes before OnSaveData runs.
-            SaveData saveData2 = saveData;
+            // Both the global and the default save get the new unlock bytes before OnSaveData runs.
             MainManager.instance.globalSaveData = saveData;
             MainManager.instance.defaultSaveData.almanacRoguelike = plantUnlock;
-            MainManager.instance.defaultSaveData = saveData2;
 
             MainManager.instance.OnSaveData();
         }
@@ -383,6 +379,36 @@ public partial class ShootingManager : MonoBehaviour
     }.SummonBoss(zombie);
 
     public void ProgressStart(Zombie zombie) => Instance.StartCoroutine(ProgressCoroutine(zombie));
+
+    /// <summary>
+    /// Raised as each round is entered.
+    /// </summary>
+    public event System.Action OnNextRound = delegate { };
+
+    public GameObject topBossHPBacker;
+    public GameObject bottomBossHPBacker;
+    public GameObject topBossHP;
+    public GameObject bottomBossHP;
+    public Transform topBossHPBar;
+    public Transform bottomBossHPBar;
+
+    /// <summary>
+    /// Shows the health bars on their backers while the boss lives, then ends the progress.
+    /// </summary>
+    System.Collections.IEnumerator ProgressCoroutine(Zombie zombie)
+    {
+        topBossHPBacker.SetActive(true);
+        bottomBossHPBacker.SetActive(true);
+        topBossHP = new GameObject("TopBossHP");
+        bottomBossHP = new GameObject("BottomBossHP");
+        topBossHP.transform.SetParent(topBossHPBacker.transform);
+        bottomBossHP.transform.SetParent(bottomBossHPBacker.transform);
+        topBossHPBar = topBossHP.transform;
+        bottomBossHPBar = bottomBossHP.transform;
+        while (zombie != null)
+            yield return null;
+        ProgressEnd();
+    }
 
     /// <summary>
     /// Health bar objects are destroyed and their references cleared so a later boss creates fresh
@@ -413,10 +439,8 @@ public partial class ShootingManager : MonoBehaviour
                 { 6, (bool)PlantFixer.Checker[5] }
             });
             saveData.roguelikeData = roguelikeData;
-            SaveData saveData2 = saveData;
             MainManager.instance.globalSaveData = saveData;
             MainManager.instance.defaultSaveData.roguelikeData = roguelikeData;
-            MainManager.instance.defaultSaveData = saveData2;
 
             MainManager.instance.OnSaveData();
         }

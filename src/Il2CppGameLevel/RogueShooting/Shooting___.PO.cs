@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_领袖危机")]
 public partial class Shooting_领袖危机 : BaseDebuff
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Shooting_领袖危机()
 	{
 		// The class pointer must be resolved and the class initialized before the method lookups
@@ -99,6 +104,9 @@ public partial class Shooting_领袖危机 : BaseDebuff
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_领袖危机+<>c__DisplayClass6_0")]
 	public sealed partial class OnSelectClosure : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_board;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
 		static OnSelectClosure()
 		{
 			// Resolved through the outer class pointer, which must already be set.

@@ -5,6 +5,19 @@ namespace Il2CppGameLevel.RogueShooting
 {
     public sealed partial class ShootingGodCoinRewardLedger : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_data;
+        private static readonly IntPtr NativeFieldInfoPtr_persist;
+        private static readonly IntPtr NativeFieldInfoPtr_resolveData;
+        private static readonly IntPtr NativeFieldInfoPtr_settled;
+        private static readonly IntPtr NativeFieldInfoPtr_saving;
+        private static readonly IntPtr NativeFieldInfoPtr_lastPaidRound;
+        private static readonly IntPtr NativeFieldInfoPtr__TotalAwarded_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_get_TotalAwarded_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_TotalAwarded_Private_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_RogueShootingData_Action_Func_1_RogueShootingData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Settle_Public_Int32_GameResult_Int32_Boolean_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompleteEndlessRound_Public_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Award_Private_Int32_Int32_Boolean_Int32_0;
         static ShootingGodCoinRewardLedger()
         {
             // The class pointer must be stored before the class is initialised and before any
@@ -226,6 +239,12 @@ namespace Il2CppGameLevel.RogueShooting
 
     public abstract partial class ShootingGodCoinRewards : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_EndlessRoundReward;
+        private static readonly IntPtr NativeFieldInfoPtr_MinimumProgressWaves;
+        private static readonly IntPtr NativeMethodInfoPtr_GetVictoryReward_Public_Static_Int32_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetTotalWaves_Public_Static_Int32_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetProgressWaves_Public_Static_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CalculateSettlement_Public_Static_Int32_Int32_Boolean_Boolean_Int32_Int32_Boolean_0;
         static ShootingGodCoinRewards()
         {
             // The lookup uses the native namespace GameLevel.RogueShooting, without the Il2Cpp

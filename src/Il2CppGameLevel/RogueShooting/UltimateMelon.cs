@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Il2CppInterop.Runtime.Attributes;
 using Il2Cpp;
 using Il2CppUI;
 using UnityEngine.UI;

@@ -98,6 +98,10 @@ public partial class UltimateTallNut : BaseConfig
 			{
 			}
 
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__6_0_Internal_Void_Plant_0;
 			/// <summary>
 			/// Resolves the nested "&lt;&gt;c" type under HolographicBuff, so HolographicBuff's
 			/// static constructor runs first.

@@ -134,6 +134,13 @@ public partial class UltimateTallNut : BaseConfig
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_tallNut;
+		private static readonly System.IntPtr NativeFieldInfoPtr__plants_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		/// <summary>
 		/// Binds the nested "&lt;ReinforcePlant&gt;d__6" type under UltimateTallNut, then
 		/// initialises it before any field or method handle is fetched.

@@ -171,6 +171,14 @@ public partial class UltimateTallNut : BaseConfig
 		{
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ReinforcePlant_b__6_0_Internal_Boolean_BoxCollider2D_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ReinforcePlant_b__6_2_Internal_Boolean_BoxCollider2D_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ReinforcePlant_b__6_1_Internal_Boolean_Plant_0;
 		/// <summary>
 		/// Resolves "&lt;&gt;c" nested under UltimateTallNut, so UltimateTallNut's class must
 		/// already be resolved.

@@ -1,20 +1,12 @@
 using Il2Cpp;
 using System;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
-using Il2CppTekDevelopers;
 using UnityEngine.Events;
-using Unity.VisualScripting;
-using Il2CppSimpleFileBrowser;
-using Il2CppSystem.IO;
 using UnityEngine.Networking;
-using Il2CppNewtonsoft.Json;
-using Il2CppNewtonsoft.Json.Linq;
-using Il2CppNewtonsoft.Json.Serialization;
 
 namespace Il2CppGameLevel.RogueShooting
 {
@@ -83,6 +75,9 @@ namespace Il2CppGameLevel.RogueShooting
             {
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_board;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
             static __c__DisplayClass6_0()
             {
                 // The nested type is found through the outer class pointer, so that pointer must

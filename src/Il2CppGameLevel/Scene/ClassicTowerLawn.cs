@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.U2D;
 using UnityEngine.UI;
 using Il2Cpp;
-using Il2CppSimpleJSON;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using UnityEngine.Playables;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 
@@ -15,6 +12,12 @@ namespace Il2CppGameLevel.Scene
 {
     public partial class ClassicTowerLawn : GameScene
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_MusicType_Public_Virtual_get_MusicType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SceneLeader_Public_Virtual_get_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SceneSetting_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Binds this wrapper to the native class and resolves every native method pointer once,
         /// before any instance member can run. The class must be initialised before method lookups,

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.U2D;
 using UnityEngine.UI;
 using Il2Cpp;
-using Il2CppSimpleJSON;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using UnityEngine.Playables;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 
@@ -15,6 +12,9 @@ namespace Il2CppGameLevel.Scene
 {
     public partial class ClassicTowerLawn2 : ClassicTowerLawn
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves only the members this level redefines. The music, leader and board-setup
         /// members keep the base class's pointers, and the base class's static setup runs for the

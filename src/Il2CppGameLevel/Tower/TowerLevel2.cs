@@ -7,6 +7,11 @@ namespace Il2CppGameLevel.Tower;
 
 public partial class TowerLevel2 : TowerLevelData
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRow_Protected_Virtual_Int32_ZombieType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetGirdType_Protected_Virtual_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static TowerLevel2()
 	{
 		// Resolve the native class first, because every method lookup below needs its pointer and

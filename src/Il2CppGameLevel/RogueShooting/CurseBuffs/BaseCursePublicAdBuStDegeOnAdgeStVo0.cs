@@ -2,19 +2,16 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Globalization;
 using Il2CppSystem.Reflection;
 using Il2CppGameLevel;
 using Il2CppGameLevel.RogueShooting.CurseBuffs;
 using Il2Cpp;
 using Il2CppGameLevel.RogueShooting;
-using Il2CppNewtonsoft.Json;
 
 namespace Il2CppGameLevel.RogueShooting.CurseBuffs
 {
@@ -96,6 +93,10 @@ namespace Il2CppGameLevel.RogueShooting.CurseBuffs
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static BaseCursePublicAdBuStDegeOnAdgeStVo0()
         {
             // The class is looked up by its native assembly, namespace and name, so renaming the

@@ -2,19 +2,16 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Globalization;
 using Il2CppSystem.Reflection;
 using Il2CppGameLevel;
 using Il2CppGameLevel.RogueShooting.CurseBuffs;
 using Il2Cpp;
 using Il2CppGameLevel.RogueShooting;
-using Il2CppNewtonsoft.Json;
 
 namespace Il2CppGameLevel.RogueShooting.CurseBuffs
 {
@@ -99,6 +96,10 @@ namespace Il2CppGameLevel.RogueShooting.CurseBuffs
             {
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__OnZombieTakeDamage_b__5_0_Internal_Int32_Plant_0;
             static __c()
             {
                 // The nested class is found through the outer class pointer, so the outer static
@@ -185,6 +186,11 @@ namespace Il2CppGameLevel.RogueShooting.CurseBuffs
         {
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_DamageInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs before any member of the class is used and sets up the native class and every
         /// method handle the wrappers call.

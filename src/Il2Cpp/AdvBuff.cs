@@ -1,0 +1,8 @@
+namespace Il2Cpp;
+
+/// <summary>
+/// Adventure buff kind, the type argument of the AdvBuffData buffs; int-sized. The files name no members.
+/// </summary>
+public enum AdvBuff
+{
+}

@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// The board's statistics that ShootingManager hands to its god-coin reward methods.
+/// </summary>
+public class BoardStatistics : Il2CppSystem.Object
+{
+    static BoardStatistics()
+    {
+        Il2CppClassPointerStore<BoardStatistics>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoardStatistics");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoardStatistics>.NativeClassPtr);
+    }
+
+    public BoardStatistics(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "LevelType")]
+public enum LevelType
+{
+    BeiChuan,
+}

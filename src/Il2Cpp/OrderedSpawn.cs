@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// An entry of LevelData.OrderedSpawns; its class is looked up by name.
+/// </summary>
+public class OrderedSpawn : Il2CppSystem.Object
+{
+	static OrderedSpawn()
+	{
+		Il2CppClassPointerStore<OrderedSpawn>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OrderedSpawn");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OrderedSpawn>.NativeClassPtr);
+	}
+
+	public OrderedSpawn(IntPtr pointer) : base(pointer)
+	{
+	}
+}

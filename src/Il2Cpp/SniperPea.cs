@@ -1,0 +1,22 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// Wraps a native SniperPea.
+/// </summary>
+public class SniperPea : Shooter
+{
+
+	static SniperPea()
+	{
+		Il2CppClassPointerStore<SniperPea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SniperPea");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SniperPea>.NativeClassPtr);
+	}
+
+	public SniperPea(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// Wraps a native TheButton, a clickable button of the game's menus.
+/// </summary>
+public class TheButton : UnityEngine.MonoBehaviour
+{
+
+	static TheButton()
+	{
+		Il2CppClassPointerStore<TheButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TheButton");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TheButton>.NativeClassPtr);
+	}
+
+	public TheButton(IntPtr pointer) : base(pointer)
+	{
+	}
+}

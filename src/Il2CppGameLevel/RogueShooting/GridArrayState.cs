@@ -1,0 +1,7 @@
+namespace Il2CppGameLevel.RogueShooting;
+
+public enum GridArrayState
+{
+    Normal,
+    Reign
+}

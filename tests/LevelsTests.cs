@@ -1,0 +1,53 @@
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("Runtime")]
+	public class LevelsTests
+	{
+		static (int, string) Run(params string[] args)
+		{
+			var output = new StringWriter();
+			int code = Example.Program.Run(args, new StringReader(""), output);
+			return (code, output.ToString().Replace("\r", ""));
+		}
+
+		// G: upload, update, fetch and a malformed body against the level-service stand-in; replies parse.
+		[Fact]
+		public void OnlineLevelsUploadUpdateFetchAndRefuseBadBody()
+		{
+			var (code, text) = Run("online", "data=first", "update=second");
+			Assert.Equal(0, code);
+			Assert.Contains("upload: 200, progress reported from 0.5, completed: True\n  success = True\n  levelId = 1\n", text);
+			Assert.Contains("update: 200, progress reported from 0.5, completed: True\n  success = True\n  levelId = 1\n", text);
+			Assert.Contains("fetch: 200, progress reported from 0.5, completed: True\n  levelId = 1\n  levelData = second\n", text);
+			Assert.Contains("bad request: 400, progress reported from 0.5, completed: True\n  success = False\n  levelId = null\n  error = bad_request\n", text);
+			Assert.Contains("list: 2 levels, same entries: True", text);
+		}
+
+		// H: the asset's type, layer and (only when it has stats) its stats reach the runtime data.
+		[Theory]
+		[InlineData("stats=true", "attackDamage = 20\n", "cost = 75\n")]
+		[InlineData("stats=false", "attackDamage = 0\n", "cost = 0\n")]
+		public void PlantAssetBecomesRuntimeData(string stats, string damage, string cost)
+		{
+			var (code, text) = Run("plantdata", "type=PuffShroom", "layer=Pot", stats, "attackDamage=20", "cost=75");
+			Assert.Equal(0, code);
+			Assert.Contains("plantType = PuffShroom\nlayer = Pot\n", text);
+			Assert.Contains(damage, text);
+			Assert.Contains(cost, text);
+		}
+
+		// H: a type or layer name that names no member is refused.
+		[Theory]
+		[InlineData("type=Nope", "layer=Pot", "'Nope'")]
+		[InlineData("type=PuffShroom", "layer=Roof", "'Roof'")]
+		public void PlantAssetWithUnknownNameFails(string type, string layer, string name)
+		{
+			var (code, text) = Run("plantdata", type, layer);
+			Assert.Equal(1, code);
+			Assert.Contains("error: Requested value " + name, text);
+		}
+	}
+}
