@@ -16,6 +16,10 @@ using GameLevel.OnLine;
 using Il2Cpp;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppGameLevel.OnLine;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppNativeWebSocket;
+using Il2CppPlaceRule;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using LevelService;
 using Newtonsoft.Json;
@@ -24,7 +28,7 @@ using UnityEngine.Networking;
 
 namespace Example
 {
-	public static class LevelsJob
+	public static unsafe class LevelsJob
 	{
 		static Dictionary<string, string> Settings(string[] args) =>
 			args.Select(a => a.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
@@ -84,6 +88,63 @@ namespace Example
 			foreach (FieldInfo field in typeof(T).GetFields())
 				output.WriteLine($"  {field.Name} = {Members.Format(field.GetValue(reply))}");
 			return reply;
+		}
+
+		// Native hooks the example answers as the game would: the web socket factory and the socket's
+		// event handlers added, raised and removed; PlaceManager.Reset.
+		//   hooks [url=ws://127.0.0.1:PORT/]
+		[Job("hooks")]
+		public static unsafe int Hooks(string[] args, TextReader input, TextWriter output)
+		{
+			var settings = Settings(args);
+			// The game's native socket: the handlers each event holds (IWebSocket add_/remove_ tokens).
+			string[] names = { "Open", "Message", "Error", "Close" };
+			var held = names.ToDictionary(n => n, n => new List<IntPtr>());
+			for (int i = 0; i < names.Length; i++)
+			{
+				string name = names[i];
+				NativeRuntime.Register<IWebSocket>(100685390 + 2 * i, (obj, a) => { held[name].Add((IntPtr)a[0]); return IntPtr.Zero; });
+				NativeRuntime.Register<IWebSocket>(100685391 + 2 * i, (obj, a) => { held[name].Remove((IntPtr)a[0]); return IntPtr.Zero; });
+			}
+			NativeRuntime.Register<WebSocketFactory>(100685452, (obj, a) =>
+			{
+				output.WriteLine("native CreateInstance(" + NativeRuntime.ReadString((IntPtr)a[0]) + ")");
+				return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocket>.NativeClassPtr);
+			});
+			NativeRuntime.Register<PlaceManager>(100678046, (obj, a) => { output.WriteLine("native PlaceManager.Reset"); return IntPtr.Zero; });
+
+			WebSocket socket = WebSocketFactory.CreateInstance(settings.Get("url", "ws://127.0.0.1:9/"));
+			var events = new IWebSocket(socket.Pointer);
+			WebSocketOpenEventHandler onOpen = (Action)(() => output.WriteLine("  open"));
+			WebSocketMessageEventHandler onMessage = (Action<Il2CppStructArray<byte>>)(bytes => output.WriteLine($"  message of {bytes.Length} bytes"));
+			WebSocketErrorEventHandler onError = (Action<string>)(error => output.WriteLine("  error: " + error));
+			WebSocketCloseEventHandler onClose = (Action<WebSocketCloseCode>)(code => output.WriteLine($"  close: {(int)code}"));
+			events.add_OnOpen(onOpen);
+			events.add_OnMessage(onMessage);
+			events.add_OnError(onError);
+			events.add_OnClose(onClose);
+			Raise(output, "after adding", held);
+			events.remove_OnOpen(onOpen);
+			events.remove_OnMessage(onMessage);
+			events.remove_OnError(onError);
+			events.remove_OnClose(onClose);
+			Raise(output, "after removing", held);
+			PlaceManager.Reset();
+			return 0;
+		}
+
+		// The native socket raises each event on the handlers it holds.
+		static void Raise(TextWriter output, string when, Dictionary<string, List<IntPtr>> held)
+		{
+			output.WriteLine($"{when}: {held.Values.Sum(h => h.Count)} handlers");
+			var arguments = new Dictionary<string, object[]>
+			{
+				["Open"] = new object[0], ["Message"] = new object[] { new Il2CppStructArray<byte>(3L) },
+				["Error"] = new object[] { "refused" }, ["Close"] = new object[] { (WebSocketCloseCode)1000 }
+			};
+			foreach (var (name, handlers) in held)
+				foreach (IntPtr handler in handlers)
+					Il2CppObjectPool.Get<Il2CppSystem.Delegate>(handler).ManagedDelegate.DynamicInvoke(arguments[name]);
 		}
 
 		[Job("plantdata")]

@@ -36,10 +36,10 @@ namespace Example
 					int before = ShootingManager.Data.round, tasks = TaskManager.instance.tasks.Count;
 					int zombies = LevelManager.instance.dataManager.zombieLayout.summoned.Count;
 					manager.EnterNextRound(null);
+					Engine.Frame();
 					var offered = TaskManager.instance.tasks.Skip(tasks).Select(t => $"[{string.Join(",", t.cards)}]");
 					var summoned = LevelManager.instance.dataManager.zombieLayout.summoned.Skip(zombies).Select(z => z is ZombieBoss ? "boss " + z.zombieType : "zombie");
-					output.WriteLine($"round {before}->{ShootingManager.Data.round}: cards {string.Join(" ", offered)} summoned {string.Join(", ", summoned)}".TrimEnd());
-					Engine.Frame();
+					output.WriteLine($"round {before}->{ShootingManager.Data.round}: cards {(offered.Any() ? string.Join(" ", offered) : "none")}{(summoned.Any() ? " summoned " + string.Join(", ", summoned) : "")}");
 				}
 
 				// A boss summoned on the snow scene: its progress runs until the boss is gone.
@@ -56,6 +56,7 @@ namespace Example
 				Zombie zombie = LevelManager.instance.dataManager.zombieLayout.SummonZombie(3f, MyGrid.Instance.IGrids, 0, false);
 				zombie.zombieType = ZombieType.Football;
 				manager.AsBoss(zombie);
+				Engine.Frame();
 				ZombieBoss promoted = (ZombieBoss)LevelManager.instance.dataManager.zombieLayout.summoned.Last();
 				output.WriteLine($"promoted: {promoted.gameObject.name} x={F(promoted.position.x)} zombie gone={zombie == null} round={ShootingManager.Data.round} bars={Bars(manager)}");
 				manager.ProgressEnd();
@@ -113,6 +114,8 @@ namespace Example
 				"broken" => new byte[] { 1, 2, 3 },
 				_ => Convert.FromBase64String(save)
 			};
+			// A saved game holds the almanac's unlocks beside the run (here none unlocked yet).
+			if (save != "none") mainManager.defaultSaveData.almanacRoguelike = new ShootingAlmanacUnlocks().Compress();
 			var level = new GameObject("LevelManager");
 			level.AddComponent<LevelManager>().gameType = GameType.RogueShooting;
 			new GameObject("Zombies").transform.SetParent(level.transform);
@@ -144,6 +147,6 @@ namespace Example
 
 		static string Describe(RogueShootingData d) => $"round={d.round} map={d.map} level={d.level} tinyZombies={d.tinyZombies} scales={F(d.scales)}";
 
-		static string F(float f) => f.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		static string F(float f) => f.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

@@ -49,5 +49,14 @@ namespace Tests
 			Assert.Equal(1, code);
 			Assert.Contains("error: Requested value " + name, text);
 		}
+		// The socket from WebSocketFactory.CreateInstance(url) runs the handlers added to it and none once removed.
+		[Fact]
+		public void WebSocketHandlersAddedAndRemoved()
+		{
+			var (code, text) = Run("hooks", "url=ws://127.0.0.1:9/");
+			Assert.Equal(0, code);
+			Assert.Equal("native CreateInstance(ws://127.0.0.1:9/)\nafter adding: 4 handlers\n  open\n  message of 3 bytes\n  error: refused\n  close: 1000\n"
+				+ "after removing: 0 handlers\nnative PlaceManager.Reset\n", text);
+		}
 	}
 }

@@ -41,7 +41,7 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
         // fields are unset until this invoke returns; a native exception surfaces here as a
         // managed throw.
         nint exc;
-        Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr))
         {
             nint exc;
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 19003L, XrefRangeEnd = 19010L)]
@@ -94,7 +94,7 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
             // A single-slot argument array holds the raw native pointer; a null obj passes a zero
             // pointer to the native method.
             nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public __c__DisplayClass5_0(IntPtr pointer)
@@ -178,7 +178,7 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
                 nint exc;
                 // The state machine is a value type: its boxed object is unboxed to get the raw
                 // struct address, which is what the native instance method expects as this.
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc));
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L)]
@@ -187,7 +187,7 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
             {
                 nint exc;
                 nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc));
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public __OnBoardStart_b__0_d(IntPtr pointer)
@@ -345,7 +345,7 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
         nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(board) };
         // Dispatched virtually, so a native subclass's OnSelect runs instead of this class's when
         // the object is of that type.
-        Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc));
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 19012L, XrefRangeEnd = 19031L)]
@@ -357,6 +357,6 @@ public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
         nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(board) };
         // Dispatched the same way as OnSelect, so any async counterattack work the native method
         // starts runs on the native side once this call returns.
-        Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc));
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -16,7 +16,6 @@ public class Bullet : UnityEngine.MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_InitData_void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_KeepHiting_void_Zombie_0;
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static Bullet()
 	{
@@ -29,14 +28,6 @@ public class Bullet : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_InitData_void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "InitData", "System.Void");
 		NativeMethodInfoPtr_SetPenetrationTime_void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "SetPenetrationTime", "System.Void");
 		NativeMethodInfoPtr_KeepHiting_void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "KeepHiting", "System.Void", "Il2Cpp.Zombie");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, ".ctor", "System.Void");
-	}
-
-	public unsafe Bullet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet>.NativeClassPtr))
-	{
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public Bullet(IntPtr pointer) : base(pointer)

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Bullet_butter : Bullet
 {
-
 	static Bullet_butter()
 	{
 		Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_butter");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Bullet_pierce : Bullet
 {
-
 	static Bullet_pierce()
 	{
 		Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_pierce");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Bullet_shulkLeaf : Bullet
 {
-
 	static Bullet_shulkLeaf()
 	{
 		Il2CppClassPointerStore<Bullet_shulkLeaf>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_shulkLeaf");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Bullet_star : Bullet
 {
-
 	static Bullet_star()
 	{
 		Il2CppClassPointerStore<Bullet_star>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_star");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Cabbage : Thrower
 {
-
 	static Cabbage()
 	{
 		Il2CppClassPointerStore<Cabbage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Cabbage");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class CardUI : UnityEngine.MonoBehaviour
 {
-
 	static CardUI()
 	{
 		Il2CppClassPointerStore<CardUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CardUI");

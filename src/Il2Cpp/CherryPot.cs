@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class CherryPot : Plant
 {
-
 	static CherryPot()
 	{
 		Il2CppClassPointerStore<CherryPot>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CherryPot");

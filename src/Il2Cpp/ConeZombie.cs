@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class ConeZombie : Zombie
 {
-
 	static ConeZombie()
 	{
 		Il2CppClassPointerStore<ConeZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConeZombie");

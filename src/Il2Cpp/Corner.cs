@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Corner : Il2CppSystem.Object
 {
-
 	static Corner()
 	{
 		Il2CppClassPointerStore<Corner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Corner");

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using Il2CppFormulaBase;
-using Il2CppNewtonsoft.Json;
 using Il2CppPlantEvolution;
 using Il2CppTMPro;
 using UnityEngine;
@@ -55,12 +53,12 @@ namespace Il2Cpp
         }
         bool CheckInput(out PlantType type)
         {
-            // The TryParse result is ignored, so the return value depends only on whether the
-            // parsed type equals None. The match is case-sensitive, and numeric text also parses.
-            Enum.TryParse(input_plantType.text.Trim(), out type);
+            // Text that names no plant type (no match, or a number outside the enum) is refused,
+            // as is None. The match is case-sensitive.
+            bool parsed = Enum.TryParse(input_plantType.text.Trim(), out type) && Enum.IsDefined(type);
             Debug("查询原始:" + input_plantType.text);
             Debug("查询结果:" + type.ToString());
-            return type != PlantType.None;
+            return parsed && type != PlantType.None;
         }
         void CreatePlantInfoEditor(PlantType type,PlantEvolutionConfigLoader.StageConfig stage,int index)
         {

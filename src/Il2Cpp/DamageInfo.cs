@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class DamageInfo : Il2CppSystem.ValueType
 {
-
 	static DamageInfo()
 	{
 		Il2CppClassPointerStore<DamageInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DamageInfo");

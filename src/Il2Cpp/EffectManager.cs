@@ -8,6 +8,13 @@ namespace Il2Cpp;
 
 public static partial class EffectManager {
 	private static readonly IntPtr NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0;
+	static EffectManager() {
+		// A static class can't be a type argument, so its class pointer is kept here; the file
+		// holds no token for the method, so it is looked up by name.
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EffectManager");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0 = IL2CPP.GetIl2CppMethod(klass, false, "ApplyPlantEffect", "System.Boolean", "Il2Cpp.Plant", "Il2Cpp.BaseEffect");
+	}
 	/// <summary>
 	/// Calls the native static method with no instance pointer. A null plant or effect passes as a
 	/// zero pointer; any native exception is rethrown as a managed one before the result is read.

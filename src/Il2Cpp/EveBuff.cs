@@ -3,6 +3,7 @@ namespace Il2Cpp;
 /// <summary>
 /// Members run 0 to 31 without gaps, so a value-indexed array needs 32 entries.
 /// </summary>
+[Il2CppInterop.Common.Attributes.OriginalName("Assembly-CSharp.dll", "", "EveBuff")]
 public enum EveBuff
 {
 	Buff0 = 0,

@@ -3,6 +3,7 @@ namespace Il2Cpp;
 /// <summary>
 /// Ten members, 0 to 9 without gaps; value-indexed tables need ten slots.
 /// </summary>
+[Il2CppInterop.Common.Attributes.OriginalName("Assembly-CSharp.dll", "", "EveZombieBuff")]
 public enum EveZombieBuff
 {
 	Buff0 = 0,

@@ -125,6 +125,20 @@ public partial class FreezeEffect : ZombieEffect
     {
     }
 
+    /// <summary>
+    /// Creates a native FreezeEffect on the zombie and runs its native constructor.
+    /// </summary>
+    public unsafe FreezeEffect(Zombie zombie, float duration)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FreezeEffect>.NativeClassPtr))
+    {
+        IntPtr* intPtr = stackalloc IntPtr[2];
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        intPtr[1] = (IntPtr)(&duration);
+        System.IntPtr ptr;
+        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
     public unsafe float duration
     {
         get

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Gargantuar : Zombie
 {
-
 	static Gargantuar()
 	{
 		Il2CppClassPointerStore<Gargantuar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Gargantuar");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class IDamageable : Il2CppSystem.Object
 {
-
 	static IDamageable()
 	{
 		Il2CppClassPointerStore<IDamageable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IDamageable");

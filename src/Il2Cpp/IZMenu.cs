@@ -254,13 +254,13 @@ public partial class IZMenu : BaseMenu
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<global::UnityEngine.Events.UnityAction>(intPtr);
+					result = DelegateSupport.ConvertDelegate<global::UnityEngine.Events.UnityAction>(Il2CppObjectPool.Get<Il2CppSystem.Delegate>(intPtr).ManagedDelegate);
 				}
 				return result;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(value)));
 			}
 		}
 	}

@@ -95,7 +95,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : global::Il2Cpp
 			set
 			{
 				// Setting null stores a zero pointer in the native static field.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo33.__c.NativeFieldInfoPtr___9, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo33.__c.NativeFieldInfoPtr___9, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -123,7 +123,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : global::Il2Cpp
 			}
 			set
 			{
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo33.__c.NativeFieldInfoPtr___9__3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo33.__c.NativeFieldInfoPtr___9__3_0, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

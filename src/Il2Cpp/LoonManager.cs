@@ -1,7 +1,6 @@
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSimpleFileBrowser;
 using static Il2Cpp.LoonManager;
 
 namespace Il2Cpp;

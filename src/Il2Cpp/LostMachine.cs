@@ -67,7 +67,7 @@ namespace Il2Cpp
             // The method is resolved through the object's virtual table, so a native subclass
             // override runs instead of this class's body. Passing the base method info straight to
             // invoke would skip that override.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
             // A native exception comes back in exc and is rethrown here as a managed exception;
             // when exc is zero nothing happens.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,7 +78,7 @@ namespace Il2Cpp
         {
             // Dispatched virtually like the other overrides, so the engine's own Start lifecycle
             // and a manual call reach the same native code.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -86,14 +86,14 @@ namespace Il2Cpp
         public unsafe override void FirstArmorFall()
         {
             // Virtual dispatch, as above, so a derived native type's armour behaviour is honoured.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=127254, XrefRangeEnd=127260, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
         public unsafe override void SecondArmorFall()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -102,21 +102,21 @@ namespace Il2Cpp
         {
             // OnBigSnow is not virtual, so the method info is invoked directly without a vtable
             // lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBigSnow_Public_Void_0, ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBigSnow_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=127304, XrefRangeEnd=127313, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
         public unsafe override void FirstArmorBroken()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=127314, XrefRangeEnd=127318, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
         public unsafe LostMachine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LostMachine>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -124,7 +124,7 @@ namespace Il2Cpp
         public unsafe void __n__0()
         {
             // Non-virtual private native helper, invoked directly on this object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_0, ((Il2CppObjectBase)this).Pointer.ToPointer(), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

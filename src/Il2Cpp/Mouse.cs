@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class Mouse : UnityEngine.MonoBehaviour
 {
-
 	static Mouse()
 	{
 		Il2CppClassPointerStore<Mouse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mouse");

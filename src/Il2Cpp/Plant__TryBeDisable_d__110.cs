@@ -21,6 +21,19 @@ public partial class Plant : Entity
 		private static readonly IntPtr NativeFieldInfoPtr_timer;
 		private static readonly IntPtr NativeFieldInfoPtr_force;
 		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		static _TryBeDisable_d__110()
+		{
+			Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "<TryBeDisable>d__110");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, "timer");
+			NativeFieldInfoPtr_force = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, "force");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_TryBeDisable_d__110>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class SniperPea : Shooter
 {
-
 	static SniperPea()
 	{
 		Il2CppClassPointerStore<SniperPea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SniperPea");

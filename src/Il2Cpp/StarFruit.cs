@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class StarFruit : Shooter
 {
-
 	static StarFruit()
 	{
 		Il2CppClassPointerStore<StarFruit>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StarFruit");

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 /// </summary>
 public class ThreePeater : Shooter
 {
-
 	static ThreePeater()
 	{
 		Il2CppClassPointerStore<ThreePeater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ThreePeater");

@@ -8,10 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
-using Il2CppSpine.Unity;
-using Il2CppSpine;
-using Il2CppNewtonsoft.Json;
-using Il2CppNewtonsoft.Json.Linq;
 using Il2Cpp;
 
 namespace Il2Cpp

@@ -256,7 +256,7 @@ public partial class UltimateIceShroom2 : Plant
 
 	[CachedScanResults(RefRangeStart = 59893, RefRangeEnd = 60038, XrefRangeStart = 59893, XrefRangeEnd = 60038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(145)]
-	public UltimateIceShroom2()
+	public unsafe UltimateIceShroom2()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateIceShroom2>.NativeClassPtr))
 	{
 		nint num;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Text.RegularExpressions;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;

@@ -321,50 +321,43 @@ public partial class Zombie : Entity {
 	public enum ZombieColor {
 	}
 
-	public override unsafe void Awake()
-	{
+	public override unsafe void Awake() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Awake_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void Start()
-	{
+	public virtual unsafe void Start() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Start_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void Update()
-	{
+	public virtual unsafe void Update() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Update_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void FixedUpdate()
-	{
+	public virtual unsafe void FixedUpdate() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FixedUpdate_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void OnFixedUpdate()
-	{
+	public virtual unsafe void OnFixedUpdate() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnFixedUpdate_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void ZombieUpdate()
-	{
+	public virtual unsafe void ZombieUpdate() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ZombieUpdate_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe bool CanAttack(IDamageable target)
-	{
+	public virtual unsafe bool CanAttack(IDamageable target) {
 		void** args = stackalloc void*[1];
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr exc;
@@ -373,57 +366,49 @@ public partial class Zombie : Entity {
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 	}
 
-	public virtual unsafe void AttackUpdate()
-	{
+	public virtual unsafe void AttackUpdate() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AttackUpdate_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void AttributeEvent()
-	{
+	public virtual unsafe void AttributeEvent() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AttributeEvent_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void PositionUpdate()
-	{
+	public virtual unsafe void PositionUpdate() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_PositionUpdate_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void SetJalaed()
-	{
+	public virtual unsafe void SetJalaed() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetJalaed_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void AddPoisonLevel()
-	{
+	public virtual unsafe void AddPoisonLevel() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AddPoisonLevel_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void UpdateHealthText()
-	{
+	public virtual unsafe void UpdateHealthText() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_UpdateHealthText_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void OnAnimatorMove()
-	{
+	public virtual unsafe void OnAnimatorMove() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnAnimatorMove_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void OnTriggerEnter2D(UnityEngine.Collider2D collision)
-	{
+	public virtual unsafe void OnTriggerEnter2D(UnityEngine.Collider2D collision) {
 		void** args = stackalloc void*[1];
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
 		IntPtr exc;
@@ -431,29 +416,25 @@ public partial class Zombie : Entity {
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void FirstArmorBroken()
-	{
+	public virtual unsafe void FirstArmorBroken() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FirstArmorBroken_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void FirstArmorFall()
-	{
+	public virtual unsafe void FirstArmorFall() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FirstArmorFall_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void SecondArmorFall()
-	{
+	public virtual unsafe void SecondArmorFall() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SecondArmorFall_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void ChangeArmSpirte(UnityEngine.GameObject arm)
-	{
+	public virtual unsafe void ChangeArmSpirte(UnityEngine.GameObject arm) {
 		void** args = stackalloc void*[1];
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(arm);
 		IntPtr exc;
@@ -461,22 +442,19 @@ public partial class Zombie : Entity {
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void DestoryZombie()
-	{
+	public virtual unsafe void DestoryZombie() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DestoryZombie_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void OverRangeDie()
-	{
+	public virtual unsafe void OverRangeDie() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OverRangeDie_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void LoseHeadEvent()
-	{
+	public virtual unsafe void LoseHeadEvent() {
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_LoseHeadEvent_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -52,7 +52,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 	{
 		public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 		public Il2CppReferenceArray(long size) : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, IntPtr.Size, size)) { }
-		public Il2CppReferenceArray(T[] array) : this(array.Length)
+		public Il2CppReferenceArray(T[] array) : this((long)array.Length)
 		{
 			for (int i = 0; i < array.Length; i++) this[i] = array[i];
 		}
@@ -70,7 +70,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 	{
 		public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 		public Il2CppStructArray(long size) : base(NativeRuntime.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, sizeof(T), size)) { }
-		public Il2CppStructArray(T[] array) : this(array.Length)
+		public Il2CppStructArray(T[] array) : this((long)array.Length)
 		{
 			for (int i = 0; i < array.Length; i++) this[i] = array[i];
 		}
@@ -88,7 +88,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 	{
 		public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 		public Il2CppStringArray(long size) : base(NativeRuntime.NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, IntPtr.Size, size)) { }
-		public Il2CppStringArray(string[] array) : this(array.Length)
+		public Il2CppStringArray(string[] array) : this((long)array.Length)
 		{
 			for (int i = 0; i < array.Length; i++) this[i] = array[i];
 		}

@@ -139,6 +139,9 @@ namespace Il2CppInterop.Runtime
 				if (ClassesByManaged.TryGetValue(managed, out ClassInfo known)) return known.Ptr;
 			}
 			ClassInfo info = GetClass(managed.Assembly.GetName().Name + ".dll", managed.Namespace ?? "", managed.Name);
+			// A name already bound to another managed type (a script and a wrapper of the same name) gets a class of its own.
+			if (info.Managed != null && info.Managed != managed)
+				info = GetClass(managed.Assembly.GetName().Name + ".dll", managed.Namespace ?? "", managed.FullName);
 			BindManaged(info.Ptr, managed);
 			return info.Ptr;
 		}

@@ -32,6 +32,41 @@ public partial class EventNodeContextMenu : global::UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr__CreateNode_b__56_0_Private_Boolean_PortDefinition_0;
     private static readonly IntPtr NativeMethodInfoPtr__InitializeMenuStructure_b__42_0_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__InitializeMenuStructure_b__42_1_Private_Void_0;
+    // The class is looked up by name; its methods have no token in these files, so they are too.
+    static EventNodeContextMenu()
+    {
+        IntPtr klass = Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventNodeContextMenu");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Instance>k__BackingField");
+        NativeFieldInfoPtr_menuPanel = IL2CPP.GetIl2CppField(klass, "menuPanel");
+        NativeFieldInfoPtr_categoryItemPrefab = IL2CPP.GetIl2CppField(klass, "categoryItemPrefab");
+        NativeFieldInfoPtr_copyNodeButton = IL2CPP.GetIl2CppField(klass, "copyNodeButton");
+        NativeFieldInfoPtr_pasteNodeButton = IL2CPP.GetIl2CppField(klass, "pasteNodeButton");
+        NativeFieldInfoPtr_deleteNodeButton = IL2CPP.GetIl2CppField(klass, "deleteNodeButton");
+        NativeFieldInfoPtr_createGroupButton = IL2CPP.GetIl2CppField(klass, "createGroupButton");
+        NativeFieldInfoPtr_disbandGroupButton = IL2CPP.GetIl2CppField(klass, "disbandGroupButton");
+        NativeFieldInfoPtr_removeFromGroupButton = IL2CPP.GetIl2CppField(klass, "removeFromGroupButton");
+        NativeFieldInfoPtr_copyNodeButtonImage = IL2CPP.GetIl2CppField(klass, "copyNodeButtonImage");
+        NativeFieldInfoPtr_pasteNodeButtonImage = IL2CPP.GetIl2CppField(klass, "pasteNodeButtonImage");
+        NativeFieldInfoPtr_deleteNodeButtonImage = IL2CPP.GetIl2CppField(klass, "deleteNodeButtonImage");
+        NativeFieldInfoPtr_disabledColor = IL2CPP.GetIl2CppField(klass, "disabledColor");
+        NativeFieldInfoPtr_normalColor = IL2CPP.GetIl2CppField(klass, "normalColor");
+        NativeFieldInfoPtr_categoryScroll = IL2CPP.GetIl2CppField(klass, "categoryScroll");
+        NativeFieldInfoPtr_nodeScroll = IL2CPP.GetIl2CppField(klass, "nodeScroll");
+        NativeFieldInfoPtr_emptyCategoryHint = IL2CPP.GetIl2CppField(klass, "emptyCategoryHint");
+        NativeFieldInfoPtr_parentCanvas = IL2CPP.GetIl2CppField(klass, "parentCanvas");
+        NativeFieldInfoPtr_layoutAreaSize = IL2CPP.GetIl2CppField(klass, "layoutAreaSize");
+        NativeFieldInfoPtr_menuGap = IL2CPP.GetIl2CppField(klass, "menuGap");
+        NativeMethodInfoPtr_MakeScroll_Private_ScrollRect_RectTransform_0 = IL2CPP.GetIl2CppMethod(klass, false, "MakeScroll", "UnityEngine.UI.ScrollRect", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "LateUpdate", "System.Void");
+        NativeMethodInfoPtr_LayoutPanels_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "LayoutPanels", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__CanConnect_b__53_0_Private_Boolean_PortDefinition_0 = IL2CPP.GetIl2CppMethod(klass, false, "<CanConnect>b__53_0", "System.Boolean", "GameLevel.EventNodes.PortDefinition");
+        NativeMethodInfoPtr__CreateNode_b__56_0_Private_Boolean_PortDefinition_0 = IL2CPP.GetIl2CppMethod(klass, false, "<CreateNode>b__56_0", "System.Boolean", "GameLevel.EventNodes.PortDefinition");
+        NativeMethodInfoPtr__InitializeMenuStructure_b__42_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<InitializeMenuStructure>b__42_0", "System.Void");
+        NativeMethodInfoPtr__InitializeMenuStructure_b__42_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<InitializeMenuStructure>b__42_1", "System.Void");
+    }
+
     /// <summary>
     /// Static instance stored in a native static field, read and written through the runtime on
     /// every access rather than kept on the managed side.

@@ -127,6 +127,21 @@ namespace Il2CppGameLevel.EventNodes
 			private static readonly IntPtr NativeFieldInfoPtr_complete;
 			private static readonly IntPtr NativeFieldInfoPtr_iteration;
 			private static readonly IntPtr NativeFieldInfoPtr_timeout;
+			static __c__DisplayClass3_0()
+			{
+				Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "<>c__DisplayClass3_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr);
+				EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr_condition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr, "condition");
+				EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr, "node");
+				EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr_complete = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr, "complete");
+				EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr_iteration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr, "iteration");
+				EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr_timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeRuntime.__c__DisplayClass3_0>.NativeClassPtr, "timeout");
+			}
+
+			public __c__DisplayClass3_0(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// A null result means that no condition has been stored.
 			/// </summary>

@@ -30,5 +30,9 @@ public partial class RuntimeEventNodeEditor : global::UnityEngine.MonoBehaviour
 			__c__DisplayClass102_1.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass102_1>.NativeClassPtr, 100682481);
 			__c__DisplayClass102_1.NativeMethodInfoPtr__ShowTemplatePage_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass102_1>.NativeClassPtr, 100682482);
 		}
+
+		public __c__DisplayClass102_1(nint pointer): base(pointer)
+		{
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using Il2Cpp;
 using UnityEngine;
 
@@ -5,7 +6,8 @@ namespace Il2CppGameLevel.RogueShooting;
 
 /// <summary>
 /// A boss summoned at a position, in a state, at a size; summoning it (or promoting a zombie to it)
-/// spawns it for the run and starts its health progress.
+/// places it now, and on the next frame, when it has arrived, spawns it for the run and starts its
+/// health progress.
 /// </summary>
 public class ExaggeratedZombieBoss
 {
@@ -30,8 +32,14 @@ public class ExaggeratedZombieBoss
         summoned.transform.position = summoned.position;
         summoned.transform.localScale = (isTinyZombies ? scale / 2f : scale) * Vector3.one;
         if (zombie != null) Object.Destroy(zombie.gameObject);
+        ShootingManager.Instance.StartCoroutine(Arrive(summoned));
+        return summoned;
+    }
+
+    static IEnumerator Arrive(ZombieBoss summoned)
+    {
+        yield return null;
         ShootingManager.Instance.BossSpawn(summoned);
         ShootingManager.Instance.ProgressStart(summoned);
-        return summoned;
     }
 }

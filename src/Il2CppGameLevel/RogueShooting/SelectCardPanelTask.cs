@@ -4,7 +4,8 @@ using UnityEngine;
 namespace Il2CppGameLevel.RogueShooting;
 
 /// <summary>
-/// A card panel offering a number of different cards drawn from an id range (both ends included).
+/// A card panel offering a number of different cards drawn from an id range (both ends included);
+/// a count of 0 offers the whole range.
 /// </summary>
 public class SelectCardPanelTask
 {
@@ -18,7 +19,7 @@ public class SelectCardPanelTask
         SelectCardPanelTask task = new() { count = count, min = min, max = max };
         List<int> pool = new();
         for (int id = min; id <= max; id++) pool.Add(id);
-        while (task.cards.Count < count && pool.Count > 0)
+        while ((count == 0 || task.cards.Count < count) && pool.Count > 0)
         {
             int index = Random.Range(0, pool.Count);
             task.cards.Add(pool[index]);

@@ -1,0 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// Wraps a native AdvantureAward.
+/// </summary>
+public class AdvantureAward : Il2CppSystem.Object
+{
+	static AdvantureAward()
+	{
+		Il2CppClassPointerStore<AdvantureAward>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AdvantureAward");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AdvantureAward>.NativeClassPtr);
+	}
+
+	public AdvantureAward(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp;
+
+/// <summary>
+/// Wraps a native RandomZombie, the random zombie.
+/// </summary>
+public class RandomZombie : Zombie
+{
+	private static readonly IntPtr NativeMethodInfoPtr_RandomEvent_void_Zombie_0;
+
+	static RandomZombie()
+	{
+		Il2CppClassPointerStore<RandomZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RandomZombie");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RandomZombie>.NativeClassPtr);
+		NativeMethodInfoPtr_RandomEvent_void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RandomZombie>.NativeClassPtr, false, "RandomEvent", "System.Void", "Il2Cpp.Zombie");
+	}
+
+	public RandomZombie(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public virtual unsafe void RandomEvent(Zombie zombie)
+	{
+		IntPtr exc;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_RandomEvent_void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

@@ -1,0 +1,77 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("Runtime")]
+	public class ShootingTests
+	{
+		static string[] Run(params string[] args)
+		{
+			var output = new StringWriter();
+			Assert.Equal(0, Example.Program.Run(args, new StringReader(""), output));
+			return output.ToString().Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
+		}
+
+		static string Line(string[] lines, string start) => lines.Single(l => l.StartsWith(start));
+
+		// Job D: the luck roll (Awake) and Damage, which still holds after Start has cleared pendingStart.
+		[Theory]
+		[InlineData(0, "roll Unlucky: BasicDamage=22 Lucky=-2.2 LuckyMultiplier=2 SuperQualitative=False", "Damage=-48.4")]
+		[InlineData(1, "roll QUADRUPLE: BasicDamage=2.6 Lucky=0 LuckyMultiplier=8.5 SuperQualitative=False", "Damage=0")]
+		[InlineData(2, "roll BLIND SHOOTING: BasicDamage=2.2 Lucky=0.2 LuckyMultiplier=2.2 SuperQualitative=False", "Damage=0.44")]
+		[InlineData(3, "roll INCURABLE: BasicDamage=2.2 Lucky=0.2 LuckyMultiplier=2 SuperQualitative=False", "Damage=0.44")]
+		[InlineData(4, "roll LUCKY: BasicDamage=4.2 Lucky=5 LuckyMultiplier=3.5 SuperQualitative=False", "Damage=21")]
+		[InlineData(5, "roll LOW LOW: BasicDamage=78 Lucky=-68 LuckyMultiplier=2 SuperQualitative=False", "Damage=-5304")]
+		[InlineData(6, "roll HOPE: BasicDamage=-22 Lucky=0 LuckyMultiplier=3.5 SuperQualitative=False", "Damage=-0")]
+		[InlineData(7, "roll MINDLESS KILL: BasicDamage=0 Lucky=1 LuckyMultiplier=2.6 SuperQualitative=True", "Damage=0")]
+		[InlineData(8, "roll HOMEWORK: BasicDamage=16 Lucky=0.2 LuckyMultiplier=2.4 SuperQualitative=False", "Damage=3.2")]
+		[InlineData(9, "roll SMASH BROTHERS: BasicDamage=11.2 Lucky=1 LuckyMultiplier=1 SuperQualitative=False", "Damage=11.2")]
+		[InlineData(15, "roll SMASH BROTHERS: BasicDamage=11.2 Lucky=1 LuckyMultiplier=1 SuperQualitative=False", "Damage=11.2")]
+		public void LuckRollAndDamage(int roll, string rolled, string damage)
+		{
+			string[] lines = Run("shooting", "roll=" + roll);
+			Assert.Equal(rolled, lines[0]);
+			Assert.Contains("pendingStart=False", lines[1]);
+			Assert.Equal(damage, lines[2]);
+		}
+
+		// Job D: a saved run is loaded by Start; no save or a broken one falls back to a new run.
+		[Theory]
+		[InlineData("none", "start: round=0 map=0")]
+		[InlineData("broken", "start: round=0 map=0")]
+		[InlineData("H4sIAAAAAAAAA6pWMlGyqlYqyi/NS1GyMtBRyk0sULIy1FHKSS1LzQGLlGTmVUbl5yZlphYrWaUl5hSn6igVJyfmgLiGega1OkpmUPFaAAAAAP//AwD7y7+4TgAAAA==", "start: round=0 map=1")]
+		public void StartLoadsTheSavedRun(string save, string start)
+		{
+			Assert.StartsWith(start, Run("shooting", "seed=1", "save=" + save)[1]);
+		}
+
+		// Job D: every round advances; cards are offered, zombies summoned, and bosses come on their rounds.
+		[Fact]
+		public void RoundsOfferCardsAndBringBosses()
+		{
+			string[] lines = Run("shooting", "seed=2", "rounds=25");
+			Assert.Equal("round 0->1: cards none summoned zombie", Line(lines, "round 0->"));
+			Assert.Equal("round 1->2: cards [38]", Line(lines, "round 1->"));
+			Assert.Matches(@"^round 9->10: cards \[\d+,\d+\]$", Line(lines, "round 9->"));
+			Assert.Matches(@"^round 19->21: cards \[(12[2-5],?){4}\] summoned boss Zomboni$", Line(lines, "round 19->"));
+			Assert.Matches(@"^round 23->25: cards \[(12[2-5],?){4}\] summoned boss Boss2$", Line(lines, "round 23->"));
+			Assert.Equal(25, lines.Count(l => l.StartsWith("round ")));
+		}
+
+		// Job D: a summoned boss and a promoted zombie show the health bars until the boss is gone or
+		// its progress ends; the run is saved, loads back equal, and moves to the next map.
+		[Fact]
+		public void BossesSaveReloadAndNextMap()
+		{
+			string[] lines = Run("shooting", "seed=5", "rounds=2");
+			Assert.Equal("summon boss: levelType=BeiChuan roundProgress=3 totalRounds=3 scene=SnowScene summoned=2 grids normal=True health shown=True round=3 bars=shown/shown backers=True/True", Line(lines, "summon boss:"));
+			Assert.Equal("boss gone: bars=none/none backers=False/False", Line(lines, "boss gone:"));
+			Assert.Equal("promoted: FootballBoss x=3 zombie gone=True round=4 bars=shown/shown backers=True/True", Line(lines, "promoted:"));
+			Assert.Equal("progress end: bars=none/none backers=False/False", Line(lines, "progress end:"));
+			Assert.Equal("reload: round=4 map=0 level=0 tinyZombies=False scales=1 equal=True", Line(lines, "reload:"));
+			Assert.Equal("new map: round=0 map=1 level=0 tinyZombies=False scales=1 scene=RoguelikeChooseScene unlocks saved=True", Line(lines, "new map:"));
+		}
+	}
+}
