@@ -163,6 +163,10 @@ public class SeedLibrary : MonoBehaviour
 		NativeMethodInfoPtr_SetNormalCardsCallback_Private_Void_CardUI_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SeedLibrary>.NativeClassPtr, 100675783);
 	}
 
+	public SeedLibrary(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// CallerCount and CachedScanResults are metadata for the interop tooling. The call path does
 	/// not read them.

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using Il2Cpp;
+using Il2CppGameLevel.RogueShooting;
 
 namespace GameLevel.RogueShooting
 {

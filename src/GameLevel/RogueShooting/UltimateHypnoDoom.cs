@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UI;
+using Il2Cpp;
+using Il2CppGameLevel.RogueShooting;
+using Il2CppUI;
 
 namespace GameLevel.RogueShooting
 {
@@ -22,13 +24,13 @@ namespace GameLevel.RogueShooting
             }
         }
 
-        public override List<BaseBuff> Buffs
+        public override Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs
         {
             get
             {
                 // A new list is built on each read, so callers never share or change a stored buff
                 // list.
-                return new List<BaseBuff>
+                return new Il2CppSystem.Collections.Generic.List<BaseBuff>
                 {
                     new UltimateHypnoDoom.UniqueBuff(),
                     new UltimateHypnoDoom.SuperBuff()

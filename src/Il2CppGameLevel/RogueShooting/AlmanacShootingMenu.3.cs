@@ -136,13 +136,6 @@ namespace Il2CppGameLevel.RogueShooting
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
-        /// Wraps an existing native object without running any constructor. The pointer must refer
-        /// to a live object of this class or a subclass.
-        /// </summary>
-        public AlmanacShootingMenu(System.IntPtr pointer) : base(pointer)
-        {
-        }
-        /// <summary>
         /// Exposes a native reference field. Reads give null when it is unset, and writes store the
         /// native pointer of the value, or zero when the value is null.
         /// </summary>

@@ -4,7 +4,7 @@ namespace Il2CppGameLevel.RogueShooting
     /// Menu for the shooting-mode almanac. Fields are references assigned outside this class; the
     /// class itself holds no logic.
     /// </summary>
-    public class AlmanacShootingMenu : Il2Cpp.BaseMenu
+    public partial class AlmanacShootingMenu : Il2Cpp.BaseMenu
     {
         public UnityEngine.UI.ScrollRect routeScroll;
 

@@ -12,7 +12,7 @@ namespace Il2CppGameLevel.RogueShooting;
 /// Holds the almanac screen's browsing state; the class shows only fields and properties, so any
 /// behaviour comes from BaseMenu or outside code.
 /// </summary>
-public class AlmanacShootingMenu : BaseMenu
+public partial class AlmanacShootingMenu : BaseMenu
 {
     public TextMeshProUGUI categorySummary;
 

@@ -289,6 +289,10 @@ namespace Il2CppGameLevel.RogueShooting
                 }
             }
 
+            public __c__DisplayClass126_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CallerCount(0)]
             public unsafe bool _SelectExpertBuff_b__0(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacEntry entry)
             {

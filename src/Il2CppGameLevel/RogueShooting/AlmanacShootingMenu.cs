@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppGameLevel.RogueShooting
 {
-	public class AlmanacShootingMenu : BaseMenu
+	public partial class AlmanacShootingMenu : BaseMenu
 	{
 		/// <summary>
 		/// Wraps an existing native object at the given pointer. No native instance is created

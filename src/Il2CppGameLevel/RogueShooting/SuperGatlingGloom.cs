@@ -1,28 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using Il2Cpp;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using static Il2CppMono.Security.X509.X520;
-using Il2CppGameLogic;
-using LitJson;
-using DarkTonic.MasterAudio;
-using UnityEngine.SceneManagement;
-using Il2CppSystem.Text;
-using static UnityEngine.Analytics.IAnalytic;
 using Il2CppInterop.Runtime.Injection;
-using System.Runtime.CompilerServices;
-using static Il2CppSystem.Xml.Schema.FacetsChecker.FacetsCompiler;
-using static UnityEngine.RuleTile.TilingRuleOutput;
-using Newtonsoft.Json.Linq;
-using UnityEngine.Profiling;
-using static UnityEngine.Rendering.VirtualTexturing.Debugging;
-using Il2CppSpine;
-using Il2CppGameLevel.EngineExtension.t3Utils;
-using static Il2Cpp.SharePoster;
-using static Il2CppGameLevel.RogueShooting.SuperGatlingGloom;
 using Il2CppUI;
 
 namespace Il2CppGameLevel.RogueShooting;

@@ -1,0 +1,55 @@
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("Runtime")]
+	public class ClassesIOTests
+	{
+		static (int, string) Run(string args)
+		{
+			var output = new StringWriter();
+			int code = Example.Program.Run(args.Split(' '), new StringReader(""), output);
+			return (code, output.ToString().Replace("\r", ""));
+		}
+
+		// A4: LoonManager is registered with the runtime, `new` gives a live native object, LoonNutDic maps types to names.
+		[Fact]
+		public void LoonManagerIsInjectedAndMapsPlantTypesToNames()
+		{
+			var (code, text) = Run("loon PuffShroom=Loon1 Starfruit=Loon2");
+			Assert.Equal(0, code);
+			Assert.Contains("LoonManager registered: True, live native object: True, pool gives same wrapper: True", text);
+			Assert.Contains("LoonNutDic[PuffShroom] = Loon1\nLoonNutDic[Starfruit] = Loon2", text);
+		}
+
+		// A1-A3: an invest buff's native members answer; OnSelect gets the board, also through an InvestBuffData
+		// wrapper (the buff's override), and a buff without its own OnSelect reaches InvestBuffData's.
+		[Theory]
+		[InlineData("InvestBuffDataPublicStDeGeIngeOnStVoboBo10", "InvestBuffDataPublicStDeGeIngeOnStVoboBo10.OnSelect")]
+		[InlineData("InvestBuffDataPublicStDeGeIngeVoSt3", "InvestBuffData.OnSelect")]
+		public void InvestBuffReachesNativeBodiesWithTheBoard(string cls, string onSelect)
+		{
+			var (code, text) = Run($"invest {cls} type=Buff1003 description=Hold");
+			Assert.Equal(0, code);
+			Assert.Contains($"native {cls}._ctor\n", text);
+			Assert.Contains("GetBuffType -> Buff1003\n", text);
+			Assert.Contains("Description -> Hold\n", text);
+			string selected = $"native {onSelect}, board is the scene's: True\n";
+			Assert.Contains(selected + "through an InvestBuffData wrapper:\n" + selected, text);
+		}
+
+		// A native Nullable<PlantType> read as null and as a boxed value (the menu's getter), and the request's
+		// default target (no value) and a given one, as the native Begin received them.
+		[Theory]
+		[InlineData("target=none request=default", "none", "none")]
+		[InlineData("target=Starfruit request=PuffShroom", "Starfruit", "PuffShroom")]
+		public void NullablePlantTypeReadsWithAndWithoutValue(string args, string menu, string request)
+		{
+			var (code, text) = Run("maliang " + args);
+			Assert.Equal(0, code);
+			Assert.Contains($"menu TargetPlantType: {menu}\n", text);
+			Assert.Contains($"request targetPlantType: {request}\n", text);
+		}
+	}
+}
