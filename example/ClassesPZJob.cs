@@ -64,6 +64,7 @@ namespace Example
 			NativeRuntime.Register<TypeConfiguration>(100673984, (obj, a) => Static("toWater"));
 			NativeRuntime.Register<TypeConfiguration>(100673985, (obj, a) => Static("toLand"));
 			NativeRuntime.Register<TypeConfiguration>(100673991, (obj, a) => Static("snowPlants"));
+			var filled = new List<string>();
 			for (string line; (line = input.ReadLine()) != null;)
 			{
 				if (line.Trim().Length == 0) continue;
@@ -80,15 +81,20 @@ namespace Example
 					case "snowPlants": TypeConfiguration.snowPlants = Fill(TypeConfiguration.snowPlants, parts[1]); break;
 					default: throw new ArgumentException($"TypeConfiguration has no static group or map '{parts[0]}'.");
 				}
+				filled.Add(parts[0]);
 			}
-			output.WriteLine("plantGroups: " + Show(TypeConfiguration.plantGroups, v => Show(v)));
-			output.WriteLine("zombieGroups: " + Show(TypeConfiguration.zombieGroups, v => Show(v)));
-			output.WriteLine("plantLayers: " + Show(TypeConfiguration.plantLayers, v => v.ToString()));
-			output.WriteLine("zombieTypes: " + Show(TypeConfiguration.zombieTypes));
-			output.WriteLine("snowPlants: " + Show(TypeConfiguration.snowPlants));
-			output.WriteLine("toWater: " + Show(TypeConfiguration.toWater, v => v.ToString()));
-			output.WriteLine("toLand: " + Show(TypeConfiguration.toLand, v => v.ToString()));
-			output.WriteLine($"native ToWater is toWater: {ReferenceEquals(TypeConfiguration.ToWater, TypeConfiguration.toWater)}, ToLand is toLand: {ReferenceEquals(TypeConfiguration.ToLand, TypeConfiguration.toLand)}, GetSnowPlants is snowPlants: {ReferenceEquals(TypeConfiguration.GetSnowPlants(), TypeConfiguration.snowPlants)}");
+			// Each field named is read back through its static getter, and the native getter of it where there is one.
+			foreach (string field in filled.Distinct())
+				output.WriteLine(field + ": " + field switch
+				{
+					"plantGroups" => Show(TypeConfiguration.plantGroups, v => Show(v)),
+					"zombieGroups" => Show(TypeConfiguration.zombieGroups, v => Show(v)),
+					"plantLayers" => Show(TypeConfiguration.plantLayers, v => v.ToString()),
+					"zombieTypes" => Show(TypeConfiguration.zombieTypes),
+					"snowPlants" => Show(TypeConfiguration.snowPlants) + $", GetSnowPlants gives it: {ReferenceEquals(TypeConfiguration.GetSnowPlants(), TypeConfiguration.snowPlants)}",
+					"toWater" => Show(TypeConfiguration.toWater, v => v.ToString()) + $", ToWater gives it: {ReferenceEquals(TypeConfiguration.ToWater, TypeConfiguration.toWater)}",
+					_ => Show(TypeConfiguration.toLand, v => v.ToString()) + $", ToLand gives it: {ReferenceEquals(TypeConfiguration.ToLand, TypeConfiguration.toLand)}",
+				});
 			return 0;
 		}
 

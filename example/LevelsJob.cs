@@ -1,4 +1,6 @@
-// Jobs G and H (and F once the chest challenge is in the build).
+// Jobs F, G and H, and native hooks of the levels, place rules and web socket.
+//   chest ... (see Chest below): the chest challenge's card unlock and timed spawn.
+//   hooks / levelhooks: native hooks answered by bodies the example registers.
 //   online [server=URL] [name=..] [author=..] [data=..] [update=..]
 //     Upload, update and fetch a level and send a malformed body, against the level service at
 //     `server` (default: the level-service stand-in, started on 127.0.0.1 for the run), then wrap a
@@ -15,12 +17,14 @@ using System.Threading;
 using GameLevel.OnLine;
 using Il2Cpp;
 using Il2CppCysharp.Threading.Tasks;
+using Il2CppGameLevel;
 using Il2CppGameLevel.OnLine;
+using Il2CppGameLevel.Tower;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppNativeWebSocket;
 using Il2CppPlaceRule;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using LevelService;
 using Newtonsoft.Json;
 using UnityEngine;
@@ -175,6 +179,74 @@ namespace Example
 			var second = new PlantDataManager.PlantData(data.Pointer);
 			foreach (PropertyInfo property in typeof(PlantDataManager.PlantData).GetProperties().Where(p => p.DeclaringType == typeof(PlantDataManager.PlantData)))
 				output.WriteLine($"{property.Name} = {Members.Format(property.GetValue(second))}");
+			return 0;
+		}
+
+		// Job F: the chest challenge's card unlock and timed item spawn.
+		//   chest [show1=true] [show2=true] [show3=true] [level=ID] [cards=a,b] [frames=N]
+		//         [spawn=COUNT sun=VALUE columns=A-B rows=A-B type=N]
+		[Job("chest")]
+		public static int Chest(string[] args, TextReader input, TextWriter output)
+		{
+			var settings = Settings(args);
+			SaveUIManager.Instance = new SaveUIManager();
+			foreach (string flag in new[] { "show1", "show2", "show3" })
+				SaveUIManager.Instance.GetMstate(flag).state = settings.Get(flag, "false") == "true";
+			UnityEngine.Random.InitState(1);
+			var board = new GameObject("Board").AddComponent<Board>();
+			Board.Instance = board;
+			var level = new ChestChallenge { LevelId = settings.Get("level", null) };
+			level.CardsAvailable.AddRange(settings.Get("cards", "").Split(',', StringSplitOptions.RemoveEmptyEntries));
+			float start = Time.time;
+			// The game's native UnlockCard (token from ChestChallenge.cs) is the example's to answer.
+			NativeRuntime.Register<ChestChallenge>(100679628, (obj, a) =>
+			{
+				output.WriteLine($"after {Time.time - start:F2}s: unlocked {NativeRuntime.ReadString(*(IntPtr*)a)}");
+				return IntPtr.Zero;
+			});
+			const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+			if (!settings.TryGetValue("spawn", out string count))
+			{
+				typeof(ChestChallenge).GetMethod("SetupCardUnlockSystem", Private).Invoke(level, new object[] { board });
+				Engine.RunFrames(int.Parse(settings.Get("frames", "240")));
+				output.WriteLine("done");
+				return 0;
+			}
+			(int, int) Range(string text) { string[] ends = text.Split('-'); return (int.Parse(ends[0]), int.Parse(ends[1])); }
+			var task = (UniTask)typeof(ChestChallenge).GetMethod("SpawnItemsAsync", Private).Invoke(level, new object[]
+			{
+				int.Parse(settings.Get("sun", "25")), int.Parse(count), Range(settings.Get("columns", "0-8")), Range(settings.Get("rows", "0-4")),
+				(GridItemType)int.Parse(settings.Get("type", "0"))
+			});
+			for (int frame = 0, seen = 0; frame < int.Parse(settings.Get("frames", "1200")); frame++)
+			{
+				Engine.Frame();
+				for (; seen < board.transform.childCount; seen++)
+				{
+					Transform item = board.transform.GetChild(seen);
+					output.WriteLine($"after {Time.time - start:F2}s: spawned {item.gameObject.name} at ({item.localPosition.x}, {item.localPosition.y})");
+				}
+			}
+			output.WriteLine($"completed: {task.GetAwaiter().IsCompleted}, items: {board.transform.childCount}");
+			return 0;
+		}
+
+		// A level mode's native hooks, answered by bodies the example registers:
+		// NightSnow5.OnBoardStart(board) and TowerLevel2's BoardWaveAdd.
+		[Job("levelhooks")]
+		public static unsafe int LevelHooks(string[] args, TextReader input, TextWriter output)
+		{
+			var board = new GameObject("Board").AddComponent<Board>();
+			NightSnow5 level = null;
+			NativeRuntime.Register<NightSnow5>(100680044, (obj, a) =>
+			{
+				output.WriteLine($"native NightSnow5.OnBoardStart, on the level: {obj == level.Pointer}, board passed: {(IntPtr)a[0] == board.Pointer}");
+				return IntPtr.Zero;
+			});
+			NativeRuntime.Register<TowerLevelData>(100685266, (obj, a) => { output.WriteLine("native TowerLevelData.BoardWaveAdd on " + Il2CppObjectPool.Get<LevelData>(obj).GetType().Name); return IntPtr.Zero; });
+			level = new NightSnow5();
+			level.OnBoardStart(board);
+			new TowerLevel2().BoardWaveAdd();
 			return 0;
 		}
 

@@ -4,14 +4,21 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Il2Cpp;
 using Il2CppGameLevel.RogueShooting;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Random = UnityEngine.Random;
+using Bamboo = Il2CppGameLevel.RogueShooting.Bamboo;
+using SuperGatlingGloom = Il2CppGameLevel.RogueShooting.SuperGatlingGloom;
+using UltimateMelon = Il2CppGameLevel.RogueShooting.UltimateMelon;
 
 namespace Example
 {
-	public static class ShootingJob
+	public static unsafe class ShootingJob
 	{
 		/// <summary>
 		/// shooting [seed=N | roll=0..15] [save=none|broken|BASE64] [rounds=N]
@@ -78,6 +85,152 @@ namespace Example
 			finally
 			{
 				Destroy(scene);
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// shooting-buffs config=UltimateMelon|Bamboo|SuperGatlingGloom|UltimateHypnoDoom [wave=N] [take=I] [seed=N] [granted=Type,...] [draft=Type,...]
+		/// </summary>
+		[Job("shooting-buffs")]
+		public static int Buffs(string[] args, TextReader input, TextWriter output)
+		{
+			var options = args.Select(a => a.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
+			Seed(options);
+			var scene = new List<GameObject>();
+			try
+			{
+				// The game's native side: a buff may appear unless it says otherwise, and a native buff's
+				// title is its class's name.
+				NativeRuntime.Register<BaseBuff>("get_CanAppear", (obj, a) => NativeRuntime.Box(true));
+				NativeRuntime.Register<BaseBuff>("get_Title", (obj, a) => NativeRuntime.NewString(Il2CppObjectPool.Get<BaseBuff>(obj).GetType().Name));
+				ClassInjector.RegisterTypeInIl2Cpp<SuperGatlingGloom>();
+				ClassInjector.RegisterTypeInIl2Cpp<SuperGatlingGloom.SuperBuff>();
+				ClassInjector.RegisterTypeInIl2Cpp<SuperGatlingGloom.UniqueUpgrade>();
+				RogueShootingMgr.Instance.oXTecViyrbSXyHjFbMDeBAHGVt = new SuperGatlingGloom.SuperBuff();
+				RogueShootingMgr.Instance.BWUDuzJoOQSMictCuYWokgABHyfj = new SuperGatlingGloom.UniqueUpgrade();
+				RogueShootingMgr.Instance.cDwfXNZlkbpMvvvCfABrSnUwKPS = new DamageBuff(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DamageBuff>.NativeClassPtr));
+				RogueShootingMgr.Role_Dynamic_ = "Gatling";
+				GameLevel.RogueShooting.Config.configs = new()
+				{
+					{ PlantType.UltimateMelon, new UltimateMelon() },
+					{ PlantType.Bamboo, new Bamboo() },
+					{ PlantType.BigGatlingBulb_1, new SuperGatlingGloom() },
+					{ PlantType.UltimateHypnoDoom, new GameLevel.RogueShooting.UltimateHypnoDoom() }
+				};
+
+				// The battle: a board on its wave, four spots (one with a plant, one where nothing
+				// grows), a colossal melon on its own spot, the draft and the plants granted.
+				var main = new GameObject("MainManager");
+				main.AddComponent<MainManager>();
+				GameAPP.board = new GameObject("Board");
+				GameAPP.board.AddComponent<Board>().theWave = int.Parse(options.GetValueOrDefault("wave", "1"));
+				scene.AddRange(new[] { main, GameAPP.board });
+				PlantManager.plants.Clear();
+				PlantManager.colossalPlants.Clear();
+				PlantManager.battle = new();
+				GameLevel.RogueShooting.RogueController.roster.Clear();
+				Utils.shown.Clear();
+				foreach (string type in options.GetValueOrDefault("granted", "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+					PlantManager.battle.preGrantedPlantType.Add(Enum.Parse<PlantType>(type));
+				foreach (string type in options.GetValueOrDefault("draft", "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+					PlantManager.battle.draftChoices.Add(Enum.Parse<PlantType>(type));
+				for (int i = 0; i < 5; i++)
+				{
+					var landObject = new GameObject("Land" + i);
+					scene.Add(landObject);
+					PlantLand land = landObject.AddComponent<PlantLand>();
+					land.col = landObject.AddComponent<BoxCollider2D>();
+					land.AppearWeight = i == 2 ? 0f : 1f;
+					land.IsShore = i == 1;
+					if (i >= 3)
+					{
+						PlantType type = i == 3 ? PlantType.Squash : PlantType.UltimateMelon;
+						MapController.AddPlantToLand(type, MapController.PlantWithColliderData(type, landObject.transform, true));
+					}
+				}
+				PlantManager.colossalPlants.Add(PlantLand.mPlantOnLand[4].Plant);
+				foreach (Plant plant in PlantManager.plants)
+				{
+					plant.ThrowType = 8;
+					plant.canSleep = true;
+				}
+
+				PlantType configType = Enum.Parse<PlantType>(options.GetValueOrDefault("config", "UltimateMelon") switch { "SuperGatlingGloom" => "BigGatlingBulb_1", var name => name });
+				BaseConfig config = GameLevel.RogueShooting.Config.configs[configType];
+				output.WriteLine($"config {config.GetType().Name}: plant={config.PlantType} role={config.Role}");
+				var buffs = config.Buffs;
+				for (int i = 0; i < buffs.Count; i++)
+				{
+					BaseBuff buff = buffs[i];
+					output.WriteLine($"buff {i} {buff.GetType().Name}: title={buff.Title} description={buff.Description} rarity={buff.Rarity} max={buff.MaxCount} weight={F(buff.AppearWeight)} canAppear={buff.CanAppear}");
+				}
+
+				if (options.TryGetValue("take", out string take))
+				{
+					buffs[int.Parse(take)].OnGet();
+					output.WriteLine($"took {take}: {BattleState()}");
+				}
+				Plant reinforced = PlantLand.mPlantOnLand[3].Plant;
+				config.ReinforcePlant(reinforced);
+				output.WriteLine($"reinforced {reinforced.thePlantType}: throwHeight={F(reinforced.throwHeight)} throwType={reinforced.ThrowType} canSleep={reinforced.canSleep}");
+			}
+			finally
+			{
+				Destroy(scene);
+			}
+			return 0;
+		}
+
+		static string BattleState()
+		{
+			string lands = string.Join(" ", PlantLand.mPlantOnLand.Select(l => l.Plant == null ? "empty" : l.Plant.thePlantType + (l.Plant is PresentPlant p && p.barrel.activeInHierarchy ? "(barrel)" : "")));
+			string plants = string.Join(" ", PlantManager.plants.Select(p => $"{p.thePlantType}:size={F(p.transform.localScale.x)},throw={p.ThrowType},speed={F(p.throwSpeed)}"));
+			string roster = string.Join(" ", GameLevel.RogueShooting.RogueController.roster.Select(p => p.type + "*" + p.star));
+			string saved = string.Join(" ", MainManager.instance.serializedGameData.plants.Select(p => p.type.ToString()));
+			string shown = string.Join(" ", Utils.shown.Select(t => t.title + ":" + t.text));
+			return $"lands=[{lands}] plants=[{plants}] roster=[{roster}] saved=[{saved}] shown=[{shown}]";
+		}
+
+		/// <summary>
+		/// shooting-curses: every debuff and curse class is created, and its Description and
+		/// OnSelect(board) reach the native bodies registered here.
+		/// </summary>
+		[Job("shooting-curses")]
+		public static int Curses(string[] args, TextReader input, TextWriter output)
+		{
+			const BindingFlags statics = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
+			var boardObject = new GameObject("Board");
+			Board board = boardObject.AddComponent<Board>();
+			try
+			{
+				var types = typeof(ShootingManager).Assembly.GetTypes()
+					.Where(t => !t.IsAbstract && (t.Namespace ?? "").StartsWith("Il2CppGameLevel.RogueShooting")
+						&& (typeof(Il2Cpp.BaseDebuff).IsAssignableFrom(t) || typeof(Il2CppGameLevel.RogueShooting.CurseBuffs.BaseCurse).IsAssignableFrom(t)))
+					.OrderBy(t => t.FullName);
+				foreach (Type type in types)
+				{
+					string selected = "none";
+					if (type.GetField("NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0", statics)?.GetValue(null) is IntPtr description)
+						NativeRuntime.Register(description, (obj, a) => NativeRuntime.NewString("native " + type.Name + ".Description"));
+					bool hasSelect = type.GetField("NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0", statics)?.GetValue(null) is IntPtr onSelect;
+					if (hasSelect)
+						NativeRuntime.Register((IntPtr)type.GetField("NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0", statics).GetValue(null), (obj, a) =>
+						{
+							selected = *(IntPtr*)a == board.Pointer ? "board" : "other";
+							return IntPtr.Zero;
+						});
+					object buff = type.GetConstructor(Type.EmptyTypes) != null
+						? Activator.CreateInstance(type)
+						: Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(NativeRuntime.ClassPointerOf(type)));
+					string text = (string)type.GetProperty("Description").GetValue(buff);
+					if (hasSelect) type.GetMethod("OnSelect", new[] { typeof(Board) }).Invoke(buff, new object[] { board });
+					output.WriteLine($"{type.Name}: description={text} onSelect={(hasSelect ? selected : "-")}");
+				}
+			}
+			finally
+			{
+				UnityEngine.Object.Destroy(boardObject);
 			}
 			return 0;
 		}

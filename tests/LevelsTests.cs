@@ -58,5 +58,38 @@ namespace Tests
 			Assert.Equal("native CreateInstance(ws://127.0.0.1:9/)\nafter adding: 4 handlers\n  open\n  message of 3 bytes\n  error: refused\n  close: 1000\n"
 				+ "after removing: 0 handlers\nnative PlaceManager.Reset\n", text);
 		}
+
+		// F: after the 3 s + 0.5 s waits the cards unlock when a saved show flag is off; a custom ("#(")
+		// level ignores the third flag, and a level with no id unlocks nothing.
+		[Theory]
+		[InlineData("show1=true show2=true show3=false level=L1", true)]
+		[InlineData("show1=true show2=true show3=false level=#(L1", false)]
+		[InlineData("show1=false show2=true show3=true level=#(L1", true)]
+		[InlineData("show1=true show2=true show3=true level=L1", false)]
+		[InlineData("show1=false show2=false show3=false", false)]
+		public void ChestCardsUnlockByFlagsAndLevelId(string flags, bool unlocked)
+		{
+			var (code, text) = Run(("chest cards=a,b " + flags).Split(' '));
+			Assert.Equal(0, code);
+			Assert.Equal(unlocked ? "after 3.50s: unlocked a\nafter 3.50s: unlocked b\ndone\n" : "done\n", text);
+		}
+
+		// F: SpawnItemsAsync spawns one item every 2 s, with its sun value, within the given ranges.
+		[Fact]
+		public void ChestSpawnsItemsOverFrames()
+		{
+			var (code, text) = Run("chest", "spawn=3", "sun=50", "columns=2-4", "rows=1-1", "type=2", "frames=400");
+			Assert.Equal(0, code);
+			Assert.Matches(@"^after 2\.00s: spawned 2:50 at \([2-4], 1\)\nafter 4\.00s: spawned 2:50 at \([2-4], 1\)\nafter 6\.00s: spawned 2:50 at \([2-4], 1\)\ncompleted: True, items: 3\n$", text);
+		}
+
+		// A level mode's hooks reach the native bodies the example registers.
+		[Fact]
+		public void LevelHooksReachNativeBodies()
+		{
+			var (code, text) = Run("levelhooks");
+			Assert.Equal(0, code);
+			Assert.Equal("native NightSnow5.OnBoardStart, on the level: True, board passed: True\nnative TowerLevelData.BoardWaveAdd on TowerLevel2\n", text);
+		}
 	}
 }

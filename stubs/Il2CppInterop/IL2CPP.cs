@@ -111,7 +111,7 @@ namespace Il2CppInterop.Runtime
 					TypeCode.Int64 => "Int64", TypeCode.UInt64 => "UInt64", TypeCode.Single => "Single", TypeCode.Double => "Double",
 					TypeCode.String => "String", _ => t == typeof(object) ? "Object" : t.Name
 				});
-			else if (t.Assembly == typeof(IL2CPP).Assembly && !t.IsGenericType)
+			else if (t.Assembly == typeof(IL2CPP).Assembly)
 				// The stand-in libraries' own classes (engine, mscorlib) are known to the runtime by their names.
 				NativeClassPtr = NativeRuntime.ClassOf(t);
 		}

@@ -236,17 +236,27 @@ namespace Il2CppInterop.Runtime
 		// The native field's size, read off the wrapper member of the same (identifier-safe) name where there is one.
 		static int FieldSize(FieldInfo field)
 		{
-			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase | BindingFlags.DeclaredOnly;
-			string name = System.Text.RegularExpressions.Regex.Replace(field.Name, "[^A-Za-z0-9_]", "_");
+			string safe = System.Text.RegularExpressions.Regex.Replace(field.Name, "[^A-Za-z0-9_]", "_");
 			for (Type t = field.Owner.Managed; t != null; t = t.BaseType)
-			{
-				Type member = t.GetProperty(field.Name, all)?.PropertyType ?? t.GetProperty(name, all)?.PropertyType;
-				if (member == null && (t.GetField(field.Name, all) ?? t.GetField(name, all)) is System.Reflection.FieldInfo f && f.FieldType != typeof(IntPtr))
-					member = f.FieldType;
-				if (member != null) return member.IsValueType ? Math.Max(SizeOf(member), 1) : IntPtr.Size;
-			}
+				foreach (bool ignoreCase in new[] { false, true })
+					foreach (string name in new[] { field.Name, safe })
+					{
+						Type member = MemberType(t, name, ignoreCase);
+						if (member != null) return member.IsValueType ? Math.Max(SizeOf(member), 1) : IntPtr.Size;
+					}
 			// Unknown: a pointer-sized slot, the most common kind.
 			return IntPtr.Size;
+		}
+
+		static Type MemberType(Type t, string name, bool ignoreCase)
+		{
+			BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly | (ignoreCase ? BindingFlags.IgnoreCase : 0);
+			try
+			{
+				if (t.GetProperty(name, all) is PropertyInfo p) return p.PropertyType;
+				return t.GetField(name, all) is System.Reflection.FieldInfo f && f.FieldType != typeof(IntPtr) ? f.FieldType : null;
+			}
+			catch (AmbiguousMatchException) { return null; }
 		}
 
 		internal static int SizeOf(Type t)

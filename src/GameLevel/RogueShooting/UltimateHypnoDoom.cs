@@ -76,7 +76,7 @@ namespace GameLevel.RogueShooting
             {
                 get
                 {
-                    return Quality.Rare;
+                    return Quality.gold;
                 }
             }
 
@@ -136,7 +136,7 @@ namespace GameLevel.RogueShooting
             {
                 get
                 {
-                    return Quality.Epic;
+                    return Quality.diamond;
                 }
             }
 

@@ -11,6 +11,8 @@ public class MainManager : MonoBehaviour
 {
     public static MainManager instance;
 
+    public static MainManager Base => instance;
+
     /// <summary>
     /// What OnSaveData last wrote, kept across scenes and managers.
     /// </summary>
@@ -23,10 +25,21 @@ public class MainManager : MonoBehaviour
     public int roundProgress;
     public AudioSource zombieHighPriorityAudioSource;
     public readonly List<int> playedAudio = new();
+    public SerializedGameData serializedGameData = new();
 
     public void Awake() => instance = this;
 
     public void PlayAudio(int audio) => playedAudio.Add(audio);
 
     public void OnSaveData() => Saved = defaultSaveData;
+
+    /// <summary>
+    /// The plants the player owns, as saved.
+    /// </summary>
+    public class SerializedGameData
+    {
+        public readonly List<(PlantType type, int level, int count, bool unlocked)> plants = new();
+
+        public void AddPlant(PlantType type, int level, int count, bool unlocked) => plants.Add((type, level, count, unlocked));
+    }
 }

@@ -4,6 +4,7 @@ using Il2Cpp;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppUI;
+using static Il2CppGameLevel.RogueShooting.RogueShootingMgr;
 
 namespace Il2CppGameLevel.RogueShooting;
 

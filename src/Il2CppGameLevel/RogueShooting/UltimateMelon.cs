@@ -11,7 +11,7 @@ public class UltimateMelon : BaseConfig
 
     public override PlantType PlantType => PlantType.UltimateMelon;
 
-    public override Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs => CB<UniqueUpgrade>(new SuperUpgrade());
+    public override Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs => new() { new UniqueUpgrade(), new SuperUpgrade() };
 
     public override void ReinforcePlant(Plant plant)
     {
@@ -52,15 +52,18 @@ public class UltimateMelon : BaseConfig
                 // zero-weight spots are left alone.
                 if (plantLand.Plant==null&&plantLand.AppearWeight>0)
                 {
-                    PlantType playType = keyValues.Keys.GetRandom();
+                    List<PlantType> candidates = new(keyValues.Keys);
+                    PlantType playType = default;
                     // Redraw until the plant fits the spot: a floating plant is refused on a spot
                     // whose type isn't floating unless the spot is shore, and also on a spot whose
                     // type is floating. Plants already offered in the draft or pre-granted are
-                    // refused on any spot.
-                    while ((MapController.IsFloatingPlant(playType)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || dictionary.ContainsKey(playType))
+                    // refused on any spot. A refused plant is dropped from this spot's draw, and a
+                    // spot that no plant fits stays empty.
+                    while (candidates.Count > 0 && ((MapController.IsFloatingPlant(playType = candidates.GetRandom())&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || dictionary.ContainsKey(playType)))
                     {
-                        playType = keyValues.Keys.GetRandom();
+                        candidates.Remove(playType);
                     }
+                    if (candidates.Count == 0) continue;
 
                     plantLand.CancelCacheBufferPlant();
                     Plant plant=MapController.PlantWithColliderData(playType, plantLand.transform, plantLand.col.enabled);
@@ -82,7 +85,7 @@ public class UltimateMelon : BaseConfig
             }
         }
 
-        public override Quality Rarity => Quality.Gold;
+        public override Quality Rarity => Quality.gold;
     }
 
     public class SuperUpgrade : BaseBuff
@@ -93,7 +96,7 @@ public class UltimateMelon : BaseConfig
 
         public override string Description => Language.Get("UltimateMelonP2_2");
 
-        public override Quality Rarity => Quality.Diamond;
+        public override Quality Rarity => Quality.diamond;
 
         public override int MaxCount => 1;
 
@@ -103,7 +106,7 @@ public class UltimateMelon : BaseConfig
         {
             get
             {
-                int n = GameAPP.board.GetComponent<Board>().wave;
+                int n = GameAPP.board.GetComponent<Board>().theWave;
 
                 // Offered only on waves that aren't a multiple of 5 and are below 50. For example,
                 // wave 12 qualifies, while waves 15 and 50 don't.
