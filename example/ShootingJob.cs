@@ -1,5 +1,6 @@
 // Jobs D and E: a shooting run (luck roll, saved run, rounds with cards and bosses, promotion to
-// boss, save and reload, next map) and the shooting configs' buffs, on a scene the example builds.
+// boss, save and reload, next map), the shooting configs' buffs, and the debuffs' and curses' native
+// bodies, on a scene the example builds.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -73,5 +73,54 @@ namespace Tests
 			Assert.Equal("reload: round=4 map=0 level=0 tinyZombies=False scales=1 equal=True", Line(lines, "reload:"));
 			Assert.Equal("new map: round=0 map=1 level=0 tinyZombies=False scales=1 scene=RoguelikeChooseScene unlocks saved=True", Line(lines, "new map:"));
 		}
+
+		const string AllButKelp = "Present,PuffShroom,ScaredyShroom,FumeShroom,Bloomerang,BlackPepper,WaterPepper,Starfruit,Coconut,DoublePlant,PhosphorFlower,Imitater,SpikeRock,Squash,CaliforniaPoppy,MiracleGourd,CrystalSnowPea";
+
+		// Job E: each config's buffs are offered, one is taken, and the config reinforces a plant.
+		[Theory]
+		[InlineData("UltimateMelon", "0", @"^took 0: lands=\[\w+ \w+ empty Squash UltimateMelon\] .* shown=\[Reinforcement:UltimateMelon\]$", "throwHeight=0 throwType=8 canSleep=True")]
+		[InlineData("UltimateMelon", "1", @"UltimateMelon:size=2,", "throwHeight=0 throwType=8 canSleep=True")]
+		[InlineData("Bamboo", "0", @"^took 0: lands=\[empty empty empty Squash UltimateMelon\]", "throwHeight=0 throwType=8 canSleep=False")]
+		[InlineData("SuperGatlingGloom", "1", @"saved=\[GatlingGlooms_4\]", "throwHeight=0 throwType=8 canSleep=True")]
+		[InlineData("UltimateHypnoDoom", "0", @"plants=\[Squash:size=1,throw=10,speed=28 UltimateMelon:size=1,throw=10,speed=28\]", "throwHeight=99 throwType=3 canSleep=True")]
+		[InlineData("UltimateHypnoDoom", "1", @"roster=\[UltimateHypnoDoom\*1\]", "throwHeight=99 throwType=3 canSleep=True")]
+		public void ConfigBuffsAreTakenAndPlantsReinforced(string config, string take, string took, string reinforced)
+		{
+			string[] lines = Run("shooting-buffs", "config=" + config, "take=" + take, "wave=12", "seed=1");
+			Assert.StartsWith("config " + config + ": ", lines[0]);
+			Assert.Contains(lines, l => l.StartsWith("buff 1 "));
+			Assert.Matches(took, Line(lines, "took "));
+			Assert.EndsWith(reinforced, Line(lines, "reinforced Squash:"));
+		}
+
+		// Job E: the melon's super upgrade is offered below wave 50 except on multiples of 5.
+		[Theory]
+		[InlineData(12, true)]
+		[InlineData(15, false)]
+		[InlineData(49, true)]
+		[InlineData(50, false)]
+		public void SuperUpgradeAppearsOnItsWaves(int wave, bool appears)
+		{
+			Assert.EndsWith("canAppear=" + appears, Line(Run("shooting-buffs", "config=UltimateMelon", "wave=" + wave), "buff 1 SuperUpgrade:"));
+		}
+
+		// Job E: refused plants drop out of a spot's draw; a floating plant fits only the shore, and a
+		// spot no plant fits stays empty.
+		[Theory]
+		[InlineData(AllButKelp + ",TanglerKelp", "lands=[empty empty empty Squash UltimateMelon]")]
+		[InlineData(AllButKelp, "lands=[empty TanglerKelp empty Squash UltimateMelon]")]
+		public void RefusedPlantsAreDropped(string granted, string lands)
+		{
+			Assert.Contains(lands, Line(Run("shooting-buffs", "config=UltimateMelon", "take=0", "granted=" + granted), "took 0:"));
+		}
+
+		// Job E: every debuff and curse answers Description and OnSelect(board) from its native body.
+		[Fact]
+		public void DebuffsAndCursesReachNativeBodies()
+		{
+			string[] lines = Run("shooting-curses").Where(l => l.Length > 0).ToArray();
+			Assert.Equal(38, lines.Length);
+			Assert.All(lines, l => Assert.Matches(@"^(\w+): description=native \1\.Description onSelect=(board|-)$", l));
+		}
 	}
 }

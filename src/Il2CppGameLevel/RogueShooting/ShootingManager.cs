@@ -152,7 +152,7 @@ public partial class ShootingManager : MonoBehaviour
         bool flag2 = Data.round >= 16;
         bool flag = Data.round >= 8;
         // Rounds that are multiples of 4, and every round from 16 on, take the boss-and-card
-        // branch; other rounds below 16 only offer a card panel and save.
+        // branch; other rounds below 16 only offer a card panel, advance and save.
         if (Data.round % 4 == 0 || flag2 || flag3)
         {
             // At round 64 or later nothing advances, so the round counter stops growing and no
