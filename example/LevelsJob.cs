@@ -231,8 +231,8 @@ namespace Example
 			return 0;
 		}
 
-		// A level mode's native hooks, answered by bodies the example registers:
-		// NightSnow5.OnBoardStart(board) and TowerLevel2's BoardWaveAdd.
+		// A level mode's native hooks and a place rule, answered by bodies the example registers:
+		// NightSnow5.OnBoardStart(board), TowerLevel2's BoardWaveAdd, DoubleBoxPlacement.HasPlant(grid).
 		[Job("levelhooks")]
 		public static unsafe int LevelHooks(string[] args, TextReader input, TextWriter output)
 		{
@@ -244,9 +244,12 @@ namespace Example
 				return IntPtr.Zero;
 			});
 			NativeRuntime.Register<TowerLevelData>(100685266, (obj, a) => { output.WriteLine("native TowerLevelData.BoardWaveAdd on " + Il2CppObjectPool.Get<LevelData>(obj).GetType().Name); return IntPtr.Zero; });
+			NativeRuntime.Register<DoubleBoxPlacement>(100678057, (obj, a) => NativeRuntime.Box((IntPtr)a[0] != IntPtr.Zero));
 			level = new NightSnow5();
 			level.OnBoardStart(board);
 			new TowerLevel2().BoardWaveAdd();
+			var grid = new BoardGrid(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoardGrid>.NativeClassPtr));
+			output.WriteLine($"HasPlant(grid) -> {DoubleBoxPlacement.HasPlant(grid)}, HasPlant(null) -> {DoubleBoxPlacement.HasPlant(null)}");
 			return 0;
 		}
 

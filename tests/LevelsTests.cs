@@ -83,13 +83,14 @@ namespace Tests
 			Assert.Matches(@"^after 2\.00s: spawned 2:50 at \([2-4], 1\)\nafter 4\.00s: spawned 2:50 at \([2-4], 1\)\nafter 6\.00s: spawned 2:50 at \([2-4], 1\)\ncompleted: True, items: 3\n$", text);
 		}
 
-		// A level mode's hooks reach the native bodies the example registers.
+		// A level mode's hooks and a place rule reach the native bodies the example registers.
 		[Fact]
 		public void LevelHooksReachNativeBodies()
 		{
 			var (code, text) = Run("levelhooks");
 			Assert.Equal(0, code);
-			Assert.Equal("native NightSnow5.OnBoardStart, on the level: True, board passed: True\nnative TowerLevelData.BoardWaveAdd on TowerLevel2\n", text);
+			Assert.Equal("native NightSnow5.OnBoardStart, on the level: True, board passed: True\nnative TowerLevelData.BoardWaveAdd on TowerLevel2\n"
+				+ "HasPlant(grid) -> True, HasPlant(null) -> False\n", text);
 		}
 	}
 }
