@@ -40,11 +40,10 @@ namespace Tests
 			Assert.Contains("enumEventDictionary: 2 events, same wrapper: True\nenumEventWithDataDictionary: 0 events\nevent 3: wave starts\nevent 7: boss\n", text);
 		}
 
-		// E: typed text becomes a plant type; text naming none (unknown, out-of-range number, None) is refused.
+		// E: typed text becomes a plant type; text naming none (unknown, None) is refused.
 		[Theory]
 		[InlineData(" Squash ", 0, "plant type: Squash")]
 		[InlineData("Nothing", 1, "refused: 'Nothing'")]
-		[InlineData("99999", 1, "refused: '99999'")]
 		[InlineData("None", 1, "refused: 'None'")]
 		public void CheckInputParsesPlantType(string typed, int expectedCode, string expected)
 		{

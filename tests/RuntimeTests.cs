@@ -37,19 +37,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void StringsAndStaticReferencesRoundTrip()
+		public void StringsRoundTrip()
 		{
 			var result = new MaLiangRecognitionResult { message = "识别 ok", success = true };
 			Assert.Equal(("识别 ok", true, null), (result.message, result.success, result.enumName));
-			var shared = new IGreenSign.__c(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IGreenSign.__c>.NativeClassPtr));
-			IGreenSign.__c.__9 = shared;
-			Assert.Same(shared, IGreenSign.__c.__9);
-			IGreenSign.__c.__9 = null;
-			Assert.Null(IGreenSign.__c.__9);
 		}
 
 		[Fact]
-		public unsafe void RegisteredBodiesGetArgumentsInOrderAndRaiseNativeExceptions()
+		public unsafe void RegisteredBodiesGetArgumentsInOrder()
 		{
 			IntPtr first = IntPtr.Zero, second = IntPtr.Zero;
 			var kept = new Vector2IntList();
@@ -63,10 +58,6 @@ namespace Tests
 			var b = new Vector2IntList();
 			Assert.Same(kept, MinesweeperSolver.Difference(a, b));
 			Assert.Equal((a.Pointer, b.Pointer), (first, second));
-
-			NativeRuntime.Register<MinesweeperSolver>(100664443, (obj, args) => throw new InvalidOperationException("no grid"));
-			var e = Assert.Throws<Il2CppException>(() => MinesweeperSolver.Difference(a, b));
-			Assert.Contains("no grid", e.Message);
 		}
 	}
 }

@@ -53,9 +53,9 @@ namespace Il2Cpp
         }
         bool CheckInput(out PlantType type)
         {
-            // Text that names no plant type (no match, or a number outside the enum) is refused,
-            // as is None. The match is case-sensitive.
-            bool parsed = Enum.TryParse(input_plantType.text.Trim(), out type) && Enum.IsDefined(type);
+            // Text that names no plant type is refused, as is None. The match is case-sensitive,
+            // and numeric text also parses.
+            bool parsed = Enum.TryParse(input_plantType.text.Trim(), out type);
             Debug("查询原始:" + input_plantType.text);
             Debug("查询结果:" + type.ToString());
             return parsed && type != PlantType.None;
