@@ -1,5 +1,5 @@
-// Job I: a scene holding a Board; counters, timers and native fields set from the command line
-// (name=value), then read back through another wrapper of the same native object.
+// Job I: a scene holding a Board; counters, timers, native fields and tags set from the command line
+// (name=value, tag.<field>=value), then read back through another wrapper of the same native object.
 using System;
 using System.IO;
 using System.Reflection;
@@ -17,14 +17,24 @@ namespace Example
 			var scene = new GameObject("Board");
 			Board board = scene.AddComponent<Board>();
 			foreach (string assignment in args)
-				Members.Set(board, assignment);
+				if (assignment.StartsWith("tag."))
+				{
+					// The tags are a struct: set the field on a boxed copy, then store the copy back.
+					object tag = board.boardTag;
+					string[] parts = assignment[4..].Split('=', 2);
+					FieldInfo field = typeof(Board.BoardTag).GetField(parts[0]);
+					field.SetValue(tag, Members.Parse(field.FieldType, parts[1]));
+					board.boardTag = (Board.BoardTag)tag;
+				}
+				else Members.Set(board, assignment);
 			// The native fields are read through a fresh wrapper, the managed counters through the pool.
 			var second = new Board(board.Pointer);
 			Board pooled = Il2CppObjectPool.Get<Board>(board.Pointer);
 			foreach (string assignment in args)
 			{
 				string name = assignment.Split('=')[0];
-				object value = Members.Get(Members.IsNative(typeof(Board), name) ? second : pooled, name);
+				object value = name.StartsWith("tag.") ? typeof(Board.BoardTag).GetField(name[4..]).GetValue(second.boardTag)
+					: Members.Get(Members.IsNative(typeof(Board), name) ? second : pooled, name);
 				output.WriteLine($"{name} = {Members.Format(value)}");
 			}
 			return 0;

@@ -45,8 +45,8 @@ namespace Example
 		{
 			Type type = typeof(InvestBuffData).Assembly.GetType("Il2Cpp." + args[0]);
 			if (type == null || !type.IsSubclassOf(typeof(InvestBuffData))) throw new ArgumentException($"No invest buff class '{args[0]}'.");
-			InvestBuff buffType = Enum.Parse<InvestBuff>(Option(args, "type") ?? "Buff0");
-			string description = Option(args, "description") ?? "";
+			InvestBuff buffType = Enum.Parse<InvestBuff>(WrapperJob.Option(args, "type") ?? "Buff0");
+			string description = WrapperJob.Option(args, "description") ?? "";
 			Board board = new GameObject("Board").AddComponent<Board>();
 
 			Answer(type, "_ctor", name => (obj, a) => { output.WriteLine($"native {name}"); return IntPtr.Zero; });
@@ -72,7 +72,7 @@ namespace Example
 		[Job("maliang")]
 		public static int MaLiang(string[] args, TextReader input, TextWriter output)
 		{
-			string target = Option(args, "target") ?? "none", requested = Option(args, "request") ?? "default";
+			string target = WrapperJob.Option(args, "target") ?? "none", requested = WrapperJob.Option(args, "request") ?? "default";
 			MaLiangMenu menu = new GameObject("MaLiangMenu").AddComponent<MaLiangMenu>();
 			Answer(typeof(MaLiangMenu), "get_TargetPlantType", name => (obj, a) =>
 				target == "none" ? IntPtr.Zero : NativeRuntime.Box(Enum.Parse<PlantType>(target)));
@@ -95,9 +95,6 @@ namespace Example
 		}
 
 		static string Format(Il2CppSystem.Nullable<PlantType> value) => value.HasValue ? value.Value.ToString() : "none";
-
-		static string Option(string[] args, string name) =>
-			args.FirstOrDefault(a => a.StartsWith(name + "="))?.Substring(name.Length + 1);
 
 		// Registers the native body for the method handle the wrapper of `type` (or its nearest base declaring
 		// one) uses; the bases' handles of that method get it as the override for the class of `type`.

@@ -2,7 +2,7 @@
 // Bullet wrapper; TypeConfiguration's static groups and maps are filled and read back; a subclass
 // holding handles of the same names as its base calls its own native methods, the base its own.
 //   weapon <Weapon_x> [type=<n>] [shots=<k>]
-//   types            (stdin: "<field> <key>=<a>,<b>" for groups and maps, "<field> <a>,<b>" for sets)
+//   types            (stdin: "<field> <key>=<a>,<b>" for groups and maps, "<field> <a>,<b>" for sets, "ParseEnum <PlantType>")
 //   subclass <Class> call=<Method>
 using System;
 using System.Collections.Generic;
@@ -26,24 +26,25 @@ namespace Example
 		{
 			Type type = typeof(PlayerWeapon).Assembly.GetType("Il2Cpp." + args[0]);
 			if (type == null || !type.IsSubclassOf(typeof(PlayerWeapon))) throw new ArgumentException($"No player weapon '{args[0]}'.");
-			int bulletType = int.Parse(Option(args, "type") ?? "0"), shots = int.Parse(Option(args, "shots") ?? "1");
+			int bulletType = int.Parse(WrapperJob.Option(args, "type") ?? "0"), shots = int.Parse(WrapperJob.Option(args, "shots") ?? "1");
 			var fired = new List<IntPtr>();
 
 			// The game's native side: the weapon's bullet type (its own answer where the weapon declares one),
 			// Shoot asks the weapon for that type and fires a new native Bullet, whose InitData runs.
-			NativeRuntime.Register(Handle(typeof(PlayerWeapon), "GetBulletType"), (obj, a) => Answer(output, "PlayerWeapon.GetBulletType", 0));
-			IntPtr own = Handle(type, "GetBulletType");
-			if (own != Handle(typeof(PlayerWeapon), "GetBulletType"))
+			NativeRuntime.Register(WrapperJob.Handle(typeof(PlayerWeapon), "GetBulletType"), (obj, a) => Answer(output, "PlayerWeapon.GetBulletType", 0));
+			IntPtr own = WrapperJob.Handle(type, "GetBulletType");
+			if (own != WrapperJob.Handle(typeof(PlayerWeapon), "GetBulletType"))
 				NativeRuntime.Register(own, (obj, a) => Answer(output, type.Name + ".GetBulletType", bulletType));
-			NativeRuntime.Register(Handle(type, "Shoot"), (obj, a) =>
+			NativeRuntime.Register(WrapperJob.Handle(type, "Shoot"), (obj, a) =>
 			{
 				BulletType kind = Il2CppObjectPool.Get<PlayerWeapon>(obj).GetBulletType();
 				IntPtr bullet = IL2CPP.il2cpp_object_new(NativeRuntime.ClassPointerOf(typeof(Bullet)));
 				fired.Add(bullet);
 				output.WriteLine($"native {type.Name}.Shoot fires a bullet of type {(int)kind}");
+				Il2CppObjectPool.Get<Bullet>(bullet).InitData();
 				return IntPtr.Zero;
 			});
-			NativeRuntime.Register(Handle(typeof(Bullet), "InitData"), (obj, a) => { output.WriteLine("native Bullet.InitData"); return IntPtr.Zero; });
+			NativeRuntime.Register(WrapperJob.Handle(typeof(Bullet), "InitData"), (obj, a) => { output.WriteLine("native Bullet.InitData"); return IntPtr.Zero; });
 
 			var weapon = (PlayerWeapon)Activator.CreateInstance(type);
 			output.WriteLine($"created {type.Name}");
@@ -51,7 +52,6 @@ namespace Example
 			{
 				weapon.Shoot();
 				Bullet bullet = Il2CppObjectPool.Get<Bullet>(fired[i]);
-				bullet.InitData();
 				output.WriteLine($"shot {i + 1} -> {bullet.GetType().Name}, pool gives same wrapper: {ReferenceEquals(Il2CppObjectPool.Get<Bullet>(fired[i]), bullet)}");
 			}
 			return 0;
@@ -64,6 +64,8 @@ namespace Example
 			NativeRuntime.Register<TypeConfiguration>(100673984, (obj, a) => Static("toWater"));
 			NativeRuntime.Register<TypeConfiguration>(100673985, (obj, a) => Static("toLand"));
 			NativeRuntime.Register<TypeConfiguration>(100673991, (obj, a) => Static("snowPlants"));
+			// ParseEnum<T>'s body is registered on the generic definition; ParseEnum<PlantType> runs it.
+			NativeRuntime.Register<TypeConfiguration>(100673992, (obj, a) => NativeRuntime.Box(Enum.Parse<PlantType>(NativeRuntime.ReadString((IntPtr)a[0]))));
 			var filled = new List<string>();
 			for (string line; (line = input.ReadLine()) != null;)
 			{
@@ -72,6 +74,7 @@ namespace Example
 				string[] pair = parts[1].Split('=', 2);
 				switch (parts[0])
 				{
+					case "ParseEnum": output.WriteLine($"ParseEnum<PlantType>({parts[1]}) -> {TypeConfiguration.ParseEnum<PlantType>(parts[1], "types", "stdin")}"); continue;
 					case "plantGroups": TypeConfiguration.plantGroups = Group(TypeConfiguration.plantGroups, pair[0], pair[1]); break;
 					case "zombieGroups": TypeConfiguration.zombieGroups = Group(TypeConfiguration.zombieGroups, pair[0], pair[1]); break;
 					case "plantLayers": TypeConfiguration.plantLayers = Map(TypeConfiguration.plantLayers, pair[0], pair[1]); break;
@@ -102,7 +105,7 @@ namespace Example
 		public static int Subclass(string[] args, TextReader input, TextWriter output)
 		{
 			Type type = typeof(Plant).Assembly.GetType("Il2Cpp." + args[0]) ?? throw new ArgumentException($"No wrapper class '{args[0]}'.");
-			string call = Option(args, "call");
+			string call = WrapperJob.Option(args, "call");
 			MethodInfo method = type.GetMethod(call, BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes)
 				?? throw new ArgumentException($"{type.Name} has no method {call}().");
 			FieldInfo handle = type.GetFields(Statics).FirstOrDefault(f => f.Name.StartsWith("NativeMethodInfoPtr_" + call + "_"))
@@ -133,19 +136,6 @@ namespace Example
 				output.WriteLine($"{t.Name}.{call} -> {(method.ReturnType == typeof(void) ? "void" : value?.GetType().Name ?? "null")}");
 			}
 			return 0;
-		}
-
-		static string Option(string[] args, string name) =>
-			args.Skip(1).FirstOrDefault(a => a.StartsWith(name + "="))?.Substring(name.Length + 1);
-
-		// The method handle that the wrapper of `type` (or its nearest base declaring one) resolved for `name`.
-		static IntPtr Handle(Type type, string name)
-		{
-			for (Type t = type; t != null; t = t.BaseType)
-				foreach (FieldInfo field in t.GetFields(Statics))
-					if (field.Name.StartsWith("NativeMethodInfoPtr_" + name + "_") && field.FieldType == typeof(IntPtr))
-						return (IntPtr)field.GetValue(null);
-			return IntPtr.Zero;
 		}
 
 		static IntPtr Answer(TextWriter output, string name, int value)

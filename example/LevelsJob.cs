@@ -2,9 +2,9 @@
 //   chest ... (see Chest below): the chest challenge's card unlock and timed spawn.
 //   hooks / levelhooks: native hooks answered by bodies the example registers.
 //   online [server=URL] [name=..] [author=..] [data=..] [update=..]
-//     Upload, update and fetch a level and send a malformed body, against the level service at
-//     `server` (default: the level-service stand-in, started on 127.0.0.1 for the run), then wrap a
-//     level list.
+//     Upload, update and fetch a level (printing the keys stored) and send a malformed body, against
+//     the level service at `server` (default: the level-service stand-in, started on 127.0.0.1 for
+//     the run), then wrap a level list.
 //   plantdata type=<PlantType> layer=<Layer> [stats=true] [attackInterval=..] [produceInterval=..]
 //             [attackDamage=..] [maxHealth=..] [cd=..] [cost=..] [notes=..]
 //     An asset with the given fields (set as the engine's loader would), turned into runtime data.
@@ -52,7 +52,9 @@ namespace Example
 				OnlineLevelApiResponse uploaded = Send<OnlineLevelApiResponse>(output, "upload", Request(url, "POST", JsonConvert.SerializeObject(upload)));
 				var update = new OnlineLevelUpdateRequest { levelName = upload.levelName, authorName = upload.authorName, levelData = settings.Get("update", upload.levelData) };
 				Send<OnlineLevelApiResponse>(output, "update", Request(url + "/" + uploaded.levelId, "PUT", JsonConvert.SerializeObject(update)));
-				Send<OnlineLevelDataResponse>(output, "fetch", UnityWebRequest.Get(url + "/" + uploaded.levelId));
+				UnityWebRequest fetch = UnityWebRequest.Get(url + "/" + uploaded.levelId);
+				Send<OnlineLevelDataResponse>(output, "fetch", fetch);
+				output.WriteLine("  stored = " + fetch.downloadHandler.text);
 				Send<OnlineLevelApiResponse>(output, "bad request", Request(url, "POST", "{\"levelName\": "));
 
 				var list = new OnlineLevelListResponse { levels = new Il2CppReferenceArray<OnlineLevelInfo>(2L) };

@@ -22,7 +22,8 @@ namespace Example
 	public static unsafe class ShootingJob
 	{
 		/// <summary>
-		/// shooting [seed=N | roll=0..15] [save=none|broken|BASE64] [rounds=N]
+		/// shooting [seed=N | roll=0..15] [save=none|broken|BASE64] [rounds=N] [game=RogueShooting|Normal]
+		/// (game: the level's game type once the run has started, for Damage)
 		/// </summary>
 		[Job("shooting")]
 		public static int Run(string[] args, TextReader input, TextWriter output)
@@ -36,6 +37,7 @@ namespace Example
 				output.WriteLine($"roll {manager.LuckyString}: BasicDamage={F(manager.BasicDamage)} Lucky={F(manager.Lucky)} LuckyMultiplier={F(manager.LuckyMultiplier)} SuperQualitative={manager.SuperQualitative}");
 				Engine.Frame();
 				output.WriteLine($"start: {Describe(ShootingManager.Data)} pendingStart={MainManager.instance.pendingStart}");
+				LevelManager.instance.gameType = Enum.Parse<GameType>(options.GetValueOrDefault("game", "RogueShooting"));
 				output.WriteLine($"Damage={F(ShootingManager.Damage)}");
 
 				int rounds = int.Parse(options.GetValueOrDefault("rounds", "0"));
@@ -81,6 +83,15 @@ namespace Example
 
 				ShootingManager.Instance.GoNewScene();
 				output.WriteLine($"new map: {Describe(ShootingManager.Data)} scene={Il2CppGameLevel.RogueShooting.SceneManager.instance.sceneIndex} unlocks saved={MainManager.instance.defaultSaveData.almanacRoguelike != null}");
+
+				// The boss presets the rounds above don't reach, each summoned straight away.
+				ShootingManager current = ShootingManager.Instance;
+				foreach (Action preset in new Action[] { current.ZombieBoss, current.SnowBoss, current.JacksonDriverBoss, current.FootballBoss })
+				{
+					preset();
+					Zombie summoned = LevelManager.instance.dataManager.zombieLayout.summoned.Last();
+					output.WriteLine($"preset {preset.Method.Name}: {summoned.gameObject.name} type={summoned.zombieType} at ({F(summoned.position.x)}, {F(summoned.position.y)}) scale={F(summoned.transform.localScale.x)}");
+				}
 				output.WriteLine("saved: " + Convert.ToBase64String(MainManager.Saved.roguelikeData));
 			}
 			finally

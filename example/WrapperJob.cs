@@ -73,11 +73,11 @@ namespace Example
 			return 0;
 		}
 
-		static string Option(string[] args, string name) =>
-			args.Skip(1).FirstOrDefault(a => a.StartsWith(name + "="))?.Substring(name.Length + 1);
+		internal static string Option(string[] args, string name) =>
+			args.FirstOrDefault(a => a.StartsWith(name + "="))?.Substring(name.Length + 1);
 
 		// The method handle that the wrapper of `type` (or its nearest base declaring one) resolved for `name`.
-		static IntPtr Handle(Type type, string name)
+		internal static IntPtr Handle(Type type, string name)
 		{
 			for (Type t = type; t != null; t = t.BaseType)
 				foreach (FieldInfo field in t.GetFields(Statics))

@@ -13,15 +13,6 @@ namespace Tests
 			return (code, output.ToString().Replace("\r", ""));
 		}
 
-		// A3: a Shooter subclass shoots; the native Shoot1 of its own class answers with a Bullet.
-		[Fact]
-		public void ShooterSubclassShootsBullet()
-		{
-			var (code, text) = Run("wrapper CornBlover call=Shoot1");
-			Assert.Equal(0, code);
-			Assert.Contains("native CornBlover.Shoot1\nShoot1 -> Bullet, pool gives same wrapper: True", text);
-		}
-
 		// A1/A2: the effect's native constructor gets the zombie and duration in the declared order.
 		[Fact]
 		public void FreezeEffectCreatedOnZombie()

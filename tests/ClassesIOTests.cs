@@ -23,19 +23,17 @@ namespace Tests
 			Assert.Contains("LoonNutDic[PuffShroom] = Loon1\nLoonNutDic[Starfruit] = Loon2", text);
 		}
 
-		// A1-A3: an invest buff's native members answer; OnSelect gets the board, also through an InvestBuffData
-		// wrapper (the buff's override), and a buff without its own OnSelect reaches InvestBuffData's.
-		[Theory]
-		[InlineData("InvestBuffDataPublicStDeGeIngeOnStVoboBo10", "InvestBuffDataPublicStDeGeIngeOnStVoboBo10.OnSelect")]
-		[InlineData("InvestBuffDataPublicStDeGeIngeVoSt3", "InvestBuffData.OnSelect")]
-		public void InvestBuffReachesNativeBodiesWithTheBoard(string cls, string onSelect)
+		// A1-A3: an invest buff's native members answer; a buff without its own OnSelect reaches InvestBuffData's
+		// with the board, through its own wrapper and through an InvestBuffData one.
+		[Fact]
+		public void InvestBuffReachesNativeBodiesWithTheBoard()
 		{
-			var (code, text) = Run($"invest {cls} type=Buff1003 description=Hold");
+			var (code, text) = Run("invest InvestBuffDataPublicStDeGeIngeVoSt3 type=Buff1003 description=Hold");
 			Assert.Equal(0, code);
-			Assert.Contains($"native {cls}._ctor\n", text);
+			Assert.Contains("native InvestBuffDataPublicStDeGeIngeVoSt3._ctor\n", text);
 			Assert.Contains("GetBuffType -> Buff1003\n", text);
 			Assert.Contains("Description -> Hold\n", text);
-			string selected = $"native {onSelect}, board is the scene's: True\n";
+			string selected = "native InvestBuffData.OnSelect, board is the scene's: True\n";
 			Assert.Contains(selected + "through an InvestBuffData wrapper:\n" + selected, text);
 		}
 

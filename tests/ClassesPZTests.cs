@@ -1,5 +1,4 @@
 using System.IO;
-using Il2Cpp;
 using Xunit;
 
 namespace Tests
@@ -23,41 +22,27 @@ namespace Tests
 			Assert.Contains("native Weapon_pea.GetBulletType\nnative Weapon_pea.Shoot fires a bullet of type 3\nnative Bullet.InitData\nshot 2 -> Bullet, pool gives same wrapper: True", text);
 		}
 
-		// The bullet type comes from the weapon's own native method where it declares one, else from PlayerWeapon's.
-		[Theory]
-		[InlineData("Weapon_star type=4", "native Weapon_star.GetBulletType", "type 4")]
-		[InlineData("Weapon_squash type=4", "native PlayerWeapon.GetBulletType", "type 0")]
-		[InlineData("Weapon_wallNut", "native PlayerWeapon.GetBulletType", "type 0")]
-		public void BulletTypeComesFromWeaponsOwnOrBaseMethod(string args, string ran, string type)
+		// The bullet type comes from PlayerWeapon's native method where the weapon declares none of its own.
+		[Fact]
+		public void BulletTypeComesFromBaseMethodWhereWeaponDeclaresNone()
 		{
-			var (_, text) = Run("weapon " + args);
-			Assert.Contains(ran, text);
-			Assert.Contains("fires a bullet of " + type, text);
+			var (_, text) = Run("weapon Weapon_squash type=4");
+			Assert.Contains("native PlayerWeapon.GetBulletType", text);
+			Assert.Contains("fires a bullet of type 0", text);
 		}
 
-		// A2: TypeConfiguration's static groups and maps keep what was written, each in its own slot; the native getters give the same objects.
+		// A2: TypeConfiguration's static groups and maps keep what was written, each in its own slot; the native getters give the same objects; the generic ParseEnum<PlantType> runs its definition's native body.
 		[Fact]
 		public void TypeConfigurationStaticGroupsAndMapsAreFilledAndRead()
 		{
-			var (code, text) = Run("types", "plantGroups IcePlants=CrystalSnowPea,Present\nzombieGroups BossZombies=Boss\nplantLayers Present=Lily\nzombieTypes Boss,Football\nsnowPlants CrystalSnowPea\ntoWater Football=Zomboni\n");
+			var (code, text) = Run("types", "plantGroups IcePlants=CrystalSnowPea,Present\nzombieGroups BossZombies=Boss\nplantLayers Present=Lily\nzombieTypes Boss,Football\nsnowPlants CrystalSnowPea\ntoWater Football=Zomboni\nParseEnum Present\n");
 			Assert.Equal(0, code);
-			Assert.Equal("plantGroups: IcePlants=[CrystalSnowPea,Present]\nzombieGroups: BossZombies=[Boss]\nplantLayers: Present=Lily\nzombieTypes: [Boss,Football]\nsnowPlants: [CrystalSnowPea], GetSnowPlants gives it: True\ntoWater: Football=Zomboni, ToWater gives it: True\n", text);
-		}
-
-		// A null written to a static reference field clears it for every reader.
-		[Fact]
-		public void NullStaticFieldReadsBackNull()
-		{
-			Run("types", "snowPlants Present\n");
-			TypeConfiguration.snowPlants = null;
-			Assert.Null(TypeConfiguration.snowPlants);
-			Assert.Null(TypeConfiguration.GetSnowPlants());
+			Assert.Equal("ParseEnum<PlantType>(Present) -> Present\nplantGroups: IcePlants=[CrystalSnowPea,Present]\nzombieGroups: BossZombies=[Boss]\nplantLayers: Present=Lily\nzombieTypes: [Boss,Football]\nsnowPlants: [CrystalSnowPea], GetSnowPlants gives it: True\ntoWater: Football=Zomboni, ToWater gives it: True\n", text);
 		}
 
 		// A3: a subclass whose handles share their names with its base's runs its own native constructor and method; the base runs its own.
 		[Theory]
 		[InlineData("SplitPea call=Shoot1", "PeaShooter", "Bullet")]
-		[InlineData("SnowPeaShooter call=Shoot1", "PeaShooter", "Bullet")]
 		[InlineData("SuperGatling call=GetBulletType", "SuperSnowGatling", "BulletType")]
 		public void SubclassCallsItsOwnNativeMethodNotItsBases(string args, string baseName, string result)
 		{

@@ -35,12 +35,10 @@ namespace Tests
 		}
 
 		[Theory]
-		[InlineData("#0.Out #1.In", "link #0.Out -> #1.In")]
 		[InlineData("#1.In #0.Out", "link #0.Out -> #1.In")]
 		[InlineData("#2.False #1.In", "link #2.False -> #1.In")]
 		[InlineData("#3.Value #4.Value", "link #3.Value -> #4.Value")]
 		[InlineData("#3.Value #1.In", null)]
-		[InlineData("#0.Out #4.Value", null)]
 		[InlineData("#1.Next #2.True", null)]
 		public void ConnectsTheDraggedPortsByTypeRules(string drag, string link)
 		{

@@ -13,16 +13,18 @@ namespace Tests
 			return (code, output.ToString().Replace("\r", ""));
 		}
 
-		// G: upload, update, fetch and a malformed body against the level-service stand-in; replies parse.
+		// G: upload, update, fetch and a malformed body against the level-service stand-in; replies parse,
+		// and the stored level carries the request classes' JSON keys.
 		[Fact]
 		public void OnlineLevelsUploadUpdateFetchAndRefuseBadBody()
 		{
 			var (code, text) = Run("online", "data=first", "update=second");
 			Assert.Equal(0, code);
-			Assert.Contains("upload: 200, progress reported from 0.5, completed: True\n  success = True\n  levelId = 1\n", text);
-			Assert.Contains("update: 200, progress reported from 0.5, completed: True\n  success = True\n  levelId = 1\n", text);
-			Assert.Contains("fetch: 200, progress reported from 0.5, completed: True\n  levelId = 1\n  levelData = second\n", text);
-			Assert.Contains("bad request: 400, progress reported from 0.5, completed: True\n  success = False\n  levelId = null\n  error = bad_request\n", text);
+			Assert.Contains("upload: 200, progress reported from 0, completed: True\n  success = True\n  levelId = 1\n", text);
+			Assert.Contains("update: 200, progress reported from 0, completed: True\n  success = True\n  levelId = 1\n", text);
+			Assert.Contains("fetch: 200, progress reported from 0, completed: True\n  levelId = 1\n  levelData = second\n"
+				+ "  stored = {\"levelId\":\"1\",\"levelName\":\"Level\",\"authorName\":\"Author\",\"levelData\":\"second\"}\n", text);
+			Assert.Contains("bad request: 400, progress reported from 0, completed: True\n  success = False\n  levelId = null\n  error = bad_request\n", text);
 			Assert.Contains("list: 2 levels, same entries: True", text);
 		}
 

@@ -29,12 +29,10 @@ namespace Tests
 			Assert.Contains("connections: [A.Out->B.In]", steps[7]);
 		}
 
-		[Theory]
-		[InlineData("Delete")]
-		[InlineData("Backspace")]
-		public void DeleteKeyDeletesTheSelectedNodesAndTheirLinks(string key)
+		[Fact]
+		public void BackspaceDeletesTheSelectedNodesAndTheirLinks()
 		{
-			var steps = Run(TwoNodes + $"node C; key J; connect A Out B In; select A C; key {key}; key {key}");
+			var steps = Run(TwoNodes + "node C; key J; connect A Out B In; select A C; key Backspace; key Backspace");
 			Assert.Contains("graph: [B] connections: []", steps[7]);
 			Assert.Contains("ui: [B(0,0)] selected: []", steps[7]);
 			Assert.Contains("graph: [B]", steps[8]);

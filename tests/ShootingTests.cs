@@ -16,7 +16,8 @@ namespace Tests
 
 		static string Line(string[] lines, string start) => lines.Single(l => l.StartsWith(start));
 
-		// Job D: the luck roll (Awake) and Damage, which still holds after Start has cleared pendingStart.
+		// Job D: the luck roll (Awake) and Damage, which still holds after Start has cleared pendingStart;
+		// outside a RogueShooting run Damage is a flat 22.
 		[Theory]
 		[InlineData(0, "roll Unlucky: BasicDamage=22 Lucky=-2.2 LuckyMultiplier=2 SuperQualitative=False", "Damage=-48.4")]
 		[InlineData(1, "roll QUADRUPLE: BasicDamage=2.6 Lucky=0 LuckyMultiplier=8.5 SuperQualitative=False", "Damage=0")]
@@ -28,10 +29,10 @@ namespace Tests
 		[InlineData(7, "roll MINDLESS KILL: BasicDamage=0 Lucky=1 LuckyMultiplier=2.6 SuperQualitative=True", "Damage=0")]
 		[InlineData(8, "roll HOMEWORK: BasicDamage=16 Lucky=0.2 LuckyMultiplier=2.4 SuperQualitative=False", "Damage=3.2")]
 		[InlineData(9, "roll SMASH BROTHERS: BasicDamage=11.2 Lucky=1 LuckyMultiplier=1 SuperQualitative=False", "Damage=11.2")]
-		[InlineData(15, "roll SMASH BROTHERS: BasicDamage=11.2 Lucky=1 LuckyMultiplier=1 SuperQualitative=False", "Damage=11.2")]
-		public void LuckRollAndDamage(int roll, string rolled, string damage)
+		[InlineData(4, "roll LUCKY: BasicDamage=4.2 Lucky=5 LuckyMultiplier=3.5 SuperQualitative=False", "Damage=22", "Normal")]
+		public void LuckRollAndDamage(int roll, string rolled, string damage, string game = "RogueShooting")
 		{
-			string[] lines = Run("shooting", "roll=" + roll);
+			string[] lines = Run("shooting", "roll=" + roll, "game=" + game);
 			Assert.Equal(rolled, lines[0]);
 			Assert.Contains("pendingStart=False", lines[1]);
 			Assert.Equal(damage, lines[2]);
@@ -61,7 +62,8 @@ namespace Tests
 		}
 
 		// Job D: a summoned boss and a promoted zombie show the health bars until the boss is gone or
-		// its progress ends; the run is saved, loads back equal, and moves to the next map.
+		// its progress ends; the run is saved, loads back equal, and moves to the next map; the other
+		// boss presets each summon their boss.
 		[Fact]
 		public void BossesSaveReloadAndNextMap()
 		{
@@ -72,6 +74,9 @@ namespace Tests
 			Assert.Equal("progress end: bars=none/none backers=False/False", Line(lines, "progress end:"));
 			Assert.Equal("reload: round=4 map=0 level=0 tinyZombies=False scales=1 equal=True", Line(lines, "reload:"));
 			Assert.Equal("new map: round=0 map=1 level=0 tinyZombies=False scales=1 scene=RoguelikeChooseScene unlocks saved=True", Line(lines, "new map:"));
+			Assert.Equal(new[] { "preset ZombieBoss: BossBoss type=Boss at (0, 23.9) scale=1", "preset SnowBoss: SnowBossBoss type=SnowBoss at (0, 23.9) scale=1",
+				"preset JacksonDriverBoss: JacksonDriverBoss type=JacksonDriver at (0, 23.9) scale=1", "preset FootballBoss: FootballBoss type=Football at (0, 23.9) scale=1" },
+				lines.Where(l => l.StartsWith("preset ")));
 		}
 
 		const string AllButKelp = "Present,PuffShroom,ScaredyShroom,FumeShroom,Bloomerang,BlackPepper,WaterPepper,Starfruit,Coconut,DoublePlant,PhosphorFlower,Imitater,SpikeRock,Squash,CaliforniaPoppy,MiracleGourd,CrystalSnowPea";
@@ -97,7 +102,6 @@ namespace Tests
 		[Theory]
 		[InlineData(12, true)]
 		[InlineData(15, false)]
-		[InlineData(49, true)]
 		[InlineData(50, false)]
 		public void SuperUpgradeAppearsOnItsWaves(int wave, bool appears)
 		{

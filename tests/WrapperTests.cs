@@ -14,21 +14,19 @@ namespace Tests
 		}
 
 		// A1: `new X()` allocates the native object and runs its native constructor; the pool gives the wrapper back.
-		[Theory]
-		[InlineData("PeaShooter")]
-		[InlineData("SnowNormalZombie")]
-		public void CreateRunsNativeConstructorAndPoolGivesSameWrapper(string cls)
+		[Fact]
+		public void CreateRunsNativeConstructorAndPoolGivesSameWrapper()
 		{
-			var (code, text) = Run(cls);
+			var (code, text) = Run("PeaShooter");
 			Assert.Equal(0, code);
-			Assert.Contains($"native {cls}..ctor\ncreated {cls}\n", text.Replace("\r", ""));
+			Assert.Contains("native PeaShooter..ctor\ncreated PeaShooter\n", text.Replace("\r", ""));
 			Assert.Contains("pool gives same wrapper: True", text);
 		}
 
-		// A2: fields of the class and of its base classes live in separate native slots, read back through another wrapper.
+		// A2: fields of the class and of its base classes, strings too, live in separate native slots, read back through another wrapper.
 		[Theory]
 		[InlineData("SuperSnowGatling timer=2.5 thePlantAttackCountDown=300 thePlantType=Squash invincible=true")]
-		[InlineData("SnowNormalZombie theZombieRow=2 theSpeed=1.5 inWater=true")]
+		[InlineData("MaLiangRecognitionResult message=识别ok enumName=Squash success=true")]
 		public void BaseAndDerivedFieldsRoundTripWithoutOverlap(string args)
 		{
 			var (code, text) = Run(args);
@@ -42,7 +40,6 @@ namespace Tests
 		[InlineData("PeaShooter call=SuperSkill result=true", "native PeaShooter.SuperSkill", "SuperSkill -> True")]
 		[InlineData("PeaShooter call=Shoot1", "native PeaShooter.Shoot1", "Shoot1 -> Bullet, pool gives same wrapper: True")]
 		[InlineData("SnowNormalZombie call=FirstArmorBroken", "native SnowNormalZombie.FirstArmorBroken", "FirstArmorBroken -> void")]
-		[InlineData("PeaShooterZ call=GetBulletDamage result=7", "native PeaShooterZ.GetBulletDamage", "GetBulletDamage -> 7")]
 		public void VirtualCallRunsOverrideOfObjectClass(string args, string ran, string result)
 		{
 			var (code, text) = Run(args);

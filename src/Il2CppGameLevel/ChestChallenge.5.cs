@@ -45,7 +45,7 @@ namespace Il2CppGameLevel
             // normal level but not on a discard level.
             if ((!show1 || !show2 || (!show3 && !dloseCard3)))
             {
-                await UnlockCardsAvailable();
+                UnlockCardsAvailable();
             }
         }
 
@@ -96,7 +96,7 @@ namespace Il2CppGameLevel
             return LevelId;
         }
 
-        private async UniTask UnlockCardsAvailable()
+        private void UnlockCardsAvailable()
         {
             foreach (string cardName in CardsAvailable)
             {

@@ -1,4 +1,5 @@
-// Stand-in for Il2CppInterop's metadata attributes: the wrappers carry them, nothing reads them.
+// Stand-in for Il2CppInterop's metadata attributes: the wrappers carry them; only OriginalName is
+// read (by the class pointer store, to find an enum's native class).
 using System;
 
 namespace Il2CppInterop.Common.Attributes

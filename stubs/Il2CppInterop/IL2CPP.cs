@@ -119,12 +119,7 @@ namespace Il2CppInterop.Runtime
 
 	public class Il2CppException : Exception
 	{
-		public readonly IntPtr Il2CppExceptionPointer;
-
-		public Il2CppException(IntPtr exception) : base(NativeRuntime.ExceptionMessage(exception))
-		{
-			Il2CppExceptionPointer = exception;
-		}
+		public Il2CppException(IntPtr exception) : base(NativeRuntime.ExceptionMessage(exception)) { }
 
 		public static void RaiseExceptionIfNecessary(IntPtr returnedException)
 		{

@@ -31,6 +31,7 @@ namespace Il2CppInterop.Runtime
 			public readonly Dictionary<string, ClassInfo> Nested = new();
 			public readonly Dictionary<string, FieldInfo> Fields = new();
 			public readonly Dictionary<long, MethodInfo> Methods = new();
+			public readonly Dictionary<string, MethodInfo> MethodsByName = new();
 			public readonly Dictionary<IntPtr, IntPtr> Overrides = new();
 			public string FullName => (Declaring != null ? Declaring.FullName + "+" : Namespace.Length > 0 ? Namespace + "." : "") + Name;
 		}
@@ -138,10 +139,12 @@ namespace Il2CppInterop.Runtime
 			{
 				if (ClassesByManaged.TryGetValue(managed, out ClassInfo known)) return known.Ptr;
 			}
-			ClassInfo info = GetClass(managed.Assembly.GetName().Name + ".dll", managed.Namespace ?? "", managed.Name);
-			// A name already bound to another managed type (a script and a wrapper of the same name) gets a class of its own.
+			// Kept apart from the classes looked up by name, so a script and a wrapper of the same name
+			// never share one; two instantiations of one generic type get one each.
+			string assembly = "managed:" + managed.Assembly.GetName().Name;
+			ClassInfo info = GetClass(assembly, managed.Namespace ?? "", managed.Name);
 			if (info.Managed != null && info.Managed != managed)
-				info = GetClass(managed.Assembly.GetName().Name + ".dll", managed.Namespace ?? "", managed.FullName);
+				info = GetClass(assembly, managed.Namespace ?? "", managed.FullName);
 			BindManaged(info.Ptr, managed);
 			return info.Ptr;
 		}
@@ -151,7 +154,7 @@ namespace Il2CppInterop.Runtime
 		internal static ClassInfo ParentOf(ClassInfo info)
 		{
 			if (info.ParentResolved) return info.Parent;
-			info.ParentResolved = true;
+			info.ParentResolved = info.Managed != null || info.GenericDefinition != null;
 			if (info.Parent == null && info.GenericDefinition != null) info.Parent = ParentOf(info.GenericDefinition);
 			Type baseType = info.Managed?.BaseType;
 			while (info.Parent == null && baseType != null && baseType != typeof(object))
@@ -309,7 +312,8 @@ namespace Il2CppInterop.Runtime
 		{
 			ClassInfo info = Class(klass);
 			int size = info.ValueSize > 0 ? info.ValueSize : IntPtr.Size;
-			IntPtr obj = Alloc(HeaderSize + size);
+			// A value class of unknown size gets a whole object block, as its fields may be read through it.
+			IntPtr obj = Alloc(info.ValueSize > 0 ? HeaderSize + size : ObjectSize);
 			*(IntPtr*)obj = klass;
 			Buffer.MemoryCopy((void*)data, (byte*)obj + HeaderSize, size, size);
 			lock (Gate) Objects.Add(obj);
@@ -357,14 +361,15 @@ namespace Il2CppInterop.Runtime
 		internal static IntPtr GetMethod(IntPtr klass, long token, string name)
 		{
 			ClassInfo info = Class(klass);
-			long key = name == null ? token : ((long)name.GetHashCode() << 32) | 0xFFFFFFFFL;
 			lock (Gate)
 			{
-				if (!info.Methods.TryGetValue(key, out MethodInfo method))
+				bool found = name == null ? info.Methods.TryGetValue(token, out MethodInfo method) : info.MethodsByName.TryGetValue(name, out method);
+				if (!found)
 				{
 					method = new MethodInfo { Ptr = Alloc(32), Owner = info, Name = name ?? token.ToString() };
 					*(IntPtr*)(method.Ptr + 8) = klass;
-					info.Methods[key] = method;
+					if (name == null) info.Methods[token] = method;
+					else info.MethodsByName[name] = method;
 					Methods[method.Ptr] = method;
 				}
 				return method.Ptr;
@@ -476,8 +481,5 @@ namespace Il2CppInterop.Runtime
 			made.GenericArguments = argumentClasses;
 			return MethodObject(handle);
 		}
-
-		/// <summary>The type arguments (native classes) of a generic method instantiation.</summary>
-		public static IntPtr[] GenericArgumentsOf(IntPtr method) => Method(method).GenericArguments;
 	}
 }

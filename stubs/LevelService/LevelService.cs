@@ -1,7 +1,8 @@
 // Stand-in for the online level service that the online-level code talks to: an HTTP server on
-// 127.0.0.1 (a free port) that stores uploaded levels in memory. POST /levels uploads (answers with
-// the new id), PUT /levels/{id} updates, GET /levels/{id} fetches; a body that is not a JSON object
-// with levelData is refused with 400 and an error message.
+// 127.0.0.1 (a free port) that stores uploaded levels (the body's keys) in memory. POST /levels
+// uploads (answers with the new id), PUT /levels/{id} updates, GET /levels/{id} fetches the stored
+// keys with the id; a body that is not a JSON object with levelData is refused with 400 and an error
+// message.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -42,8 +43,9 @@ namespace LevelService
 				HttpListenerContext context;
 				try { context = await listener.GetContextAsync(); }
 				catch (Exception) { return; }
-				try { Answer(context); }
-				finally { context.Response.Close(); }
+				// A request that fails (e.g. its client is gone) is dropped and the next one answered.
+				try { Answer(context); context.Response.Close(); }
+				catch (Exception) { context.Response.Abort(); }
 			}
 		}
 
@@ -51,7 +53,7 @@ namespace LevelService
 		{
 			string[] path = context.Request.Url.AbsolutePath.Trim('/').Split('/');
 			string method = context.Request.HttpMethod;
-			if (path[0] != "levels" || path.Length > 2 || (path.Length == 1) != (method == "POST"))
+			if (path[0] != "levels" || path.Length > 2 || !(path.Length == 1 ? method == "POST" : method is "GET" or "PUT"))
 			{
 				Reply(context, 404, new JObject { ["success"] = false, ["error"] = "not_found", ["message"] = method + " " + context.Request.Url.AbsolutePath });
 				return;
@@ -60,7 +62,7 @@ namespace LevelService
 			if (method == "GET")
 			{
 				if (levels.TryGetValue(id, out JObject stored))
-					Reply(context, 200, new JObject { ["levelId"] = id, ["levelData"] = stored["levelData"] });
+					Reply(context, 200, new JObject(new JProperty("levelId", id), stored.Properties()));
 				else
 					Reply(context, 404, new JObject { ["success"] = false, ["error"] = "not_found", ["message"] = "no level " + id });
 				return;

@@ -1,4 +1,4 @@
-// Stand-in for the engine's player loop, Time, Input, KeyCode, Debug and Event: the host's part
+// Stand-in for the engine's player loop, Time, Input, KeyCode and Debug: the host's part
 // drives frames through Engine and sets the input for each frame.
 using System;
 using System.Collections;
@@ -39,9 +39,9 @@ namespace UnityEngine
 		{
 			Time.Advance(FrameTime);
 			foreach (MonoBehaviour m in behaviours.ToArray())
-				if (Live(m) && started.Add(m)) m.CallMessage("Start");
+				if (Live(m) && started.Add(m)) Send(m, "Start");
 			foreach (MonoBehaviour m in behaviours.ToArray())
-				if (Live(m) && started.Contains(m)) m.CallMessage("Update");
+				if (Live(m) && started.Contains(m)) Send(m, "Update");
 			foreach (Coroutine co in coroutines.ToArray())
 				if (!co.done && co.lastStep != Time.frameCount && Live(co.owner)) Step(co);
 			coroutines.RemoveAll(co => co.done);
@@ -53,8 +53,15 @@ namespace UnityEngine
 			}
 			foreach (var w in due) w.continuation();
 			foreach (MonoBehaviour m in behaviours.ToArray())
-				if (Live(m) && started.Contains(m)) m.CallMessage("LateUpdate");
+				if (Live(m) && started.Contains(m)) Send(m, "LateUpdate");
 			Input.EndFrame();
+		}
+
+		// Like the engine, a script that throws is logged and the frame goes on.
+		static void Send(MonoBehaviour m, string message)
+		{
+			try { m.CallMessage(message); }
+			catch (Exception e) { Debug.LogError(e.InnerException ?? e); }
 		}
 
 		public static void RunFrames(int n)
@@ -103,7 +110,7 @@ namespace UnityEngine
 	/// <summary>What the host's part sets for the frame; keys pressed this frame read as down until the frame ends.</summary>
 	public static class Input
 	{
-		static readonly HashSet<KeyCode> held = new(), down = new(), up = new();
+		static readonly HashSet<KeyCode> held = new(), down = new();
 
 		/// <summary>Mouse wheel movement this frame (y is the wheel); cleared when the frame ends.</summary>
 		public static Vector2 mouseScrollDelta { get; set; }
@@ -112,16 +119,14 @@ namespace UnityEngine
 		public static void SetKey(KeyCode key, bool pressed)
 		{
 			if (pressed) { if (held.Add(key)) down.Add(key); }
-			else if (held.Remove(key)) up.Add(key);
+			else held.Remove(key);
 		}
 
 		public static bool GetKey(KeyCode key) => held.Contains(key);
 		public static bool GetKeyDown(KeyCode key) => down.Contains(key);
-		public static bool GetKeyUp(KeyCode key) => up.Contains(key);
-
 		internal static void EndFrame()
 		{
-			down.Clear(); up.Clear(); mouseScrollDelta = default;
+			down.Clear(); mouseScrollDelta = default;
 		}
 	}
 
@@ -144,11 +149,5 @@ namespace UnityEngine
 	{
 		public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
 		public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
-	}
-
-	/// <summary>The GUI event being handled; there is no immediate-mode GUI here, so it is always null.</summary>
-	public sealed class Event
-	{
-		public static Event current => null;
 	}
 }

@@ -82,8 +82,8 @@ namespace UnityEngine
 		internal void RemoveComponent(Component c)
 		{
 			if (c.gameObject != this || c.destroyed) return;
-			if (c is Behaviour b && b.enabled && activeInHierarchy) b.CallMessage("OnDisable");
-			c.CallMessage("OnDestroy");
+			if (c is Behaviour b && b.enabled && b.awoken && activeInHierarchy) b.CallMessage("OnDisable");
+			if (c is not Behaviour { awoken: false }) c.CallMessage("OnDestroy");
 			components.Remove(c);
 			c.destroyed = true;
 			Engine.Forget(c);
@@ -97,7 +97,12 @@ namespace UnityEngine
 			if (activeInHierarchy)
 				foreach (Component c in components.ToArray())
 					if (c is Behaviour b && b.enabled && b.awoken) b.CallMessage("OnDisable");
-			foreach (Component c in components.ToArray()) { c.CallMessage("OnDestroy"); c.destroyed = true; Engine.Forget(c); }
+			foreach (Component c in components.ToArray())
+			{
+				if (c is not Behaviour { awoken: false }) c.CallMessage("OnDestroy");
+				c.destroyed = true;
+				Engine.Forget(c);
+			}
 			transform?.parent?.children.Remove(transform);
 			if (transform != null) transform.parentTransform = null;
 			All.Remove(this);
@@ -244,7 +249,9 @@ namespace UnityEngine
 		internal override void Activate()
 		{
 			if (!awoken) { awoken = true; CallMessage("Awake"); }
-			if (isEnabled && !destroyed) { Engine.Track(this); CallMessage("OnEnable"); }
+			if (destroyed) return;
+			Engine.Track(this);
+			if (isEnabled) CallMessage("OnEnable");
 		}
 
 		internal override void CopyStateTo(Component copy) => ((Behaviour)copy).isEnabled = isEnabled;

@@ -23,27 +23,12 @@ namespace UnityEngine.Networking
 		public UploadHandler uploadHandler { get; set; }
 		public DownloadHandler downloadHandler { get; set; }
 		public long responseCode { get; private set; }
-		public string error { get; private set; }
-		public Result result { get; private set; }
 		public bool isDone => done;
 
-		public enum Result { InProgress, Success, ConnectionError, ProtocolError }
-
-		readonly System.Collections.Generic.List<(string name, string value)> headers = new();
 		volatile bool done;
 		static readonly HttpClient client = new();
 
 		public static UnityWebRequest Get(string url) => new(url, "GET");
-
-		/// <summary>A request with the string as its body, sent with the given content type.</summary>
-		public static UnityWebRequest Post(string url, string postData, string contentType)
-		{
-			var request = new UnityWebRequest(url, "POST") { uploadHandler = new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData)) };
-			request.uploadHandler.contentType = contentType;
-			return request;
-		}
-
-		public void SetRequestHeader(string name, string value) => headers.Add((name, value));
 
 		public UnityWebRequestAsyncOperation SendWebRequest()
 		{
@@ -55,7 +40,6 @@ namespace UnityEngine.Networking
 		async Task Send(UnityWebRequestAsyncOperation operation)
 		{
 			using var message = new HttpRequestMessage(new HttpMethod(method), url);
-			foreach (var h in headers) message.Headers.TryAddWithoutValidation(h.name, h.value);
 			if (uploadHandler != null)
 			{
 				message.Content = new ByteArrayContent(uploadHandler.data);
@@ -63,18 +47,25 @@ namespace UnityEngine.Networking
 			}
 			try
 			{
-				operation.progress = 0.5f;
-				using HttpResponseMessage response = await client.SendAsync(message).ConfigureAwait(false);
+				using HttpResponseMessage response = await client.SendAsync(message, HttpCompletionOption.ResponseHeadersRead).ConfigureAwait(false);
 				responseCode = (long)response.StatusCode;
-				byte[] body = await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+				// Progress is the share of the reply's body read so far.
+				long length = response.Content.Headers.ContentLength ?? 0;
+				using var stream = await response.Content.ReadAsStreamAsync().ConfigureAwait(false);
+				var received = new System.IO.MemoryStream();
+				var chunk = new byte[4096];
+				for (int n; (n = await stream.ReadAsync(chunk).ConfigureAwait(false)) > 0;)
+				{
+					received.Write(chunk, 0, n);
+					if (length > 0) operation.progress = Math.Min(1f, (float)received.Length / length);
+				}
+				byte[] body = received.ToArray();
 				if (downloadHandler != null) downloadHandler.data = body;
-				if (response.IsSuccessStatusCode) result = Result.Success;
-				else { result = Result.ProtocolError; error = "HTTP/1.1 " + responseCode + " " + response.ReasonPhrase; }
 			}
 			catch (Exception e)
 			{
-				result = Result.ConnectionError;
-				error = e.Message;
+				// No connection: the request completes with response code 0.
+				Debug.LogError(e.Message);
 			}
 			operation.progress = 1f;
 			done = true;

@@ -35,12 +35,6 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
         NodeConnectionPoint.OnConnectionPointDragEnded += OnConnectionDragEnded;
     }
 
-    private void OnDisable()
-    {
-        NodeConnectionPoint.OnConnectionPointDragStarted -= OnConnectionDragStarted;
-        NodeConnectionPoint.OnConnectionPointDragEnded -= OnConnectionDragEnded;
-    }
-
     // The editor's rect, centred on its position.
     Bounds CalculateWorldBounds()
     {

@@ -207,13 +207,12 @@ public sealed unsafe class ShootingAlmanacUnlocks : Il2CppSystem.Object
     /// <summary>
     /// How the entries of a saved unlock record are read.
     /// </summary>
-    public enum Mode { Locked, Unlocked }
+    public enum Mode { Unlocked }
 
     /// <summary>
-    /// The run's unlock record as saved: numbered entries, read in its mode.
+    /// The run's unlock record as saved: numbered entries.
     /// </summary>
     public System.Collections.Generic.Dictionary<int, object> entries = new();
-    public Mode mode = Mode.Unlocked;
 
     public ShootingAlmanacUnlocks() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacUnlocks>.NativeClassPtr))
     {
@@ -222,7 +221,6 @@ public sealed unsafe class ShootingAlmanacUnlocks : Il2CppSystem.Object
     public ShootingAlmanacUnlocks(Arrangement unlocks, Mode mode) : this()
     {
         entries = unlocks.Fields;
-        this.mode = mode;
     }
 
     public byte[] Compress() => Arrangement.Compress(entries);
