@@ -27,13 +27,11 @@ namespace Il2CppInterop.Runtime
 			public bool ParentResolved;
 			public int ValueSize;
 			public ClassInfo GenericDefinition;
-			public IntPtr[] GenericArguments;
 			public readonly Dictionary<string, ClassInfo> Nested = new();
 			public readonly Dictionary<string, FieldInfo> Fields = new();
 			public readonly Dictionary<long, MethodInfo> Methods = new();
 			public readonly Dictionary<string, MethodInfo> MethodsByName = new();
 			public readonly Dictionary<IntPtr, IntPtr> Overrides = new();
-			public string FullName => (Declaring != null ? Declaring.FullName + "+" : Namespace.Length > 0 ? Namespace + "." : "") + Name;
 		}
 
 		internal sealed class FieldInfo
@@ -51,7 +49,6 @@ namespace Il2CppInterop.Runtime
 			public ClassInfo Owner;
 			public string Name;
 			public MethodInfo Definition;
-			public IntPtr[] GenericArguments;
 			public NativeBody Body;
 			public IntPtr ReflectionObject;
 		}
@@ -198,7 +195,6 @@ namespace Il2CppInterop.Runtime
 				else if (!ClassesByName.TryGetValue((def.Assembly, def.Namespace, key), out info))
 					ClassesByName[(def.Assembly, def.Namespace, key)] = info = NewClass(def.Assembly, def.Namespace, key, null);
 				info.GenericDefinition = def;
-				info.GenericArguments = argumentClasses;
 				return info.Ptr;
 			}
 		}
@@ -478,7 +474,6 @@ namespace Il2CppInterop.Runtime
 			IntPtr handle = GetMethod(def.Owner.Ptr, 0, name);
 			MethodInfo made = Method(handle);
 			made.Definition = def;
-			made.GenericArguments = argumentClasses;
 			return MethodObject(handle);
 		}
 	}
