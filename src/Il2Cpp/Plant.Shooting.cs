@@ -10,12 +10,12 @@ namespace Il2Cpp;
 /// </summary>
 public partial class Plant
 {
-	private static readonly IntPtr NativeFieldInfoPtr_plantLand = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), "plantLand");
-	private static readonly IntPtr NativeFieldInfoPtr_throwHeight = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), "throwHeight");
-	private static readonly IntPtr NativeFieldInfoPtr_ThrowType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), "ThrowType");
-	private static readonly IntPtr NativeFieldInfoPtr_throwSpeed = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), "throwSpeed");
-	private static readonly IntPtr NativeFieldInfoPtr_canSleep = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), "canSleep");
-	private static readonly IntPtr NativeMethodInfoPtr_GetStyle_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), false, "GetStyle", "System.Int32");
+	private static readonly IntPtr NativeFieldInfoPtr_plantLand;
+	private static readonly IntPtr NativeFieldInfoPtr_throwHeight;
+	private static readonly IntPtr NativeFieldInfoPtr_ThrowType;
+	private static readonly IntPtr NativeFieldInfoPtr_throwSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr_canSleep;
+	private static readonly IntPtr NativeMethodInfoPtr_GetStyle_0;
 
 	public unsafe PlantLand plantLand
 	{

@@ -520,6 +520,12 @@ public partial class Plant : Entity
         // The constructor comes last in this token run. Its token is resolved like any other
         // method, so managed code creating a Plant depends on this pointer being set.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Plant>.NativeClassPtr, 100667156);
+        NativeFieldInfoPtr_plantLand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantLand");
+        NativeFieldInfoPtr_throwHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "throwHeight");
+        NativeFieldInfoPtr_ThrowType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "ThrowType");
+        NativeFieldInfoPtr_throwSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "throwSpeed");
+        NativeFieldInfoPtr_canSleep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "canSleep");
+        NativeMethodInfoPtr_GetStyle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetStyle", "System.Int32");
     }
 
     public Plant(System.IntPtr pointer) : base(pointer)

@@ -9,8 +9,8 @@ namespace Il2Cpp;
 /// </summary>
 public partial class Zombie
 {
-	private static readonly IntPtr NativeFieldInfoPtr_zombieType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Zombie"), "zombieType");
-	private static readonly IntPtr NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Zombie"), "position");
+	private static readonly IntPtr NativeFieldInfoPtr_zombieType;
+	private static readonly IntPtr NativeFieldInfoPtr_position;
 
 	public unsafe ZombieType zombieType
 	{
