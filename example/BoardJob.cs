@@ -1,7 +1,9 @@
 // Job I: a scene holding a Board; counters, timers, native fields and tags set from the command line
 // (name=value, tag.<field>=value), then read back through another wrapper of the same native object.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Il2Cpp;
 using Il2CppInterop.Runtime.Runtime;
@@ -56,6 +58,20 @@ namespace Example
 				if (t.GetField("NativeFieldInfoPtr_" + name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly) != null) return true;
 			return false;
 		}
+
+		/// <summary>The name=value arguments of a command (the first of a name counts).</summary>
+		public static Dictionary<string, string> Options(string[] args)
+		{
+			var options = new Dictionary<string, string>();
+			foreach (string[] pair in args.Select(a => a.Split('=', 2)))
+				options.TryAdd(pair[0], pair.Length > 1 ? pair[1] : "");
+			return options;
+		}
+
+		/// <summary>A private instance field of a script, as a scene would have serialized it.</summary>
+		public static object GetField(object target, string name) => target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+
+		public static void SetField(object target, string name, object value) => target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
 		public static void Set(object target, string assignment)
 		{

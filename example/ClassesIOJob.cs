@@ -5,6 +5,7 @@
 //   invest <InvestBuffData class> [type=<InvestBuff>] [description=<text>]
 //   maliang [target=<PlantType>|none] [request=<PlantType>|default]
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -45,8 +46,9 @@ namespace Example
 		{
 			Type type = typeof(InvestBuffData).Assembly.GetType("Il2Cpp." + args[0]);
 			if (type == null || !type.IsSubclassOf(typeof(InvestBuffData))) throw new ArgumentException($"No invest buff class '{args[0]}'.");
-			InvestBuff buffType = Enum.Parse<InvestBuff>(WrapperJob.Option(args, "type") ?? "Buff0");
-			string description = WrapperJob.Option(args, "description") ?? "";
+			var options = Members.Options(args);
+			InvestBuff buffType = Enum.Parse<InvestBuff>(options.GetValueOrDefault("type", "Buff0"));
+			string description = options.GetValueOrDefault("description", "");
 			Board board = new GameObject("Board").AddComponent<Board>();
 
 			Answer(type, "_ctor", name => (obj, a) => { output.WriteLine($"native {name}"); return IntPtr.Zero; });
@@ -72,7 +74,8 @@ namespace Example
 		[Job("maliang")]
 		public static int MaLiang(string[] args, TextReader input, TextWriter output)
 		{
-			string target = WrapperJob.Option(args, "target") ?? "none", requested = WrapperJob.Option(args, "request") ?? "default";
+			var options = Members.Options(args);
+			string target = options.GetValueOrDefault("target", "none"), requested = options.GetValueOrDefault("request", "default");
 			MaLiangMenu menu = new GameObject("MaLiangMenu").AddComponent<MaLiangMenu>();
 			Answer(typeof(MaLiangMenu), "get_TargetPlantType", name => (obj, a) =>
 				target == "none" ? IntPtr.Zero : NativeRuntime.Box(Enum.Parse<PlantType>(target)));

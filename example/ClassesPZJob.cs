@@ -26,7 +26,8 @@ namespace Example
 		{
 			Type type = typeof(PlayerWeapon).Assembly.GetType("Il2Cpp." + args[0]);
 			if (type == null || !type.IsSubclassOf(typeof(PlayerWeapon))) throw new ArgumentException($"No player weapon '{args[0]}'.");
-			int bulletType = int.Parse(WrapperJob.Option(args, "type") ?? "0"), shots = int.Parse(WrapperJob.Option(args, "shots") ?? "1");
+			var options = Members.Options(args);
+			int bulletType = int.Parse(options.GetValueOrDefault("type", "0")), shots = int.Parse(options.GetValueOrDefault("shots", "1"));
 			var fired = new List<IntPtr>();
 
 			// The game's native side: the weapon's bullet type (its own answer where the weapon declares one),
@@ -105,7 +106,7 @@ namespace Example
 		public static int Subclass(string[] args, TextReader input, TextWriter output)
 		{
 			Type type = typeof(Plant).Assembly.GetType("Il2Cpp." + args[0]) ?? throw new ArgumentException($"No wrapper class '{args[0]}'.");
-			string call = WrapperJob.Option(args, "call");
+			string call = Members.Options(args).GetValueOrDefault("call");
 			MethodInfo method = type.GetMethod(call, BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes)
 				?? throw new ArgumentException($"{type.Name} has no method {call}().");
 			FieldInfo handle = type.GetFields(Statics).FirstOrDefault(f => f.Name.StartsWith("NativeMethodInfoPtr_" + call + "_"))

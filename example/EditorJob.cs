@@ -43,9 +43,9 @@ namespace Example
 			var groups = new GameObject("Groups", Il2CppType.Of<RectTransform>());
 			groups.transform.SetParent(editorObject.transform, false);
 			var editor = editorObject.AddComponent<RuntimeEventNodeEditor>();
-			SetField(editor, "nodePrefab", nodePrefab);
-			SetField(editor, "groupPrefab", groupPrefab);
-			SetField(editor, "groupContainer", groups.GetComponent<RectTransform>());
+			Members.SetField(editor, "nodePrefab", nodePrefab);
+			Members.SetField(editor, "groupPrefab", groupPrefab);
+			Members.SetField(editor, "groupContainer", groups.GetComponent<RectTransform>());
 			editorObject.SetActive(true);
 			try
 			{
@@ -147,14 +147,14 @@ namespace Example
 			for (int i = 0; i < graph.Groups.Count; i++)
 				output.WriteLine($"  group g{i} {graph.Groups[i].Name} [{string.Join(" ", graph.Groups[i].NodeIds.Select(Ref))}] at {graph.Groups[i].Position} size {graph.Groups[i].Size}");
 			output.WriteLine("  selected: " + string.Join(" ", editor.GetSelectedNodes().Select(n => Ref(n.Node.NodeID))));
-			var nodes = (RectTransform)GetField(editor, "nodeContainer");
+			var nodes = (RectTransform)Members.GetField(editor, "nodeContainer");
 			output.WriteLine($"  view: zoom {nodes.localScale.x:F2} offset {nodes.anchoredPosition}");
-			output.WriteLine("  status: " + ((TMP_Text)GetField(editor, "statusText")).text.Replace("\n", " / "));
-			var window = (RectTransform)GetField(editor, "toolWindow");
+			output.WriteLine("  status: " + ((TMP_Text)Members.GetField(editor, "statusText")).text.Replace("\n", " / "));
+			var window = (RectTransform)Members.GetField(editor, "toolWindow");
 			if (window != null) output.WriteLine("  window: " + string.Join(" | ", Texts(window).Select(t => t.Replace("\n", " / "))));
 		}
 
-		static EventNodeGraph Graph(RuntimeEventNodeEditor editor) => (EventNodeGraph)GetField(editor, "graph");
+		static EventNodeGraph Graph(RuntimeEventNodeEditor editor) => (EventNodeGraph)Members.GetField(editor, "graph");
 
 		static EventNodeBase Node(EventNodeGraph graph, string reference) => graph.Nodes[int.Parse(reference.TrimStart('#'))];
 
@@ -201,8 +201,5 @@ namespace Example
 				foreach (T t in root.transform.GetChild(i).GetComponentsInChildrenOf<T>()) yield return t;
 		}
 
-		static object GetField(object target, string name) => target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-
-		static void SetField(object target, string name, object value) => target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 	}
 }

@@ -34,23 +34,17 @@ namespace Example
 {
 	public static unsafe class LevelsJob
 	{
-		static Dictionary<string, string> Settings(string[] args) =>
-			args.Select(a => a.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
-
-		static string Get(this Dictionary<string, string> settings, string name, string fallback) =>
-			settings.TryGetValue(name, out string value) ? value : fallback;
-
 		[Job("online")]
 		public static int Online(string[] args, TextReader input, TextWriter output)
 		{
-			var settings = Settings(args);
+			var settings = Members.Options(args);
 			LevelServer server = settings.ContainsKey("server") ? null : new LevelServer();
-			string url = settings.Get("server", server?.Url).TrimEnd('/') + "/levels";
+			string url = settings.GetValueOrDefault("server", server?.Url).TrimEnd('/') + "/levels";
 			try
 			{
-				var upload = new OnlineLevelUploadRequest { levelName = settings.Get("name", "Level"), authorName = settings.Get("author", "Author"), levelData = settings.Get("data", "{}") };
+				var upload = new OnlineLevelUploadRequest { levelName = settings.GetValueOrDefault("name", "Level"), authorName = settings.GetValueOrDefault("author", "Author"), levelData = settings.GetValueOrDefault("data", "{}") };
 				OnlineLevelApiResponse uploaded = Send<OnlineLevelApiResponse>(output, "upload", Request(url, "POST", JsonConvert.SerializeObject(upload)));
-				var update = new OnlineLevelUpdateRequest { levelName = upload.levelName, authorName = upload.authorName, levelData = settings.Get("update", upload.levelData) };
+				var update = new OnlineLevelUpdateRequest { levelName = upload.levelName, authorName = upload.authorName, levelData = settings.GetValueOrDefault("update", upload.levelData) };
 				Send<OnlineLevelApiResponse>(output, "update", Request(url + "/" + uploaded.levelId, "PUT", JsonConvert.SerializeObject(update)));
 				UnityWebRequest fetch = UnityWebRequest.Get(url + "/" + uploaded.levelId);
 				Send<OnlineLevelDataResponse>(output, "fetch", fetch);
@@ -102,7 +96,7 @@ namespace Example
 		[Job("hooks")]
 		public static unsafe int Hooks(string[] args, TextReader input, TextWriter output)
 		{
-			var settings = Settings(args);
+			var settings = Members.Options(args);
 			// The game's native socket: the handlers each event holds (IWebSocket add_/remove_ tokens).
 			string[] names = { "Open", "Message", "Error", "Close" };
 			var held = names.ToDictionary(n => n, n => new List<IntPtr>());
@@ -119,7 +113,7 @@ namespace Example
 			});
 			NativeRuntime.Register<PlaceManager>(100678046, (obj, a) => { output.WriteLine("native PlaceManager.Reset"); return IntPtr.Zero; });
 
-			WebSocket socket = WebSocketFactory.CreateInstance(settings.Get("url", "ws://127.0.0.1:9/"));
+			WebSocket socket = WebSocketFactory.CreateInstance(settings.GetValueOrDefault("url", "ws://127.0.0.1:9/"));
 			var events = new IWebSocket(socket.Pointer);
 			WebSocketOpenEventHandler onOpen = (Action)(() => output.WriteLine("  open"));
 			WebSocketMessageEventHandler onMessage = (Action<Il2CppStructArray<byte>>)(bytes => output.WriteLine($"  message of {bytes.Length} bytes"));
@@ -156,17 +150,17 @@ namespace Example
 		[Job("plantdata")]
 		public static int PlantData(string[] args, TextReader input, TextWriter output)
 		{
-			var settings = Settings(args);
+			var settings = Members.Options(args);
 			var asset = ScriptableObject.CreateInstance<PlantDataAsset>();
-			var values = new PlantDataAsset.PlantValues { thePlantType = settings.Get("type", "") };
+			var values = new PlantDataAsset.PlantValues { thePlantType = settings.GetValueOrDefault("type", "") };
 			foreach (FieldInfo field in typeof(PlantDataAsset.PlantValues).GetFields())
 				if (field.Name != "thePlantType" && settings.TryGetValue(field.Name, out string value))
 					field.SetValue(values, Members.Parse(field.FieldType, value));
 			// The engine's loader fills the serialized fields; here the command line does.
-			SetField(asset, "data", values);
-			SetField(asset, "layer", settings.Get("layer", ""));
-			SetField(asset, "hasStats", settings.Get("stats", "false") == "true");
-			SetField(asset, "notes", settings.Get("notes", null));
+			Members.SetField(asset, "data", values);
+			Members.SetField(asset, "layer", settings.GetValueOrDefault("layer", ""));
+			Members.SetField(asset, "hasStats", settings.GetValueOrDefault("stats", "false") == "true");
+			Members.SetField(asset, "notes", settings.GetValueOrDefault("notes", null));
 			PlantDataManager.PlantData data;
 			try
 			{
@@ -190,15 +184,15 @@ namespace Example
 		[Job("chest")]
 		public static int Chest(string[] args, TextReader input, TextWriter output)
 		{
-			var settings = Settings(args);
+			var settings = Members.Options(args);
 			SaveUIManager.Instance = new SaveUIManager();
 			foreach (string flag in new[] { "show1", "show2", "show3" })
-				SaveUIManager.Instance.GetMstate(flag).state = settings.Get(flag, "false") == "true";
+				SaveUIManager.Instance.GetMstate(flag).state = settings.GetValueOrDefault(flag, "false") == "true";
 			UnityEngine.Random.InitState(1);
 			var board = new GameObject("Board").AddComponent<Board>();
 			Board.Instance = board;
-			var level = new ChestChallenge { LevelId = settings.Get("level", null) };
-			level.CardsAvailable.AddRange(settings.Get("cards", "").Split(',', StringSplitOptions.RemoveEmptyEntries));
+			var level = new ChestChallenge { LevelId = settings.GetValueOrDefault("level", null) };
+			level.CardsAvailable.AddRange(settings.GetValueOrDefault("cards", "").Split(',', StringSplitOptions.RemoveEmptyEntries));
 			float start = Time.time;
 			// The game's native UnlockCard (token from ChestChallenge.cs) is the example's to answer.
 			NativeRuntime.Register<ChestChallenge>(100679628, (obj, a) =>
@@ -210,17 +204,17 @@ namespace Example
 			if (!settings.TryGetValue("spawn", out string count))
 			{
 				typeof(ChestChallenge).GetMethod("SetupCardUnlockSystem", Private).Invoke(level, new object[] { board });
-				Engine.RunFrames(int.Parse(settings.Get("frames", "240")));
+				Engine.RunFrames(int.Parse(settings.GetValueOrDefault("frames", "240")));
 				output.WriteLine("done");
 				return 0;
 			}
 			(int, int) Range(string text) { string[] ends = text.Split('-'); return (int.Parse(ends[0]), int.Parse(ends[1])); }
 			var task = (UniTask)typeof(ChestChallenge).GetMethod("SpawnItemsAsync", Private).Invoke(level, new object[]
 			{
-				int.Parse(settings.Get("sun", "25")), int.Parse(count), Range(settings.Get("columns", "0-8")), Range(settings.Get("rows", "0-4")),
-				(GridItemType)int.Parse(settings.Get("type", "0"))
+				int.Parse(settings.GetValueOrDefault("sun", "25")), int.Parse(count), Range(settings.GetValueOrDefault("columns", "0-8")), Range(settings.GetValueOrDefault("rows", "0-4")),
+				(GridItemType)int.Parse(settings.GetValueOrDefault("type", "0"))
 			});
-			for (int frame = 0, seen = 0; frame < int.Parse(settings.Get("frames", "1200")); frame++)
+			for (int frame = 0, seen = 0; frame < int.Parse(settings.GetValueOrDefault("frames", "1200")); frame++)
 			{
 				Engine.Frame();
 				for (; seen < board.transform.childCount; seen++)
@@ -254,8 +248,5 @@ namespace Example
 			output.WriteLine($"HasPlant(grid) -> {DoubleBoxPlacement.HasPlant(grid)}, HasPlant(null) -> {DoubleBoxPlacement.HasPlant(null)}");
 			return 0;
 		}
-
-		static void SetField(object target, string name, object value) =>
-			target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
 	}
 }

@@ -28,7 +28,7 @@ namespace Example
 		[Job("shooting")]
 		public static int Run(string[] args, TextReader input, TextWriter output)
 		{
-			var options = args.Select(a => a.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
+			var options = Members.Options(args);
 			Seed(options);
 			var scene = new List<GameObject>();
 			try
@@ -107,7 +107,7 @@ namespace Example
 		[Job("shooting-buffs")]
 		public static int Buffs(string[] args, TextReader input, TextWriter output)
 		{
-			var options = args.Select(a => a.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
+			var options = Members.Options(args);
 			Seed(options);
 			var scene = new List<GameObject>();
 			try

@@ -4,6 +4,7 @@
 // bodies the example registers: one for the declaring class, one for the object's class as its override.
 //   wrapper <Class> [field=value ...] [call=<Method>] [result=null|throw|<value>]
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,7 +25,8 @@ namespace Example
 			Type type = typeof(Plant).Assembly.GetType(args[0].Contains('.') ? args[0] : "Il2Cpp." + args[0])
 				?? throw new ArgumentException($"No wrapper class '{args[0]}'.");
 			var fields = args.Skip(1).Where(a => !a.StartsWith("call=") && !a.StartsWith("result=")).ToArray();
-			string call = Option(args, "call"), result = Option(args, "result");
+			Dictionary<string, string> options = Members.Options(args);
+			string call = options.GetValueOrDefault("call"), result = options.GetValueOrDefault("result");
 
 			// A1: the native constructor is the example's to answer; `new X()` allocates and runs it.
 			if (type.GetField("NativeMethodInfoPtr__ctor_Public_Void_0", Statics)?.GetValue(null) is IntPtr ctor && ctor != IntPtr.Zero)
@@ -72,9 +74,6 @@ namespace Example
 			else output.WriteLine($"{call} -> {Members.Format(value)}");
 			return 0;
 		}
-
-		internal static string Option(string[] args, string name) =>
-			args.FirstOrDefault(a => a.StartsWith(name + "="))?.Substring(name.Length + 1);
 
 		// The method handle that the wrapper of `type` (or its nearest base declaring one) resolved for `name`.
 		internal static IntPtr Handle(Type type, string name)

@@ -1,18 +1,12 @@
 using System.IO;
 using Xunit;
+using static Tests.Job;
 
 namespace Tests
 {
 	[Collection("Runtime")]
 	public class ClassesAHTests
 	{
-		static (int, string) Run(string args, string input = "")
-		{
-			var output = new StringWriter();
-			int code = Example.Program.Run(args.Split(' '), new StringReader(input), output);
-			return (code, output.ToString().Replace("\r", ""));
-		}
-
 		// A1/A2: the effect's native constructor gets the zombie and duration in the declared order.
 		[Fact]
 		public void FreezeEffectCreatedOnZombie()

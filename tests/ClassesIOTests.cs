@@ -1,18 +1,11 @@
-using System.IO;
 using Xunit;
+using static Tests.Job;
 
 namespace Tests
 {
 	[Collection("Runtime")]
 	public class ClassesIOTests
 	{
-		static (int, string) Run(string args)
-		{
-			var output = new StringWriter();
-			int code = Example.Program.Run(args.Split(' '), new StringReader(""), output);
-			return (code, output.ToString().Replace("\r", ""));
-		}
-
 		// A4: LoonManager is registered with the runtime, `new` gives a live native object, LoonNutDic maps types to names.
 		[Fact]
 		public void LoonManagerIsInjectedAndMapsPlantTypesToNames()

@@ -1,18 +1,11 @@
-using System.IO;
 using Xunit;
+using static Tests.Job;
 
 namespace Tests
 {
 	[Collection("Runtime")]
 	public class ClassesPZTests
 	{
-		static (int, string) Run(string args, string input = "")
-		{
-			var output = new StringWriter();
-			int code = Example.Program.Run(args.Split(' '), new StringReader(input), output);
-			return (code, output.ToString().Replace("\r", ""));
-		}
-
 		// A1/A3: the weapon shoots; the native Shoot asks the weapon for its bullet type and the bullet comes back as a Bullet wrapper.
 		[Fact]
 		public void WeaponShootsAndBulletWrapperComesBack()

@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 namespace Tests
@@ -6,12 +5,7 @@ namespace Tests
 	[Collection("Runtime")]
 	public class LevelsTests
 	{
-		static (int, string) Run(params string[] args)
-		{
-			var output = new StringWriter();
-			int code = Example.Program.Run(args, new StringReader(""), output);
-			return (code, output.ToString().Replace("\r", ""));
-		}
+		static (int, string) Run(params string[] args) => Job.Run(args);
 
 		// G: upload, update, fetch and a malformed body against the level-service stand-in; replies parse,
 		// and the stored level carries the request classes' JSON keys.

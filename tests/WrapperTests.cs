@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 namespace Tests
@@ -6,12 +5,7 @@ namespace Tests
 	[Collection("Runtime")]
 	public class WrapperTests
 	{
-		static (int, string) Run(string args)
-		{
-			var output = new StringWriter();
-			int code = Example.Program.Run(("wrapper " + args).Split(' '), new StringReader(""), output);
-			return (code, output.ToString());
-		}
+		static (int, string) Run(string args) => Job.Run("wrapper " + args);
 
 		// A1: `new X()` allocates the native object and runs its native constructor; the pool gives the wrapper back.
 		[Fact]
