@@ -28,7 +28,8 @@ namespace Example
 			EventNodeGraph.SaveDirectory = drafts ?? Path.Combine(Path.GetTempPath(), "editor-drafts-" + Guid.NewGuid().ToString("N"));
 
 			// The scene: a canvas with an event system, the node and group prefabs, and the editor,
-			// whose serialized fields are set before it wakes (its node and line containers are not).
+			// whose serialized fields are set before it wakes: the prefabs and the containers of groups,
+			// lines and nodes (in that order, so nodes draw over lines).
 			var canvas = new GameObject("Canvas", Il2CppType.Of<RectTransform>(), Il2CppType.Of<Canvas>(), Il2CppType.Of<EventSystem>());
 			EventSystem.current = canvas.GetComponent<EventSystem>();
 			var prefabs = new GameObject("Prefabs");
@@ -40,12 +41,18 @@ namespace Example
 			var editorObject = new GameObject("EventNodeEditor", Il2CppType.Of<RectTransform>());
 			editorObject.SetActive(false);
 			editorObject.transform.SetParent(canvas.transform, false);
-			var groups = new GameObject("Groups", Il2CppType.Of<RectTransform>());
-			groups.transform.SetParent(editorObject.transform, false);
+			RectTransform Container(string name)
+			{
+				var container = new GameObject(name, Il2CppType.Of<RectTransform>());
+				container.transform.SetParent(editorObject.transform, false);
+				return container.GetComponent<RectTransform>();
+			}
 			var editor = editorObject.AddComponent<RuntimeEventNodeEditor>();
 			Members.SetField(editor, "nodePrefab", nodePrefab);
 			Members.SetField(editor, "groupPrefab", groupPrefab);
-			Members.SetField(editor, "groupContainer", groups.GetComponent<RectTransform>());
+			Members.SetField(editor, "groupContainer", Container("Groups"));
+			Members.SetField(editor, "connectionContainer", Container("Connections"));
+			Members.SetField(editor, "nodeContainer", Container("Nodes"));
 			editorObject.SetActive(true);
 			try
 			{

@@ -131,7 +131,7 @@ namespace Tests
 		}
 
 		[Theory]
-		[InlineData("click 更多工具; click 输入默认值; type 键=flag; type 值（如 true/false）=1; click 加入", "flag = 1")]
+		[InlineData("click 更多工具; click 输入默认值; type 键=flag; type 值（如 true/false）=1; click 加入; type 键=flag; type 值（如 true/false）=0; click 加入", "flag = 0")]
 		[InlineData("click 更多工具; click 模板库; click 第2页; click 连续对话 两段对话接连显示", "link #0.Next -> #1.In")]
 		[InlineData("add DialogNode 0 0; click 更多工具; click 验证和节点说明", "[修复] 入口节点（1 处）")]
 		[InlineData("click 更多工具; click 模板库; click 设置标记 入口后把 flag 置为输入值; click 更多工具; click 变量追溯; type 输入变量键（键值要精确）=flag; click 查询追溯", "写入：SetVariableNode")]

@@ -105,8 +105,6 @@ namespace GameLevel.EventNodes
             
             // Use the provided graph
             graph = eventNodeGraph;
-            if (connectionContainer == null) connectionContainer = MakeContainer("Connections");
-            if (nodeContainer == null) nodeContainer = MakeContainer("Nodes");
             
             // Load and create visualization for all nodes and connections
             LoadGraph();
@@ -390,8 +388,6 @@ namespace GameLevel.EventNodes
                     Destroy(line.gameObject);
                 }
             }
-            // Connections that were never drawn have no line; they go too.
-            graph.Connections.RemoveAll(c => c.SourceNodeId == nodeId || c.TargetNodeId == nodeId);
         }
         
         /// <summary>
@@ -1090,7 +1086,7 @@ namespace GameLevel.EventNodes
             MakeButton(toolWindow, "确认恢复", -90f, -70f, 150f, () =>
             {
                 // No draft leaves the graph untouched.
-                var draft = graph.LoadDraft(draftPath);
+                var draft = graph.LoadDraft();
                 if (draft == null) { ShowWorkbenchMessage("没有可恢复的草稿。"); return; }
                 // Writes the draft into the existing graph object in place, as ApplyHistory does,
                 // then records it as a new history entry.
@@ -1160,9 +1156,10 @@ namespace GameLevel.EventNodes
                 // Creates the defaults collection on first add.
                 var defaults = input.Defaults ?? (input.Defaults = new InputDefaultValueCollection());
                 string k = key.text.Trim();
-                // Existing keys are not overwritten. A new entry's index is the count before
+                // An existing key takes the new value and type. A new entry's index is the count before
                 // adding, so the first entry gets 0.
-                if (!defaults.Values.Any(x => x.Id == k)) defaults.Values.Add(new InputDefaultValue(defaults.Values.Count, k, type.text, value.text));
+                var old = defaults.Values.Find(x => x.Id == k);
+                if (old != null) { old.Type = type.text; old.Value = value.text; } else defaults.Values.Add(new InputDefaultValue(defaults.Values.Count, k, type.text, value.text));
                 // The panel is rebuilt so the list shows the new entry.
                 CaptureHistory(); ShowInputDefaults(); ShowWorkbenchMessage("输入默认值已添加/更新。");
             });
@@ -1276,13 +1273,6 @@ namespace GameLevel.EventNodes
             var header = MakeText(frame, title, 0f, height * 0.5f - 30f, width - 24f, 44f, 24f);
             header.alignment = TextAlignmentOptions.Center;
             return frame;
-        }
-        // Containers not set in the scene are made under the editor; the nodes' one is made last so nodes draw over lines.
-        private RectTransform MakeContainer(string name)
-        {
-            var rect = new GameObject(name, Il2CppType.Of<RectTransform>()).GetComponent<RectTransform>();
-            rect.SetParent(transform, false);
-            return rect;
         }
         private static void Place(RectTransform rect, float x, float y, float width, float height)
         {

@@ -19,13 +19,16 @@ namespace CityLifes.Scripts.NodeEditor.Core
         public List<NodeGroup> Groups = new List<NodeGroup>();
         public Dictionary<string, string> Properties = new Dictionary<string, string>();
         [JsonIgnore] public EventGraphConfiguration Configuration = new EventGraphConfiguration();
+        /// <summary>The name SaveRevision last wrote this graph under; null before the first save.</summary>
+        private string draftName;
 
         public void AddNode(EventNodeBase node) => Nodes.Add(node);
 
-        /// <summary>Removes the node and its group membership; its connections are left to the caller.</summary>
+        /// <summary>Removes the node, its group membership and the connections left at its ports.</summary>
         public void RemoveNode(string nodeId)
         {
             Nodes.RemoveAll(n => n.NodeID == nodeId);
+            Connections.RemoveAll(c => c.SourceNodeId == nodeId || c.TargetNodeId == nodeId);
             RemoveNodeFromGroup(nodeId);
         }
 
@@ -83,7 +86,11 @@ namespace CityLifes.Scripts.NodeEditor.Core
         {
             Directory.CreateDirectory(SaveDirectory);
             File.WriteAllText(RevisionPath(name), SerializeConfig());
+            draftName = name;
         }
+
+        /// <summary>The draft that SaveRevision last wrote from this graph; null when it wrote none.</summary>
+        public EventNodeGraph LoadDraft() => draftName == null ? null : LoadDraft(draftName);
 
         /// <summary>The graph saved under that name, with this graph's configuration; null when none was saved.</summary>
         public EventNodeGraph LoadDraft(string name)
