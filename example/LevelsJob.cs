@@ -84,6 +84,7 @@ namespace Example
 			}
 			done.GetResult();
 			output.WriteLine($"{what}: {request.responseCode}, progress reported {(reports.Count > 0 ? "from " + reports[0] : "never")}, completed: {request.isDone}");
+			if (request.responseCode == 0) throw new IOException(what + ": no reply came from " + request.url);
 			T reply = JsonConvert.DeserializeObject<T>(request.downloadHandler.text);
 			foreach (FieldInfo field in typeof(T).GetFields())
 				output.WriteLine($"  {field.Name} = {Members.Format(field.GetValue(reply))}");

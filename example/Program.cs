@@ -36,8 +36,8 @@ namespace Example
 			}
 			catch (TargetInvocationException e) when (e.InnerException != null)
 			{
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-				throw;
+				output.WriteLine("error: " + e.InnerException.Message);
+				return 1;
 			}
 		}
 	}

@@ -22,6 +22,17 @@ namespace Tests
 			Assert.Contains("list: 2 levels, same entries: True", text);
 		}
 
+		// A mistake (an unknown class; a service that never answers) prints one error line and exits 1.
+		[Theory]
+		[InlineData("wrapper NoSuchClass", "error: No wrapper class 'NoSuchClass'.\n")]
+		[InlineData("online server=http://127.0.0.1:1", "error: upload: no reply came from http://127.0.0.1:1/levels\n")]
+		public void MistakePrintsOneErrorLine(string args, string printed)
+		{
+			var (code, text) = Job.Run(args);
+			Assert.Equal(1, code);
+			Assert.EndsWith(printed, text);
+		}
+
 		// H: the asset's type, layer and (only when it has stats) its stats reach the runtime data.
 		[Theory]
 		[InlineData("stats=true", "attackDamage = 20\n", "cost = 75\n")]
