@@ -24,7 +24,7 @@ namespace Example
 					// The tags are a struct: set the field on a boxed copy, then store the copy back.
 					object tag = board.boardTag;
 					string[] parts = assignment[4..].Split('=', 2);
-					FieldInfo field = typeof(Board.BoardTag).GetField(parts[0]);
+					FieldInfo field = typeof(Board.BoardTag).GetField(parts[0]) ?? throw new ArgumentException($"BoardTag has no field '{parts[0]}'.");
 					field.SetValue(tag, Members.Parse(field.FieldType, parts[1]));
 					board.boardTag = (Board.BoardTag)tag;
 				}
