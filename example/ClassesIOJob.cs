@@ -3,7 +3,7 @@
 // its local recognition request.
 //   loon [<PlantType>=<name> ...]
 //   invest <InvestBuffData class> [type=<InvestBuff>] [description=<text>]
-//   maliang [target=<PlantType>|none] [request=<PlantType>|default]
+//   maliang [target=<PlantType>|none] [request=<PlantType>|none|default]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -70,12 +70,13 @@ namespace Example
 		}
 
 		// A3 on Nullable<PlantType>: the menu's TargetPlantType as the native getter returns it (null or a
-		// boxed value), and the request's Begin with its default or a given target, read back from its field.
+		// boxed value), and the request's Begin with no target (a boxed Nullable with no value) or a given one,
+		// read back from its field; its default (null) is refused.
 		[Job("maliang")]
 		public static int MaLiang(string[] args, TextReader input, TextWriter output)
 		{
 			var options = Members.Options(args);
-			string target = options.GetValueOrDefault("target", "none"), requested = options.GetValueOrDefault("request", "default");
+			string target = options.GetValueOrDefault("target", "none"), requested = options.GetValueOrDefault("request", "none");
 			MaLiangMenu menu = new GameObject("MaLiangMenu").AddComponent<MaLiangMenu>();
 			Answer(typeof(MaLiangMenu), "get_TargetPlantType", name => (obj, a) =>
 				target == "none" ? IntPtr.Zero : NativeRuntime.Box(Enum.Parse<PlantType>(target)));
@@ -91,8 +92,16 @@ namespace Example
 			});
 			var request = new MaLiangLocalRequest();
 			var png = new Il2CppStructArray<byte>(new byte[] { 0x89, 0x50, 0x4E, 0x47 });
-			if (requested == "default") request.Begin(png);
-			else request.Begin(png, new Il2CppSystem.Nullable<PlantType>(Enum.Parse<PlantType>(requested)));
+			try
+			{
+				if (requested == "default") request.Begin(png);
+				else request.Begin(png, requested == "none" ? new Il2CppSystem.Nullable<PlantType>(IntPtr.Zero) : new Il2CppSystem.Nullable<PlantType>(Enum.Parse<PlantType>(requested)));
+			}
+			catch (NullReferenceException e)
+			{
+				output.WriteLine("error: " + e.Message);
+				return 1;
+			}
 			output.WriteLine("request targetPlantType: " + Format(request.targetPlantType));
 			return 0;
 		}

@@ -31,16 +31,17 @@ namespace Tests
 		}
 
 		// A native Nullable<PlantType> read as null and as a boxed value (the menu's getter), and the request's
-		// default target (no value) and a given one, as the native Begin received them.
+		// target with no value and a given one, as the native Begin received them; a null target is refused.
 		[Theory]
-		[InlineData("target=none request=default", "none", "none")]
-		[InlineData("target=Starfruit request=PuffShroom", "Starfruit", "PuffShroom")]
-		public void NullablePlantTypeReadsWithAndWithoutValue(string args, string menu, string request)
+		[InlineData("target=none request=none", 0, "none", "request targetPlantType: none")]
+		[InlineData("target=Starfruit request=PuffShroom", 0, "Starfruit", "request targetPlantType: PuffShroom")]
+		[InlineData("target=none request=default", 1, "none", "error: The wrapper is null.")]
+		public void NullablePlantTypeReadsWithAndWithoutValue(string args, int expectedCode, string menu, string request)
 		{
 			var (code, text) = Run("maliang " + args);
-			Assert.Equal(0, code);
+			Assert.Equal(expectedCode, code);
 			Assert.Contains($"menu TargetPlantType: {menu}\n", text);
-			Assert.Contains($"request targetPlantType: {request}\n", text);
+			Assert.Contains(request + "\n", text);
 		}
 	}
 }

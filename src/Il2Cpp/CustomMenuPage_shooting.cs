@@ -53,12 +53,12 @@ namespace Il2Cpp
         }
         bool CheckInput(out PlantType type)
         {
-            // Text that names no plant type is refused, as is None. The match is case-sensitive,
-            // and numeric text also parses.
-            bool parsed = Enum.TryParse(input_plantType.text.Trim(), out type);
+            // The TryParse result is ignored, so the return value depends only on whether the
+            // parsed type equals None. The match is case-sensitive, and numeric text also parses.
+            Enum.TryParse(input_plantType.text.Trim(), out type);
             Debug("查询原始:" + input_plantType.text);
             Debug("查询结果:" + type.ToString());
-            return parsed && type != PlantType.None;
+            return type != PlantType.None;
         }
         void CreatePlantInfoEditor(PlantType type,PlantEvolutionConfigLoader.StageConfig stage,int index)
         {

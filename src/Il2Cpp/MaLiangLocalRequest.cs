@@ -36,9 +36,9 @@ namespace Il2Cpp
 			// unboxed Nullable value, because value-type arguments are passed by address.
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(png);
-			// The default (null) asks for no plant kind: a zeroed Nullable, with no value.
-			long noTarget = 0;
-			args[1] = targetPlantType == null ? (IntPtr)(&noTarget) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(targetPlantType));
+			// A null targetPlantType throws here, since the NotNull conversion rejects it, so
+			// callers must pass a boxed Nullable even when no plant kind is wanted.
+			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(targetPlantType));
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(MaLiangLocalRequest.NativeMethodInfoPtr_Begin_Public_Void_Il2CppStructArray_1_Byte_Nullable_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

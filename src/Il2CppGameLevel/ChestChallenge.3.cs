@@ -265,7 +265,6 @@ namespace Il2CppGameLevel
             }
         }
 
-        [Serializable]
         [ObfuscatedName("GameLevel.ChestChallenge+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {

@@ -45,7 +45,7 @@ namespace Il2CppGameLevel
             // normal level but not on a discard level.
             if ((!show1 || !show2 || (!show3 && !dloseCard3)))
             {
-                UnlockCardsAvailable();
+                await UnlockCardsAvailable();
             }
         }
 
@@ -96,7 +96,7 @@ namespace Il2CppGameLevel
             return LevelId;
         }
 
-        private void UnlockCardsAvailable()
+        private async UniTask UnlockCardsAvailable()
         {
             foreach (string cardName in CardsAvailable)
             {

@@ -13,7 +13,7 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class CachedScanResultsAttribute : Attribute
 	{
-		public long RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd, MetadataInitTokenRva, MetadataInitFlagRva;
+		public ulong RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd, MetadataInitTokenRva, MetadataInitFlagRva;
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

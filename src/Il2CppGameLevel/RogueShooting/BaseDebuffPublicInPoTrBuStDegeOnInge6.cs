@@ -50,7 +50,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2029)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 116L, RefRangeEnd = 2145L, XrefRangeStart = 116L, XrefRangeEnd = 2145L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 116uL, RefRangeEnd = 2145uL, XrefRangeStart = 116uL, XrefRangeEnd = 2145uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 		public unsafe __c__DisplayClass6_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge6.__c__DisplayClass6_0>.NativeClassPtr))
 		{
@@ -65,7 +65,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 282199L, XrefRangeEnd = 282238L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 282199uL, XrefRangeEnd = 282238uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 		public unsafe void _OnSelect_b__0(global::Il2CppSystem.Object obj)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -122,7 +122,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2029)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 116L, RefRangeEnd = 2145L, XrefRangeStart = 116L, XrefRangeEnd = 2145L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 116uL, RefRangeEnd = 2145uL, XrefRangeStart = 116uL, XrefRangeEnd = 2145uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 		public unsafe __c__DisplayClass6_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge6.__c__DisplayClass6_1>.NativeClassPtr))
 		{
@@ -133,7 +133,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 282238L, XrefRangeEnd = 282243L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 282238uL, XrefRangeEnd = 282243uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 		public unsafe bool _OnSelect_b__1(global::Il2Cpp.Zombie candidate)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -158,7 +158,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 0uL, XrefRangeEnd = 0uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge6()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr))
 	{
@@ -233,7 +233,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 	public override unsafe string Description
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 282243L, XrefRangeEnd = 282245L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 282243uL, XrefRangeEnd = 282245uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -247,7 +247,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : global::Il2Cpp.Base
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 282245L, XrefRangeEnd = 282260L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 282245uL, XrefRangeEnd = 282260uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 	public override unsafe void OnSelect(global::Il2Cpp.Board board)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
