@@ -92,16 +92,8 @@ namespace Example
 			});
 			var request = new MaLiangLocalRequest();
 			var png = new Il2CppStructArray<byte>(new byte[] { 0x89, 0x50, 0x4E, 0x47 });
-			try
-			{
-				if (requested == "default") request.Begin(png);
-				else request.Begin(png, requested == "none" ? new Il2CppSystem.Nullable<PlantType>(IntPtr.Zero) : new Il2CppSystem.Nullable<PlantType>(Enum.Parse<PlantType>(requested)));
-			}
-			catch (NullReferenceException e)
-			{
-				output.WriteLine("error: " + e.Message);
-				return 1;
-			}
+			if (requested == "default") request.Begin(png);
+			else request.Begin(png, requested == "none" ? new Il2CppSystem.Nullable<PlantType>(IntPtr.Zero) : new Il2CppSystem.Nullable<PlantType>(Enum.Parse<PlantType>(requested)));
 			output.WriteLine("request targetPlantType: " + Format(request.targetPlantType));
 			return 0;
 		}

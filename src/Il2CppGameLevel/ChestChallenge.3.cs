@@ -265,6 +265,7 @@ namespace Il2CppGameLevel
             }
         }
 
+        [Serializable]
         [ObfuscatedName("GameLevel.ChestChallenge+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {

@@ -14,7 +14,6 @@ namespace Il2CppGameLevel
     public partial class ChestChallenge : ChallengeLevelData
     {
         [ObfuscatedName("GameLevel.ChestChallenge+<>c")]
-        [global::System.Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
             /// <summary>
