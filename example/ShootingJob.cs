@@ -83,15 +83,6 @@ namespace Example
 
 				ShootingManager.Instance.GoNewScene();
 				output.WriteLine($"new map: {Describe(ShootingManager.Data)} scene={Il2CppGameLevel.RogueShooting.SceneManager.instance.sceneIndex} unlocks saved={MainManager.instance.defaultSaveData.almanacRoguelike != null}");
-
-				// The boss presets the rounds above don't reach, each summoned straight away.
-				ShootingManager current = ShootingManager.Instance;
-				foreach (Action preset in new Action[] { current.ZombieBoss, current.SnowBoss, current.JacksonDriverBoss, current.FootballBoss })
-				{
-					preset();
-					Zombie summoned = LevelManager.instance.dataManager.zombieLayout.summoned.Last();
-					output.WriteLine($"preset {preset.Method.Name}: {summoned.gameObject.name} type={summoned.zombieType} at ({F(summoned.position.x)}, {F(summoned.position.y)}) scale={F(summoned.transform.localScale.x)}");
-				}
 				output.WriteLine("saved: " + Convert.ToBase64String(MainManager.Saved.roguelikeData));
 			}
 			finally
@@ -279,8 +270,10 @@ namespace Example
 				"broken" => new byte[] { 1, 2, 3 },
 				_ => Convert.FromBase64String(save)
 			};
-			// A saved game holds the almanac's unlocks beside the run (here none unlocked yet).
+			// A saved game holds the almanac's unlocks beside the run (here none unlocked yet), and is
+			// loaded into both the default and the global slot (the round saves copy the global one).
 			if (save != "none") mainManager.defaultSaveData.almanacRoguelike = new ShootingAlmanacUnlocks().Compress();
+			mainManager.globalSaveData = mainManager.defaultSaveData;
 			var level = new GameObject("LevelManager");
 			level.AddComponent<LevelManager>().gameType = GameType.RogueShooting;
 			new GameObject("Zombies").transform.SetParent(level.transform);

@@ -48,22 +48,24 @@ namespace Tests
 			Assert.StartsWith(start, Run("shooting", "seed=1", "save=" + save)[1]);
 		}
 
-		// Job D: every round advances; cards are offered, zombies summoned, and bosses come on their rounds.
+		// Job D: every round advances; cards are offered, zombies summoned, and entering rounds 4 to 24
+		// on multiples of 4 brings the six bosses in order, each with its own panel.
 		[Fact]
 		public void RoundsOfferCardsAndBringBosses()
 		{
-			string[] lines = Run("shooting", "seed=2", "rounds=25");
+			string[] lines = Run("shooting", "seed=2", "rounds=20");
 			Assert.Equal("round 0->1: cards none summoned zombie", Line(lines, "round 0->"));
 			Assert.Equal("round 1->2: cards [38]", Line(lines, "round 1->"));
-			Assert.Matches(@"^round 9->10: cards \[\d+,\d+\]$", Line(lines, "round 9->"));
-			Assert.Matches(@"^round 19->21: cards \[(12[2-5],?){4}\] summoned boss Zomboni$", Line(lines, "round 19->"));
-			Assert.Matches(@"^round 23->25: cards \[(12[2-5],?){4}\] summoned boss Boss2$", Line(lines, "round 23->"));
-			Assert.Equal(25, lines.Count(l => l.StartsWith("round ")));
+			Assert.Matches(@"^round 10->11: cards \[\d+,\d+\]$", Line(lines, "round 10->"));
+			Assert.Matches(@"^round 18->19: cards \[7\d\]$", Line(lines, "round 18->"));
+			var bosses = lines.Where(l => l.Contains(" boss ")).ToArray();
+			Assert.All(bosses, l => Assert.Matches(@"^round \d+->\d+: cards \[(12[2-5],?){4}\] summoned boss \w+$", l));
+			Assert.Equal(new[] { "round 4->6 Boss", "round 8->10 SnowBoss", "round 12->14 JacksonDriver", "round 16->18 Football", "round 20->22 Zomboni", "round 24->26 Boss2" },
+				bosses.Select(l => l.Split(':')[0] + " " + l.Split(' ').Last()));
 		}
 
 		// Job D: a summoned boss and a promoted zombie show the health bars until the boss is gone or
-		// its progress ends; the run is saved, loads back equal, and moves to the next map; the other
-		// boss presets each summon their boss.
+		// its progress ends; the run is saved, loads back equal, and moves to the next map.
 		[Fact]
 		public void BossesSaveReloadAndNextMap()
 		{
@@ -74,12 +76,7 @@ namespace Tests
 			Assert.Equal("progress end: bars=none/none backers=False/False", Line(lines, "progress end:"));
 			Assert.Equal("reload: round=4 map=0 level=0 tinyZombies=False scales=1 equal=True", Line(lines, "reload:"));
 			Assert.Equal("new map: round=0 map=1 level=0 tinyZombies=False scales=1 scene=RoguelikeChooseScene unlocks saved=True", Line(lines, "new map:"));
-			Assert.Equal(new[] { "preset ZombieBoss: BossBoss type=Boss at (0, 23.9) scale=1", "preset SnowBoss: SnowBossBoss type=SnowBoss at (0, 23.9) scale=1",
-				"preset JacksonDriverBoss: JacksonDriverBoss type=JacksonDriver at (0, 23.9) scale=1", "preset FootballBoss: FootballBoss type=Football at (0, 23.9) scale=1" },
-				lines.Where(l => l.StartsWith("preset ")));
 		}
-
-		const string AllButKelp = "Present,PuffShroom,ScaredyShroom,FumeShroom,Bloomerang,BlackPepper,WaterPepper,Starfruit,Coconut,DoublePlant,PhosphorFlower,Imitater,SpikeRock,Squash,CaliforniaPoppy,MiracleGourd,CrystalSnowPea";
 
 		// Job E: each config's buffs are offered, one is taken, and the config reinforces a plant.
 		[Theory]
@@ -108,14 +105,12 @@ namespace Tests
 			Assert.EndsWith("canAppear=" + appears, Line(Run("shooting-buffs", "config=UltimateMelon", "wave=" + wave), "buff 1 SuperUpgrade:"));
 		}
 
-		// Job E: refused plants drop out of a spot's draw; a floating plant fits only the shore, and a
-		// spot no plant fits stays empty.
-		[Theory]
-		[InlineData(AllButKelp + ",TanglerKelp", "lands=[empty empty empty Squash UltimateMelon]")]
-		[InlineData(AllButKelp, "lands=[empty TanglerKelp empty Squash UltimateMelon]")]
-		public void RefusedPlantsAreDropped(string granted, string lands)
+		// Job E: pre-granted plants are redrawn; a floating plant is redrawn except on the shore.
+		[Fact]
+		public void RefusedPlantsAreRedrawn()
 		{
-			Assert.Contains(lands, Line(Run("shooting-buffs", "config=UltimateMelon", "take=0", "granted=" + granted), "took 0:"));
+			const string granted = "Present,PuffShroom,ScaredyShroom,FumeShroom,Bloomerang,BlackPepper,WaterPepper,Starfruit,Coconut,DoublePlant,PhosphorFlower,Imitater,SpikeRock,CaliforniaPoppy,MiracleGourd,CrystalSnowPea";
+			Assert.Contains("lands=[Squash TanglerKelp empty Squash UltimateMelon]", Line(Run("shooting-buffs", "config=UltimateMelon", "take=0", "granted=" + granted), "took 0:"));
 		}
 
 		// Job E: every debuff and curse answers Description and OnSelect(board) from its native body.

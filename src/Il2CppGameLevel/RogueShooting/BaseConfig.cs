@@ -103,6 +103,17 @@ namespace Il2CppGameLevel.RogueShooting
             }
         }
 
+        /// <summary>
+        /// The buffs offered: a new T followed by the buffs given.
+        /// </summary>
+        protected static List<BaseBuff> CB<T>(params BaseBuff[] buffs) where T : BaseBuff, new()
+        {
+            List<BaseBuff> list = new() { new T() };
+            foreach (BaseBuff buff in buffs)
+                list.Add(buff);
+            return list;
+        }
+
         [CallerCount(2029)]
         [CachedScanResults(RefRangeStart = 116, RefRangeEnd = 2145, XrefRangeStart = 116, XrefRangeEnd = 2145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe BaseConfig()

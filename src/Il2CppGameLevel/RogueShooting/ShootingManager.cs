@@ -158,9 +158,9 @@ public partial class ShootingManager : MonoBehaviour
             // At round 64 or later nothing advances, so the round counter stops growing and no
             // more panels or saves happen here.
             if (flag6) return;
-            Data.round++;
-            // The increment above runs first, so a boss spawns when the new round lands on a
-            // multiple of 4; rounds 4 to 24 map to the six bosses, and later multiples spawn none.
+            // The boss test runs before the increment below, so a boss spawns when the round
+            // entered is a multiple of 4; rounds 4 to 24 map to the six bosses, and later multiples
+            // spawn none.
             if (Data.round % 4 == 0 && Data.round >= 4)
             {
                 switch (Data.round / 4)
@@ -190,9 +190,10 @@ public partial class ShootingManager : MonoBehaviour
                         break;
                 }
             }
-            // Boss rounds skip the card panel here because BossSpawn offers its own panel and
-            // advances the round again.
-            if (Data.round % 4 != 0)
+            Data.round++;
+            // Boss rounds (now one above a multiple of 4, from 5 on) skip the card panel here
+            // because BossSpawn offers its own panel and advances the round again.
+            if (Data.round % 4 != 1 || Data.round < 5)
             {
                 // Because the method returns earlier for round 64 and up, this branch cannot be
                 // reached; the remaining tiers are chosen from the highest threshold met.
@@ -354,9 +355,12 @@ public partial class ShootingManager : MonoBehaviour
             SaveData saveData = MainManager.instance.globalSaveData;
             byte[] plantUnlock = PlantUnlocks.Compress();
             saveData.almanacRoguelike = plantUnlock;
-            // Both the global and the default save get the new unlock bytes before OnSaveData runs.
+            // SaveData is reassigned to both global and default save data so both hold the new
+            // unlock bytes before OnSaveData runs.
+            SaveData saveData2 = saveData;
             MainManager.instance.globalSaveData = saveData;
             MainManager.instance.defaultSaveData.almanacRoguelike = plantUnlock;
+            MainManager.instance.defaultSaveData = saveData2;
 
             MainManager.instance.OnSaveData();
         }
@@ -439,8 +443,10 @@ public partial class ShootingManager : MonoBehaviour
                 { 6, (bool)PlantFixer.Checker[5] }
             });
             saveData.roguelikeData = roguelikeData;
+            SaveData saveData2 = saveData;
             MainManager.instance.globalSaveData = saveData;
             MainManager.instance.defaultSaveData.roguelikeData = roguelikeData;
+            MainManager.instance.defaultSaveData = saveData2;
 
             MainManager.instance.OnSaveData();
         }

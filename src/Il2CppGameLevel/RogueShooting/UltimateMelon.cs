@@ -11,7 +11,7 @@ public class UltimateMelon : BaseConfig
 
     public override PlantType PlantType => PlantType.UltimateMelon;
 
-    public override Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs => new() { new UniqueUpgrade(), new SuperUpgrade() };
+    public override Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs => CB<UniqueUpgrade>(new SuperUpgrade());
 
     public override void ReinforcePlant(Plant plant)
     {
@@ -52,18 +52,15 @@ public class UltimateMelon : BaseConfig
                 // zero-weight spots are left alone.
                 if (plantLand.Plant==null&&plantLand.AppearWeight>0)
                 {
-                    List<PlantType> candidates = new(keyValues.Keys);
-                    PlantType playType = default;
+                    PlantType playType = keyValues.Keys.GetRandom();
                     // Redraw until the plant fits the spot: a floating plant is refused on a spot
                     // whose type isn't floating unless the spot is shore, and also on a spot whose
                     // type is floating. Plants already offered in the draft or pre-granted are
-                    // refused on any spot. A refused plant is dropped from this spot's draw, and a
-                    // spot that no plant fits stays empty.
-                    while (candidates.Count > 0 && ((MapController.IsFloatingPlant(playType = candidates.GetRandom())&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || dictionary.ContainsKey(playType)))
+                    // refused on any spot.
+                    while ((MapController.IsFloatingPlant(playType)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || dictionary.ContainsKey(playType))
                     {
-                        candidates.Remove(playType);
+                        playType = keyValues.Keys.GetRandom();
                     }
-                    if (candidates.Count == 0) continue;
 
                     plantLand.CancelCacheBufferPlant();
                     Plant plant=MapController.PlantWithColliderData(playType, plantLand.transform, plantLand.col.enabled);
