@@ -162,16 +162,7 @@ namespace Example
 			Members.SetField(asset, "layer", settings.GetValueOrDefault("layer", ""));
 			Members.SetField(asset, "hasStats", settings.GetValueOrDefault("stats", "false") == "true");
 			Members.SetField(asset, "notes", settings.GetValueOrDefault("notes", null));
-			PlantDataManager.PlantData data;
-			try
-			{
-				data = asset.CreateRuntimeData();
-			}
-			catch (ArgumentException e)
-			{
-				output.WriteLine("error: " + e.Message);
-				return 1;
-			}
+			PlantDataManager.PlantData data = asset.CreateRuntimeData();
 			// Read back through a second wrapper of the same native object.
 			var second = new PlantDataManager.PlantData(data.Pointer);
 			foreach (PropertyInfo property in typeof(PlantDataManager.PlantData).GetProperties().Where(p => p.DeclaringType == typeof(PlantDataManager.PlantData)))
