@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests
@@ -105,12 +107,18 @@ namespace Tests
 			Assert.EndsWith("canAppear=" + appears, Line(Run("shooting-buffs", "config=UltimateMelon", "wave=" + wave), "buff 1 SuperUpgrade:"));
 		}
 
-		// Job E: pre-granted plants are redrawn; a floating plant is redrawn except on the shore.
-		[Fact]
-		public void RefusedPlantsAreRedrawn()
+		const string Granted = "Present,PuffShroom,ScaredyShroom,FumeShroom,Bloomerang,BlackPepper,WaterPepper,Starfruit,Coconut,DoublePlant,PhosphorFlower,Imitater,SpikeRock,CaliforniaPoppy,MiracleGourd,CrystalSnowPea";
+
+		// Job E: pre-granted plants are redrawn; a floating plant is redrawn except on the shore, and a
+		// spot that no plant left in the pool fits stays empty instead of redrawing for ever.
+		[Theory]
+		[InlineData(Granted, "lands=[Squash TanglerKelp empty Squash UltimateMelon]")]
+		[InlineData(Granted + ",Squash", "lands=[empty TanglerKelp empty Squash UltimateMelon]")]
+		public void RefusedPlantsAreRedrawn(string granted, string lands)
 		{
-			const string granted = "Present,PuffShroom,ScaredyShroom,FumeShroom,Bloomerang,BlackPepper,WaterPepper,Starfruit,Coconut,DoublePlant,PhosphorFlower,Imitater,SpikeRock,CaliforniaPoppy,MiracleGourd,CrystalSnowPea";
-			Assert.Contains("lands=[Squash TanglerKelp empty Squash UltimateMelon]", Line(Run("shooting-buffs", "config=UltimateMelon", "take=0", "granted=" + granted), "took 0:"));
+			var run = Task.Run(() => Run("shooting-buffs", "config=UltimateMelon", "take=0", "granted=" + granted));
+			Assert.True(run.Wait(TimeSpan.FromSeconds(30)), "the redraw never ended");
+			Assert.Contains(lands, Line(run.Result, "took 0:"));
 		}
 
 		// Job E: every debuff and curse answers Description and OnSelect(board) from its native body.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Il2Cpp;
 using Il2CppUI;
 using UnityEngine.UI;
@@ -52,6 +53,11 @@ public class UltimateMelon : BaseConfig
                 // zero-weight spots are left alone.
                 if (plantLand.Plant==null&&plantLand.AppearWeight>0)
                 {
+                    // A spot is skipped when no plant left in the pool fits it.
+                    if (!keyValues.Keys.Any(t => !((MapController.IsFloatingPlant(t)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(t) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(t) || dictionary.ContainsKey(t))))
+                    {
+                        continue;
+                    }
                     PlantType playType = keyValues.Keys.GetRandom();
                     // Redraw until the plant fits the spot: a floating plant is refused on a spot
                     // whose type isn't floating unless the spot is shore, and also on a spot whose
