@@ -49,7 +49,7 @@ namespace Example
 				if (parts[0].Length == 0) continue;
 				var key = (GameEvent)int.Parse(parts[0]);
 				string text = parts.Length > 1 ? parts[1] : "";
-				written[key] = (Il2CppSystem.Action)(System.Action)(() => output.WriteLine($"event {(int)key}: {text}"));
+				written[key] = (System.Action)(() => output.WriteLine($"event {(int)key}: {text}"));
 			}
 			EventManager.enumEventDictionary = written;
 			EventManager.enumEventWithDataDictionary = new Il2CppSystem.Collections.Generic.Dictionary<GameEvent, Il2CppSystem.Action<Il2CppSystem.Object>>();
