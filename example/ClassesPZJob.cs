@@ -117,9 +117,8 @@ namespace Example
 			output.WriteLine($"{type.Name} and {baseType.Name} each declare {handle.Name}");
 
 			// The base's native bodies are registered first: had the subclass written the base's handles, its own bodies would answer for both.
-			foreach (Type t in new[] { baseType, type })
+			foreach (Type owner in new[] { baseType, type })
 			{
-				Type owner = t;
 				if (owner.GetField("NativeMethodInfoPtr__ctor_Public_Void_0", Statics)?.GetValue(null) is IntPtr ctor && ctor != IntPtr.Zero)
 					NativeRuntime.Register(ctor, (obj, a) => { output.WriteLine($"native {owner.Name}..ctor"); return IntPtr.Zero; });
 				NativeRuntime.Register((IntPtr)owner.GetField(handle.Name, Statics).GetValue(null), (obj, a) =>

@@ -89,8 +89,7 @@ namespace Example
 					switch (w[0])
 					{
 						case "node":
-							var node = new AppendBoolListNode { Id = w[1], Name = "Node " + w[1], CreatedAt = graph.Nodes.Count };
-							graph.Nodes.Add(node);
+							graph.Nodes.Add(new AppendBoolListNode { Id = w[1], Name = "Node " + w[1], CreatedAt = graph.Nodes.Count });
 							break;
 						case "key":
 							Input.SetKey(Enum.Parse<KeyCode>(w[1]), true);

@@ -54,7 +54,6 @@ public class PlantDataAsset: ScriptableObject
             builder.cd = data.cd;
             builder.cost = data.cost;
         }
-        var plantData = builder.Build();
-        return plantData;
+        return builder.Build();
     }
 }

@@ -472,8 +472,7 @@ namespace Il2CppInterop.Runtime
 			MethodInfo def = Method(MethodFromObject(methodObject));
 			string name = def.Name + "<" + string.Join(",", Array.ConvertAll(argumentClasses, a => a.ToString())) + ">";
 			IntPtr handle = GetMethod(def.Owner.Ptr, 0, name);
-			MethodInfo made = Method(handle);
-			made.Definition = def;
+			Method(handle).Definition = def;
 			return MethodObject(handle);
 		}
 	}

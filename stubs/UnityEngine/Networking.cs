@@ -59,8 +59,7 @@ namespace UnityEngine.Networking
 					received.Write(chunk, 0, n);
 					if (length > 0) operation.progress = Math.Min(1f, (float)received.Length / length);
 				}
-				byte[] body = received.ToArray();
-				if (downloadHandler != null) downloadHandler.data = body;
+				if (downloadHandler != null) downloadHandler.data = received.ToArray();
 			}
 			catch (Exception e)
 			{

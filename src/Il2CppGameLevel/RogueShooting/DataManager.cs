@@ -26,8 +26,7 @@ public class DataManager
         /// </summary>
         public Zombie SummonZombie(float offset, List<MyGrid> grids, int level, bool almanacUnlock)
         {
-            GameObject zombieObject = new(almanacUnlock ? "AlmanacUnlockZombie" : "Zombie");
-            Zombie zombie = zombieObject.AddComponent<Zombie>();
+            Zombie zombie = new GameObject(almanacUnlock ? "AlmanacUnlockZombie" : "Zombie").AddComponent<Zombie>();
             Place(zombie, grids, offset);
             return zombie;
         }
