@@ -13,7 +13,7 @@ using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Set = Il2CppSystem.Collections.Generic;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 
 namespace Example
 {
@@ -153,29 +153,29 @@ namespace Example
 
 		static T[] Items<T>(string list) => list.Split(',').Select(s => (T)Members.Parse(typeof(T), s.Trim())).ToArray();
 
-		static Set.HashSet<T> Fill<T>(Set.HashSet<T> set, string list)
+		static Il2CppGeneric.HashSet<T> Fill<T>(Il2CppGeneric.HashSet<T> set, string list)
 		{
-			set ??= new Set.HashSet<T>();
+			set ??= new Il2CppGeneric.HashSet<T>();
 			foreach (T item in Items<T>(list)) set.Add(item);
 			return set;
 		}
 
-		static Set.Dictionary<K, Set.HashSet<T>> Group<K, T>(Set.Dictionary<K, Set.HashSet<T>> groups, string key, string list)
+		static Il2CppGeneric.Dictionary<K, Il2CppGeneric.HashSet<T>> Group<K, T>(Il2CppGeneric.Dictionary<K, Il2CppGeneric.HashSet<T>> groups, string key, string list)
 		{
-			groups ??= new Set.Dictionary<K, Set.HashSet<T>>();
+			groups ??= new Il2CppGeneric.Dictionary<K, Il2CppGeneric.HashSet<T>>();
 			K k = (K)Members.Parse(typeof(K), key);
 			groups[k] = Fill(groups.ContainsKey(k) ? groups[k] : null, list);
 			return groups;
 		}
 
-		static Set.Dictionary<K, V> Map<K, V>(Set.Dictionary<K, V> map, string key, string value)
+		static Il2CppGeneric.Dictionary<K, V> Map<K, V>(Il2CppGeneric.Dictionary<K, V> map, string key, string value)
 		{
-			map ??= new Set.Dictionary<K, V>();
+			map ??= new Il2CppGeneric.Dictionary<K, V>();
 			map[(K)Members.Parse(typeof(K), key)] = (V)Members.Parse(typeof(V), value);
 			return map;
 		}
 
-		static string Show<T>(Set.HashSet<T> set)
+		static string Show<T>(Il2CppGeneric.HashSet<T> set)
 		{
 			if (set == null) return "null";
 			var items = new List<string>();
@@ -183,7 +183,7 @@ namespace Example
 			return "[" + string.Join(",", items) + "]";
 		}
 
-		static string Show<K, V>(Set.Dictionary<K, V> map, Func<V, string> value)
+		static string Show<K, V>(Il2CppGeneric.Dictionary<K, V> map, Func<V, string> value)
 		{
 			if (map == null) return "null";
 			var items = new List<string>();
