@@ -53,7 +53,7 @@ namespace GameLevel.EventNodes
         private RuntimeConnectionLine tempConnectionLine;
         
         // For implementing drag and drop functionality
-        private RuntimeNodeUI draggingPort; private PortDefinition draggingPortDefinition; private bool draggingFromOutput;
+        private RuntimeNodeUI draggingNode; private PortDefinition draggingPortDefinition; private bool draggingFromOutput;
         private Vector2 dragOffset;
         private RuntimeConnectionLine selectedLine;
         
@@ -395,7 +395,7 @@ namespace GameLevel.EventNodes
         /// </summary>
         public void StartPortDrag(RuntimeNodeUI node, PortDefinition port, bool isOutput)
         {
-            draggingPort = node; draggingPortDefinition = port; draggingFromOutput = isOutput;
+            draggingNode = node; draggingPortDefinition = port; draggingFromOutput = isOutput;
             
             // Create temporary line for visual feedback during drag
             CreateTempConnectionLine();
@@ -444,7 +444,7 @@ namespace GameLevel.EventNodes
         public void EndPortDrop(RuntimeNodeUI node, PortDefinition port, bool isOutput)
         {
             // A drop with no drag in progress, or back onto the same node, only cancels the drag.
-            if (draggingPort == null || node == null || draggingPort == node)
+            if (draggingNode == null || node == null || draggingNode == node)
             {
                 CancelPortDrag();
                 return;
@@ -454,12 +454,12 @@ namespace GameLevel.EventNodes
             if (draggingFromOutput && !isOutput)
             {
                 // Output to input connection
-                ConnectNodes(draggingPort, draggingPortDefinition, node, port);
+                ConnectNodes(draggingNode, draggingPortDefinition, node, port);
             }
             else if (!draggingFromOutput && isOutput)
             {
                 // Input to output connection
-                ConnectNodes(node, port, draggingPort, draggingPortDefinition);
+                ConnectNodes(node, port, draggingNode, draggingPortDefinition);
             }
             
             // Clean up
@@ -469,7 +469,7 @@ namespace GameLevel.EventNodes
         private void CancelPortDrag()
         {
             DestroyTempConnectionLine();
-            draggingPort = null;
+            draggingNode = null;
         }
         
         /// <summary>
