@@ -145,19 +145,19 @@ public partial class ShootingManager : MonoBehaviour
     public void EnterNextRound(Il2CppSystem.Object obj)
     {
         OnNextRound();
-        bool flag6 = Data.round >= 64;
-        bool flag5 = Data.round >= 40;
-        bool flag4 = Data.round >= 32;
-        bool flag3 = Data.round >= 24;
-        bool flag2 = Data.round >= 16;
-        bool flag = Data.round >= 8;
+        bool fromRound64 = Data.round >= 64;
+        bool fromRound40 = Data.round >= 40;
+        bool fromRound32 = Data.round >= 32;
+        bool fromRound24 = Data.round >= 24;
+        bool fromRound16 = Data.round >= 16;
+        bool fromRound8 = Data.round >= 8;
         // Rounds that are multiples of 4, and every round from 16 on, take the boss-and-card
         // branch; other rounds below 16 only offer a card panel, advance and save.
-        if (Data.round % 4 == 0 || flag2 || flag3)
+        if (Data.round % 4 == 0 || fromRound16 || fromRound24)
         {
             // At round 64 or later nothing advances, so the round counter stops growing and no
             // more panels or saves happen here.
-            if (flag6) return;
+            if (fromRound64) return;
             // The boss test runs before the increment below, so a boss spawns when the round
             // entered is a multiple of 4; rounds 4 to 24 map to the six bosses, and later multiples
             // spawn none.
@@ -197,22 +197,22 @@ public partial class ShootingManager : MonoBehaviour
             {
                 // Because the method returns earlier for round 64 and up, this branch cannot be
                 // reached; the remaining tiers are chosen from the highest threshold met.
-                if (flag6)
+                if (fromRound64)
                     SelectCardPanelTask.Create(3, 110, 121);
-                else if (flag5)
+                else if (fromRound40)
                     SelectCardPanelTask.Create(3, 98, 109);
-                else if (flag4)
+                else if (fromRound32)
                     SelectCardPanelTask.Create(3, 86, 97);
-                else if (flag3)
+                else if (fromRound24)
                     SelectCardPanelTask.Create(1, 80, 85);
-                else if (flag2)
+                else if (fromRound16)
                     SelectCardPanelTask.Create(1, 71, 79);
                 // Progress is saved on every non-boss round, including rounds below 16 that get no
                 // card panel in this branch.
                 UpdateRoundData();
                 // Below round 16 a plain zombie is summoned at a random offset between -8 and 8
                 // instead.
-                if (!flag2)
+                if (!fromRound16)
                 {
                     GameAPP.GetDataManager().zombieLayout.SummonZombie(Random.Range(-8f, 8f), [.. MyGrid.Instance.IGrids], Data.level, false);
                 }
@@ -223,7 +223,7 @@ public partial class ShootingManager : MonoBehaviour
         {
             // From round 8 on, the panel draws 2 choices from a wider range; before that it offers
             // a single fixed entry.
-            if (flag)
+            if (fromRound8)
                 SelectCardPanelTask.Create(2, 39, 397);
             else
                 SelectCardPanelTask.Create(1, 38, 38);
