@@ -36,15 +36,15 @@ public class UltimateMelon : BaseConfig
             Utils.ShowText(Utils.ToText(Language.Get("UltimateMelon")), "Reinforcement");
             PlantType[] array = new PlantType[] { PlantType.Present, PlantType.PuffShroom, PlantType.ScaredyShroom, PlantType.FumeShroom, PlantType.Bloomerang, PlantType.BlackPepper, PlantType.WaterPepper, PlantType.Starfruit,
             PlantType.Coconut, PlantType.DoublePlant, PlantType.PhosphorFlower, PlantType.TanglerKelp, PlantType.Imitater,PlantType.SpikeRock, PlantType.Squash, PlantType.CaliforniaPoppy, PlantType.MiracleGourd, PlantType.CrystalSnowPea};
-            Dictionary<PlantType, bool> keyValues = new();
+            Dictionary<PlantType, bool> pool = new();
             // Each pool entry is added once. Dictionary.Add throws on a repeated key, so the array
             // must hold no duplicates.
-            System.Array.ForEach(array, tya => keyValues.Add(tya, true));
-            Dictionary<PlantType, bool> dictionary = new();
+            System.Array.ForEach(array, type => pool.Add(type, true));
+            Dictionary<PlantType, bool> preGranted = new();
             foreach (PlantType type in PlantManager.battle.preGrantedPlantType)
             {
                 // TryAdd lets the pre-granted list contain repeats without throwing.
-                dictionary.TryAdd(type, true);
+                preGranted.TryAdd(type, true);
             }
             Il2CppSystem.Collections.Generic.List<PlantType> draftchoices =PlantManager.battle.draftChoices;
             foreach (PlantLand plantLand in PlantLand.mPlantOnLand)
@@ -54,18 +54,18 @@ public class UltimateMelon : BaseConfig
                 if (plantLand.Plant==null&&plantLand.AppearWeight>0)
                 {
                     // A spot is skipped when no plant left in the pool fits it.
-                    if (!keyValues.Keys.Any(t => !((MapController.IsFloatingPlant(t)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(t) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(t) || dictionary.ContainsKey(t))))
+                    if (!pool.Keys.Any(t => !((MapController.IsFloatingPlant(t)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(t) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(t) || preGranted.ContainsKey(t))))
                     {
                         continue;
                     }
-                    PlantType playType = keyValues.Keys.GetRandom();
+                    PlantType playType = pool.Keys.GetRandom();
                     // Redraw until the plant fits the spot: a floating plant is refused on a spot
                     // whose type isn't floating unless the spot is shore, and also on a spot whose
                     // type is floating. Plants already offered in the draft or pre-granted are
                     // refused on any spot.
-                    while ((MapController.IsFloatingPlant(playType)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || dictionary.ContainsKey(playType))
+                    while ((MapController.IsFloatingPlant(playType)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || preGranted.ContainsKey(playType))
                     {
-                        playType = keyValues.Keys.GetRandom();
+                        playType = pool.Keys.GetRandom();
                     }
 
                     plantLand.CancelCacheBufferPlant();
@@ -79,7 +79,7 @@ public class UltimateMelon : BaseConfig
                     MapController.InstantiatePlantStyle(plant, playType, plant.GetStyle());
                     // Taking the plant out of the pool means each later spot draws a different
                     // plant in this call.
-                    keyValues.Remove(playType);
+                    pool.Remove(playType);
                     MapController.DeactivateColliders(plant);
                     MapController.ActivateColliders();
                     MapController.FindAndSetPlantLayer(plant);
