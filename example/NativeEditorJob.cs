@@ -139,7 +139,6 @@ namespace Example
 			return 0;
 		}
 
-		// The array is sized first: the stand-in's array-from-T[] constructor takes the length for a pointer.
 		static Il2CppReferenceArray<PortDefinition> Ports(params PortDefinition[] ports)
 		{
 			var array = new Il2CppReferenceArray<PortDefinition>((long)ports.Length);
