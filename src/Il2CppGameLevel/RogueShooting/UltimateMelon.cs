@@ -47,6 +47,8 @@ public class UltimateMelon : BaseConfig
                 preGranted.TryAdd(type, true);
             }
             Il2CppSystem.Collections.Generic.List<PlantType> draftchoices =PlantManager.battle.draftChoices;
+            // The redraw rule below, which also skips a spot that no plant left fits.
+            bool Refused(PlantType t, PlantLand land) => (MapController.IsFloatingPlant(t)&&!MapController.IsFloatingPlant(land.type)&&!land.IsShore)||(MapController.IsFloatingPlant(t) && MapController.IsFloatingPlant(land.type)) || draftchoices.Contains(t) || preGranted.ContainsKey(t);
             foreach (PlantLand plantLand in PlantLand.mPlantOnLand)
             {
                 // Only empty spots with a positive AppearWeight get planted. Occupied or
@@ -54,7 +56,7 @@ public class UltimateMelon : BaseConfig
                 if (plantLand.Plant==null&&plantLand.AppearWeight>0)
                 {
                     // A spot is skipped when no plant left in the pool fits it.
-                    if (!pool.Keys.Any(t => !((MapController.IsFloatingPlant(t)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(t) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(t) || preGranted.ContainsKey(t))))
+                    if (pool.Keys.All(t => Refused(t, plantLand)))
                     {
                         continue;
                     }
@@ -63,7 +65,7 @@ public class UltimateMelon : BaseConfig
                     // whose type isn't floating unless the spot is shore, and also on a spot whose
                     // type is floating. Plants already offered in the draft or pre-granted are
                     // refused on any spot.
-                    while ((MapController.IsFloatingPlant(playType)&&!MapController.IsFloatingPlant(plantLand.type)&&!plantLand.IsShore)||(MapController.IsFloatingPlant(playType) && MapController.IsFloatingPlant(plantLand.type)) || draftchoices.Contains(playType) || preGranted.ContainsKey(playType))
+                    while (Refused(playType, plantLand))
                     {
                         playType = pool.Keys.GetRandom();
                     }
