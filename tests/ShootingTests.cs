@@ -59,6 +59,8 @@ namespace Tests
 			Assert.Equal("round 0->1: cards none summoned zombie", Line(lines, "round 0->"));
 			Assert.Equal("round 1->2: cards [38]", Line(lines, "round 1->"));
 			Assert.Matches(@"^round 10->11: cards \[\d+,\d+\]$", Line(lines, "round 10->"));
+			// Rounds 8 to 15 draw from the gap between card 38 and the tier from 16 (71 on): 39 to 70.
+			Assert.All(new[] { 10, 11, 14, 15 }.SelectMany(r => Line(lines, $"round {r}->").Split('[', ']')[1].Split(',').Select(int.Parse)), id => Assert.InRange(id, 39, 70));
 			Assert.Matches(@"^round 18->19: cards \[7\d\]$", Line(lines, "round 18->"));
 			var bosses = lines.Where(l => l.Contains(" boss ")).ToArray();
 			Assert.All(bosses, l => Assert.Matches(@"^round \d+->\d+: cards \[(12[2-5],?){4}\] summoned boss \w+$", l));

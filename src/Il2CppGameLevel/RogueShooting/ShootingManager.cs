@@ -224,7 +224,7 @@ public partial class ShootingManager : MonoBehaviour
             // From round 8 on, the panel draws 2 choices from a wider range; before that it offers
             // a single fixed entry.
             if (fromRound8)
-                SelectCardPanelTask.Create(2, 39, 397);
+                SelectCardPanelTask.Create(2, 39, 70);
             else
                 SelectCardPanelTask.Create(1, 38, 38);
             Data.round++;
