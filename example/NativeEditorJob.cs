@@ -4,7 +4,7 @@
 //   node <id>                  add a node (in: In Trigger, Value Bool; out: Out Trigger) to the graph
 //   key <Escape|Delete|Backspace|J>   press a key for one frame
 //   select <id>...             the selected node ids
-//   search <text> | insert     type into the node-id box | click its insert button
+//   search <text> | insert     type into the node-id box, which keeps the focus | click its insert button
 //   move <id> <x> <y>          move a node's UI
 //   drag <id> <port> | drop <id> <port>   start a drag on a port | end it on a port
 //   connect <id> <port> <id> <port>      ConnectNodes from an output to an input
@@ -18,6 +18,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
@@ -45,7 +46,7 @@ namespace Example
 			NativeRuntime.Register<EventNodeGraph>("AddConnection", (obj, a) => { Il2CppObjectPool.Get<EventNodeGraph>(obj).Connections.Add(Il2CppObjectPool.Get<NodeConnection>((IntPtr)a[0])); return IntPtr.Zero; });
 			NativeRuntime.Register<EventNodeGraph>("RemoveConnection", (obj, a) => { Il2CppObjectPool.Get<EventNodeGraph>(obj).Connections.Remove(Il2CppObjectPool.Get<NodeConnection>((IntPtr)a[0])); return IntPtr.Zero; });
 
-			// The scene: the search box, the canvas, the prefabs and the graph.
+			// The scene: the search box, the canvas with an event system, the prefabs and the graph.
 			var search = new GameObject("Search");
 			var box = new GameObject("NodeIdInput");
 			box.transform.SetParent(search.transform);
@@ -55,6 +56,7 @@ namespace Example
 			var canvasObject = new GameObject("Canvas");
 			EventNodeCanvas canvas = canvasObject.AddComponent<EventNodeCanvas>();
 			canvas.ActiveCanvas = canvasObject.AddComponent<Canvas>();
+			EventSystem.current = canvasObject.AddComponent<EventSystem>();
 			var prefabs = new GameObject("Prefabs");
 			prefabs.SetActive(false);
 			GameObject Prefab(string name) { var go = new GameObject(name); go.transform.SetParent(prefabs.transform); return go; }
@@ -99,6 +101,7 @@ namespace Example
 							break;
 						case "search":
 							search.SetActive(true);
+							EventSystem.current.SetSelectedGameObject(box);
 							field.SetText(w.Length > 1 ? w[1] : "");
 							break;
 						case "insert":
@@ -135,6 +138,7 @@ namespace Example
 			{
 				foreach (GameObject go in new[] { editorObject, canvasObject, search, prefabs })
 					UnityEngine.Object.Destroy(go);
+				EventSystem.current = null;
 			}
 			return 0;
 		}

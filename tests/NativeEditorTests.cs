@@ -38,6 +38,14 @@ namespace Tests
 			Assert.Contains("graph: [B]", steps[8]);
 		}
 
+		[Fact]
+		public void BackspaceInTheSearchBoxDeletesNoNode()
+		{
+			var steps = Run(TwoNodes + "select A; search A; key Backspace");
+			Assert.Contains("graph: [A B]", steps.Last());
+			Assert.Contains("selected: [A]", steps.Last());
+		}
+
 		[Theory]
 		[InlineData("", "ui: [A(0,0) B(0,0)]")]
 		[InlineData("lock; ", "ui: [A(5,6)]")]

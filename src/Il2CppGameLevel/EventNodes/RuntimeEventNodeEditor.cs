@@ -88,7 +88,9 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
 
             CloseNodeSearchMenu();
         }
-        else if (Input.GetKeyDown(KeyCode.Delete) || Input.GetKeyDown(KeyCode.Backspace))
+        else if ((Input.GetKeyDown(KeyCode.Delete) || Input.GetKeyDown(KeyCode.Backspace)) &&
+                 (EventSystem.current == null || EventSystem.current.currentSelectedGameObject == null ||
+                  EventSystem.current.currentSelectedGameObject.GetComponent<InputField>() == null))
         {
             // Each selected id is deleted in turn, and the selection is then reset to an empty
             // list so later keys do not delete again.
