@@ -156,6 +156,8 @@ namespace Example
 			output.WriteLine("  selected: " + string.Join(" ", editor.GetSelectedNodes().Select(n => Ref(n.Node.NodeID))));
 			var nodes = (RectTransform)Members.GetField(editor, "nodeContainer");
 			output.WriteLine($"  view: zoom {nodes.localScale.x:F2} offset {nodes.anchoredPosition}");
+			int Menus(string container) => ((List<Component>)Members.GetField(((RectTransform)Members.GetField(editor, container)).gameObject, "components")).Count(c => c is RuntimeGraphContextMenu);
+			output.WriteLine($"  context menus: nodes {Menus("nodeContainer")} connections {Menus("connectionContainer")}");
 			output.WriteLine("  status: " + ((TMP_Text)Members.GetField(editor, "statusText")).text.Replace("\n", " / "));
 			var window = (RectTransform)Members.GetField(editor, "toolWindow");
 			if (window != null) output.WriteLine("  window: " + string.Join(" | ", Texts(window).Select(t => t.Replace("\n", " / "))));

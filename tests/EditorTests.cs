@@ -105,6 +105,12 @@ namespace Tests
 		}
 
 		[Fact]
+		public void OpeningAGraphKeepsOneContextMenuPerContainer()
+		{
+			Assert.Contains("context menus: nodes 1 connections 1", Run("open; open").Last());
+		}
+
+		[Fact]
 		public void DraftIsSavedAndRestoredFromItsPath()
 		{
 			string dir = TempDir();

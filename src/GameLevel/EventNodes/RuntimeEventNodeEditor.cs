@@ -112,10 +112,10 @@ namespace GameLevel.EventNodes
             // Runs after LoadGraph so the grid setup sees the node UIs that were just created.
             LayoutUtility.SetupGrid(nodeContainer.gameObject);
             
-            nodeContainer.gameObject.AddComponent<RuntimeGraphContextMenu>();
+            if (nodeContainer.gameObject.GetComponent<RuntimeGraphContextMenu>() == null) nodeContainer.gameObject.AddComponent<RuntimeGraphContextMenu>();
             nodeContainer.gameObject.GetComponent<RuntimeGraphContextMenu>().Editor = this;
             
-            connectionContainer.gameObject.AddComponent<RuntimeGraphContextMenu>();
+            if (connectionContainer.gameObject.GetComponent<RuntimeGraphContextMenu>() == null) connectionContainer.gameObject.AddComponent<RuntimeGraphContextMenu>();
             connectionContainer.gameObject.GetComponent<RuntimeGraphContextMenu>().Editor = this;
 
             // 查询和迁移：把搜索入口接到真实图上，避免窗口有按钮但底层没有快速定位链路。
