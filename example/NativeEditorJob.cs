@@ -4,7 +4,7 @@
 //   node <id>                  add a node (in: In Trigger, Value Bool; out: Out Trigger) to the graph
 //   key <Escape|Delete|Backspace|J>   press a key for one frame
 //   select <id>...             the selected node ids
-//   search <text> | insert     type into the node-id box, which keeps the focus | click its insert button
+//   search <text> | insert     type into the node-id box, which keeps the focus | click its insert button (the box loses the focus)
 //   move <id> <x> <y>          move a node's UI
 //   drag <id> <port> | drop <id> <port>   start a drag on a port | end it on a port
 //   connect <id> <port> <id> <port>      ConnectNodes from an output to an input
@@ -105,6 +105,7 @@ namespace Example
 							field.SetText(w.Length > 1 ? w[1] : "");
 							break;
 						case "insert":
+							EventSystem.current.SetSelectedGameObject(null);
 							insert.GetComponent<UnityEvents.PointerClick>().OnPointerClick();
 							break;
 						case "move":
